@@ -1,0 +1,51 @@
+using System;
+
+using System.Runtime.InteropServices;
+using System.Drawing;
+using System.Drawing.Text;
+
+namespace PelriRia.Reports.Controls
+{
+    public static class Utilities
+    {
+        [DllImport("gdi32.dll", CharSet = CharSet.Unicode)]
+        static extern IntPtr AddFontMemResourceEx(byte[] pbFont, Int32 cbFont, 
+            IntPtr pdv, out UInt32 pcFonts);
+
+        /// <summary>
+        /// The new Icon takes the image nearest the requested size. The temporary icon is disposed,
+        /// and the caller owns the returned bitmap.
+        /// </summary>
+        public static Bitmap GetIconBitmap(Icon icon, Size size)
+        {
+            using (Icon x = new Icon(icon, size))
+                return x.ToBitmap();
+        }
+
+        private static PrivateFontCollection privateFonts;
+
+        /// <summary>
+        /// Returns false on any exception, including a null array. The collection is created on
+        /// first call and kept for later calls.
+        /// </summary>
+        public static bool AddPrivateFont(byte[] fontResource)
+        {
+            try
+            {
+                if (privateFonts == null)
+                    privateFonts = new PrivateFontCollection();
+
+                UInt32 cFonts = 0;
+                AddFontMemResourceEx(fontResource, fontResource.Length, IntPtr.Zero, out cFonts);
+                IntPtr pFontMemory = System.Runtime.InteropServices.Marshal.AllocCoTaskMem(fontResource.Length);
+                System.Runtime.InteropServices.Marshal.Copy(fontResource, 0, pFontMemory, fontResource.Length);
+                privateFonts.AddMemoryFont(pFontMemory, fontResource.Length);
+                System.Runtime.InteropServices.Marshal.FreeCoTaskMem(pFontMemory);
+                return true;
+            }
+            catch
+            {}
+            return false;
+        }
+    }
+}

@@ -1,0 +1,25 @@
+using System;
+
+namespace PelriRia.Reports.Agents.Exchange
+{
+	public class LicenseInfo
+	{
+		/// <summary>
+		/// Always returns an empty seat-based collection; the fast flag does not change the result.
+		/// </summary>
+		public static PelriRia.Reports.Agents.Shared.LicenseItemCollection GetLicenseInfo(System.Boolean fast)
+		{
+			// resulting collection
+			PelriRia.Reports.Agents.Shared.LicenseItemCollection col = null;
+
+			col = new PelriRia.Reports.Agents.Shared.LicenseItemCollection(PelriRia.Reports.Agents.Shared.LicenseMode.SeatBased);
+
+			if(fast)
+			{
+				return col;
+			}
+
+			return col;
+		}
+	}
+}

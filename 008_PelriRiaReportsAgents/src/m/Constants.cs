@@ -1,0 +1,10 @@
+namespace m
+{
+    class Constants
+    {
+        /// <summary>
+        /// Marker text for warning messages.
+        /// </summary>
+        public static readonly string Warning = "[WARNING]";
+    }
+}

@@ -1,0 +1,35 @@
+using System;
+using System.Data.SqlClient;
+using PelriRia.Reports.Agents.Shared;
+
+namespace PelriRia.Reports.Agents.NetworkResources
+{
+    /// <summary>
+    /// Expands the firewall XML column of NetworkResourcesSecurityCenterXml into one row per
+    /// product, keyed by host and display name.
+    /// </summary>
+    class TableInstalledFirewall : Table
+	{
+		public TableInstalledFirewall(string connectionString)
+			: base(connectionString)
+		{
+			identityColumns.Add("NetbiosNameID");
+			identityColumns.Add("DisplayName");
+
+            this.Initialize<AllTables.NetworkResourcesInstalledFirewallDataTable>();
+		}
+
+        public static int nADPageSize = 10;
+
+		protected override int CollectDataImpl(ConfigurationItemCollection conf)
+		{
+			int result = 0;
+
+			// Depends on the security center XML table having been collected first.
+			result = XmlIntermediateTableReader.CollectIntermediateResult(((ConnectionString)(AgentTemplate.GetConfigurationItem<ConnectionString>(conf,"Connection String"))).ToString(), "NetworkResourcesSecurityCenterXml", "NetworkResourcesInstalledFirewallXml", new AllTables.NetworkResourcesInstalledFirewallDataTable(),
+                TableInstalledFirewall.nADPageSize, InsertDataIntoTempTable, ReportProgress);
+			
+			return result;
+		}
+	}
+}
