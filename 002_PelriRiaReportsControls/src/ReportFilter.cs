@@ -109,7 +109,7 @@ namespace PelriRia.Reports.Controls
 				// Flag masks are checked in this order, and a value lands in the first group it
 				// matches. Null tests apply to every type, equality to all but bool and date, and
 				// ordering only to numbers and dates. Unmatched values are string-only.
-				if ((enumValue.Value & (int)(Condition.IsNull | Condition.IsNotNull)) != 0)
+				if ((enumValue.Value & (int)(Condition.Empty | Condition.NotEmpty)) != 0)
 				{
 					conditionChar.Add(enumValue);
 					conditionNumber.Add(enumValue);
@@ -125,17 +125,17 @@ namespace PelriRia.Reports.Controls
 					conditionString.Add(enumValue);
 					conditionEnum.Add(enumValue);
 				}
-				else if ((enumValue.Value & (int)(Condition.IsContaining | Condition.NotContaining)) != 0)
+				else if ((enumValue.Value & (int)(Condition.Contain | Condition.NotContain)) != 0)
 				{
 					conditionString.Add(enumValue);
 					conditionEnum.Add(enumValue);
 				}
-				else if ((enumValue.Value & (int)(Condition.Less | Condition.LoweOrEqual | Condition.Greater | Condition.GreaterOrEqual)) != 0)
+				else if ((enumValue.Value & (int)(Condition.Less | Condition.LessEqual | Condition.Greater | Condition.GreaterEqual)) != 0)
 				{
 					conditionNumber.Add(enumValue);
 					conditionDateTime.Add(enumValue);
 				}
-				else if ((enumValue.Value & (int)(Condition.IsFalse | Condition.IsTrue)) != 0)
+				else if ((enumValue.Value & (int)(Condition.False | Condition.True)) != 0)
 				{
 					conditionBool.Add(enumValue);
 				}

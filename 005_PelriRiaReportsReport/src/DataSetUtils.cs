@@ -130,7 +130,7 @@ namespace PelriRia.Reports.Report
 			}
 			if (column.Flag)
 			{
-				description.Flags = description.Flags | DesignerFlags.Flag;
+				description.Flags = description.Flags | DesignerFlags.Flags;
 			}
 			if (column.GroupSort)
 			{
@@ -142,7 +142,7 @@ namespace PelriRia.Reports.Report
 			}
 			if (column.Statistic)
 			{
-				description.Flags = description.Flags | DesignerFlags.Statistic;
+				description.Flags = description.Flags | DesignerFlags.Statistics;
 			}
 			if (column.InReport)
 			{
@@ -150,7 +150,7 @@ namespace PelriRia.Reports.Report
 			}
 			if (column.SQLColumn)
 			{
-				description.Flags = description.Flags | DesignerFlags.SQLColumn;
+				description.Flags = description.Flags | DesignerFlags.SqlFilter;
 			}
 			if (column.NullReplacement)
 			{

@@ -531,44 +531,44 @@ namespace PelriRia.Reports.Report
 
                         switch (expression.Condition)
                         {
-                            case PelriRia.Reports.Report.Filter.Condition.StartsWith:
+                            case PelriRia.Reports.Report.Filter.Condition.Begin:
                                 cond = (lowerData != null) && (lowerValue != null) && lowerData.StartsWith(lowerValue);
                                 break;
-                            case PelriRia.Reports.Report.Filter.Condition.Contains:
+                            case PelriRia.Reports.Report.Filter.Condition.Contain:
                                 cond = (lowerData != null) && (lowerValue != null) && lowerData.Contains(lowerValue);
                                 break;
-                            case PelriRia.Reports.Report.Filter.Condition.NotContains:
+                            case PelriRia.Reports.Report.Filter.Condition.NotContain:
                                 cond = (lowerData != null) && (lowerValue != null) && !lowerData.Contains(lowerValue);
                                 break;
-                            case PelriRia.Reports.Report.Filter.Condition.EndsWith:
+                            case PelriRia.Reports.Report.Filter.Condition.End:
                                 cond = (lowerData != null) && (lowerValue != null) && lowerData.EndsWith(lowerValue);
                                 break;
                             // Null and empty text are treated alike here, so a cell holding ""
                             // counts as null.
-                            case PelriRia.Reports.Report.Filter.Condition.IsNull:
+                            case PelriRia.Reports.Report.Filter.Condition.Empty:
                                 cond = (lowerData == null || string.IsNullOrEmpty(lowerData));
                                 break;
-                            case PelriRia.Reports.Report.Filter.Condition.IsNotNull:
+                            case PelriRia.Reports.Report.Filter.Condition.NotEmpty:
                                 cond = (lowerData != null && !string.IsNullOrEmpty(lowerData));
                                 break;
-                            case PelriRia.Reports.Report.Filter.Condition.EQ:
+                            case PelriRia.Reports.Report.Filter.Condition.Equal:
                                 // CompareTo is culture-aware, so ordering for GT, LT, GE and LE
                                 // follows the current culture rather than raw character codes.
                                 cond = (lowerData != null) && (lowerValue != null) && (lowerData.CompareTo(lowerValue) == 0);
                                 break;
-                            case PelriRia.Reports.Report.Filter.Condition.NEQ:
+                            case PelriRia.Reports.Report.Filter.Condition.NotEqual:
                                 cond = (lowerData != null) && (lowerValue != null) && (lowerData.CompareTo(lowerValue) != 0);
                                 break;
-                            case PelriRia.Reports.Report.Filter.Condition.GT:
+                            case PelriRia.Reports.Report.Filter.Condition.Greater:
                                 cond = (lowerData != null) && (lowerValue != null) && (lowerData.CompareTo(lowerValue) > 0);
                                 break;
-                            case PelriRia.Reports.Report.Filter.Condition.LT:
+                            case PelriRia.Reports.Report.Filter.Condition.Less:
                                 cond = (lowerData != null) && (lowerValue != null) && (lowerData.CompareTo(lowerValue) < 0);
                                 break;
-                            case PelriRia.Reports.Report.Filter.Condition.GE:
+                            case PelriRia.Reports.Report.Filter.Condition.GreaterEqual:
                                 cond = (lowerData != null) && (lowerValue != null) && !(lowerData.CompareTo(lowerValue) < 0);
                                 break;
-                            case PelriRia.Reports.Report.Filter.Condition.LE:
+                            case PelriRia.Reports.Report.Filter.Condition.LessEqual:
                                 cond = (lowerData != null) && (lowerValue != null) && !(lowerData.CompareTo(lowerValue) > 0);
                                 break;
                         }
@@ -587,8 +587,8 @@ namespace PelriRia.Reports.Report
                         if (column.ExtendedProperties.Contains("Flags"))
                             flags = (DesignerFlags)column.ExtendedProperties["Flags"];
 
-                        if (((flags & DesignerFlags.FlagFolder) != DesignerFlags.None) ||
-                            ((flags & DesignerFlags.FlagsView) != DesignerFlags.None))
+                        if (((flags & DesignerFlags.Flags) != DesignerFlags.None) ||
+                            ((flags & DesignerFlags.Flags) != DesignerFlags.None))
                         {
                             int rowFieldValue = 0;
                             bool rowFieldValueEmpty = false;
@@ -604,27 +604,27 @@ namespace PelriRia.Reports.Report
 
                             switch (expression.Condition)
                             {
-                                case PelriRia.Reports.Report.Filter.Condition.EQ:
+                                case PelriRia.Reports.Report.Filter.Condition.Equal:
                                     cond = (!rowFieldValueEmpty) && (!expressionValueEmpty) && rowFieldValue.CompareTo(expressionValue) == 0;
                                     break;
-                                case PelriRia.Reports.Report.Filter.Condition.NEQ:
+                                case PelriRia.Reports.Report.Filter.Condition.NotEqual:
                                     cond = (!rowFieldValueEmpty) && (!expressionValueEmpty) && rowFieldValue.CompareTo(expressionValue) != 0;
                                     break;
-                                case PelriRia.Reports.Report.Filter.Condition.Contains:
+                                case PelriRia.Reports.Report.Filter.Condition.Contain:
                                     // Contains means the two values share at least one bit. For a
                                     // row value of 6 (binary 110), a filter value of 2 matches and
                                     // a filter value of 1 does not.
                                     cond = (!rowFieldValueEmpty) && (!expressionValueEmpty) && (rowFieldValue & expressionValue) != 0;
                                     break;
-                                case PelriRia.Reports.Report.Filter.Condition.NotContains:
+                                case PelriRia.Reports.Report.Filter.Condition.NotContain:
                                     // NotContains means no bits are shared, so a filter value of 0
                                     // matches every non-empty row.
                                     cond = (!rowFieldValueEmpty) && (!expressionValueEmpty) && (rowFieldValue & expressionValue) == 0;
                                     break;
-                                case PelriRia.Reports.Report.Filter.Condition.IsNull:
+                                case PelriRia.Reports.Report.Filter.Condition.Empty:
                                     cond = rowFieldValueEmpty;
                                     break;
-                                case PelriRia.Reports.Report.Filter.Condition.IsNotNull:
+                                case PelriRia.Reports.Report.Filter.Condition.NotEmpty:
                                     cond = !rowFieldValueEmpty;
                                     break;
                             }
@@ -650,8 +650,8 @@ namespace PelriRia.Reports.Report
                         if (column.ExtendedProperties.Contains("Flags"))
                             flags = (DesignerFlags)column.ExtendedProperties["Flags"];
 
-                        if (((flags & DesignerFlags.FlagFolder) != DesignerFlags.None) ||
-                            ((flags & DesignerFlags.FlagsView) != DesignerFlags.None))
+                        if (((flags & DesignerFlags.Flags) != DesignerFlags.None) ||
+                            ((flags & DesignerFlags.Flags) != DesignerFlags.None))
                         {
                             long rowFieldValue = 0;
                             bool rowFieldValueEmpty = false;
@@ -667,22 +667,22 @@ namespace PelriRia.Reports.Report
 
                             switch (expression.Condition)
                             {
-                                case PelriRia.Reports.Report.Filter.Condition.EQ:
+                                case PelriRia.Reports.Report.Filter.Condition.Equal:
                                     cond = (!rowFieldValueEmpty) && (!expressionValueEmpty) && rowFieldValue.CompareTo(expressionValue) == 0;
                                     break;
-                                case PelriRia.Reports.Report.Filter.Condition.NEQ:
+                                case PelriRia.Reports.Report.Filter.Condition.NotEqual:
                                     cond = (!rowFieldValueEmpty) && (!expressionValueEmpty) && rowFieldValue.CompareTo(expressionValue) != 0;
                                     break;
-                                case PelriRia.Reports.Report.Filter.Condition.Contains:
+                                case PelriRia.Reports.Report.Filter.Condition.Contain:
                                     cond = (!rowFieldValueEmpty) && (!expressionValueEmpty) && (rowFieldValue & expressionValue) != 0;
                                     break;
-                                case PelriRia.Reports.Report.Filter.Condition.NotContains:
+                                case PelriRia.Reports.Report.Filter.Condition.NotContain:
                                     cond = (!rowFieldValueEmpty) && (!expressionValueEmpty) && (rowFieldValue & expressionValue) == 0;
                                     break;
-                                case PelriRia.Reports.Report.Filter.Condition.IsNull:
+                                case PelriRia.Reports.Report.Filter.Condition.Empty:
                                     cond = rowFieldValueEmpty;
                                     break;
-                                case PelriRia.Reports.Report.Filter.Condition.IsNotNull:
+                                case PelriRia.Reports.Report.Filter.Condition.NotEmpty:
                                     cond = !rowFieldValueEmpty;
                                     break;
                             }
@@ -717,7 +717,7 @@ namespace PelriRia.Reports.Report
                         // Flag columns may store the filter value as an int, where any non-zero
                         // value means true; for example 4 becomes true and 0 becomes false. Other
                         // bool columns expect the value to already be a bool.
-                        if ((flags & DesignerFlags.FlagColumn) != DesignerFlags.None)
+                        if ((flags & DesignerFlags.Flags) != DesignerFlags.None)
                         {
                             if (expression.Value != null)
                             {
@@ -742,18 +742,18 @@ namespace PelriRia.Reports.Report
                             case PelriRia.Reports.Report.Filter.Condition.False:
                                 cond = (dataBool.HasValue && dataBool.Value == false);
                                 break;
-                            case PelriRia.Reports.Report.Filter.Condition.EQ:
+                            case PelriRia.Reports.Report.Filter.Condition.Equal:
                                 // Both sides must have a value; a null cell never satisfies EQ or
                                 // NEQ.
                                 cond = (dataBool.HasValue && valueBool.HasValue && dataBool.GetValueOrDefault() == valueBool.GetValueOrDefault() && dataBool.HasValue == valueBool.HasValue);
                                 break;
-                            case PelriRia.Reports.Report.Filter.Condition.NEQ:
+                            case PelriRia.Reports.Report.Filter.Condition.NotEqual:
                                 cond = (dataBool.HasValue && valueBool.HasValue && (dataBool.GetValueOrDefault() != valueBool.GetValueOrDefault() || !(dataBool.HasValue == valueBool.HasValue)));
                                 break;
-                            case PelriRia.Reports.Report.Filter.Condition.IsNull:
+                            case PelriRia.Reports.Report.Filter.Condition.Empty:
                                 cond = !dataBool.HasValue;
                                 break;
-                            case PelriRia.Reports.Report.Filter.Condition.IsNotNull:
+                            case PelriRia.Reports.Report.Filter.Condition.NotEmpty:
                                 cond = dataBool.HasValue;
                                 break;
                         }
@@ -803,28 +803,28 @@ namespace PelriRia.Reports.Report
 
             switch (expression.Condition)
             {
-                case PelriRia.Reports.Report.Filter.Condition.EQ:
+                case PelriRia.Reports.Report.Filter.Condition.Equal:
                     cond = dataValue.CompareTo(expressionValue) == 0;
                     break;
-                case PelriRia.Reports.Report.Filter.Condition.NEQ:
+                case PelriRia.Reports.Report.Filter.Condition.NotEqual:
                     cond = dataValue.CompareTo(expressionValue) != 0;
                     break;
-                case PelriRia.Reports.Report.Filter.Condition.IsNull:
+                case PelriRia.Reports.Report.Filter.Condition.Empty:
                     cond = dataObjEmpty;
                     break;
-                case PelriRia.Reports.Report.Filter.Condition.IsNotNull:
+                case PelriRia.Reports.Report.Filter.Condition.NotEmpty:
                     cond = !dataObjEmpty;
                     break;
-                case PelriRia.Reports.Report.Filter.Condition.GT:
+                case PelriRia.Reports.Report.Filter.Condition.Greater:
                     cond = (!dataObjEmpty) && (!expressionValueEmpty) && dataValue.CompareTo(expressionValue) > 0;
                     break;
-                case PelriRia.Reports.Report.Filter.Condition.GE:
+                case PelriRia.Reports.Report.Filter.Condition.GreaterEqual:
                     cond = (!dataObjEmpty) && (!expressionValueEmpty) && !(dataValue.CompareTo(expressionValue) < 0);
                     break;
-                case PelriRia.Reports.Report.Filter.Condition.LT:
+                case PelriRia.Reports.Report.Filter.Condition.Less:
                     cond = (!dataObjEmpty) && (!expressionValueEmpty) && dataValue.CompareTo(expressionValue) < 0;
                     break;
-                case PelriRia.Reports.Report.Filter.Condition.LE:
+                case PelriRia.Reports.Report.Filter.Condition.LessEqual:
                     cond = (!dataObjEmpty) && (!expressionValueEmpty) && !(dataValue.CompareTo(expressionValue) > 0);
                     break;
             }

@@ -130,7 +130,7 @@ namespace PelriRia.Reports.Agents.ActiveDirectory
             }
             else
             {
-                LogFile.Log(LogLevels.logError, "No domains to collect data");
+                LogFile.Log(LogLevels.LogError, "No domains to collect data");
             }
             WorkplacesCounter.Initialize(null);
             return nCount;

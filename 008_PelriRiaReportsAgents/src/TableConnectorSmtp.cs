@@ -201,13 +201,13 @@ namespace PelriRia.Reports.Agents
 						string _fieldName = Queries.GetInvalidNullFieldName(row);
 						if (_fieldName != null)
 						{
-							LogFile.Log(LogLevels.logERROR, "Error: {0} field does not allow nulls. Skipping...", new object[] { _fieldName });
+							LogFile.Log(LogLevels.LogError, "Error: {0} field does not allow nulls. Skipping...", new object[] { _fieldName });
 						}
 						else
 						{
 							data.AddExchangeConnectorSmtpRow(row);
 							collectedData++;
-							LogFile.Log(LogLevels.logINFO, "Row added: {0}", new object[] { name });
+							LogFile.Log(LogLevels.LogNormal, "Row added: {0}", new object[] { name });
 							if (collectedData > 0 && collectedData % this.nSQLPageSize == 0)
 							{
 								DataTable pageTable = data;

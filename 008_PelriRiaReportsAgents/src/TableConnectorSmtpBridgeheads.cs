@@ -89,7 +89,7 @@ namespace PelriRia.Reports.Agents
 								// and skipped.
 								if (protocolSmtpID == -1)
 								{
-									LogFile.Log(LogLevels.logERROR, "Cannot find AD object with DN='{0}'.", new object[] { obj });
+									LogFile.Log(LogLevels.LogError, "Cannot find AD object with DN='{0}'.", new object[] { obj });
 									continue;
 								}
 
@@ -101,13 +101,13 @@ namespace PelriRia.Reports.Agents
 								string _fieldName = Queries.GetInvalidNullFieldName(row);
 								if (_fieldName != null)
 								{
-									LogFile.Log(LogLevels.logERROR, "Error: {0} field does not allow nulls. Skipping...", new object[] { _fieldName });
+									LogFile.Log(LogLevels.LogError, "Error: {0} field does not allow nulls. Skipping...", new object[] { _fieldName });
 									continue;
 								}
 
 								data.AddExchangeConnectorSmtpBridgeheadsRow(row);
 								collectedData++;
-								LogFile.Log(LogLevels.logINFO, "Row added: {0}", new object[] { name });
+								LogFile.Log(LogLevels.LogNormal, "Row added: {0}", new object[] { name });
 								// Pages are flushed at each multiple of the page size.
 								if (collectedData > 0 && collectedData % this.nSQLPageSize == 0)
 								{

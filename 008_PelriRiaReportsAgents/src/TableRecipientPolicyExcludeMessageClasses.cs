@@ -69,7 +69,7 @@ namespace PelriRia.Reports.Agents
 								row.MessageClass = Convert.ToString(obj);
 								data.AddExchangeRecipientPolicyExcludeMessageClassesRow(row);
 								collectedData++;
-								LogFile.Log(LogLevels.logINFO, "Row added: {0}", new object[] { name + " - " + Convert.ToString(obj) });
+								LogFile.Log(LogLevels.LogNormal, "Row added: {0}", new object[] { name + " - " + Convert.ToString(obj) });
 								// Pages are flushed whenever the count reaches a multiple of the
 								// page size, e.g. 200, 400 with a size of 200.
 								if (collectedData > 0 && collectedData % this.nSQLPageSize == 0)

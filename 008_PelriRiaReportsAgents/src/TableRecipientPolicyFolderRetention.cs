@@ -83,7 +83,7 @@ namespace PelriRia.Reports.Agents
 								// name is part of the row identity.
 								if (entries.Length < 4 || String.IsNullOrEmpty(entries[1]))
 								{
-									LogFile.Log(LogLevels.logWARNING, "Invalid folder settings value of {0}", new object[] { distinguishedName });
+									LogFile.Log(LogLevels.LogError, "Invalid folder settings value of {0}", new object[] { distinguishedName });
 									continue;
 								}
 								// Any nonzero flag means enabled; non-numeric fields throw and end
@@ -95,7 +95,7 @@ namespace PelriRia.Reports.Agents
 
 								data.AddExchangeRecipientPolicyFolderRetentionRow(row);
 								collectedData++;
-								LogFile.Log(LogLevels.logINFO, "Row added: {0}", new object[] { name + " - " + entries[1].Trim() });
+								LogFile.Log(LogLevels.LogNormal, "Row added: {0}", new object[] { name + " - " + entries[1].Trim() });
 								if (collectedData > 0 && collectedData % this.nSQLPageSize == 0)
 								{
 									DataTable pageTable = data;

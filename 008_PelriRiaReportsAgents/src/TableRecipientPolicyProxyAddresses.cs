@@ -77,7 +77,7 @@ namespace PelriRia.Reports.Agents
 								row.ProxyAddressEnabled = true;
 								data.AddExchangeRecipientPolicyProxyAddressesRow(row);
 								collectedData++;
-								LogFile.Log(LogLevels.logINFO, "Row added: {0}", new object[] { name + " - " + row.ProxyAddress });
+								LogFile.Log(LogLevels.LogNormal, "Row added: {0}", new object[] { name + " - " + row.ProxyAddress });
 								// Flushes each time the running total reaches a multiple of the
 								// page size, e.g. with a page size of 500 after rows 500, 1000 and
 								// so on.
@@ -121,7 +121,7 @@ namespace PelriRia.Reports.Agents
 								row.ProxyAddressEnabled = false;
 								data.AddExchangeRecipientPolicyProxyAddressesRow(row);
 								collectedData++;
-								LogFile.Log(LogLevels.logINFO, "Row added: {0}", new object[] { name + " - " + Convert.ToString(obj) });
+								LogFile.Log(LogLevels.LogNormal, "Row added: {0}", new object[] { name + " - " + Convert.ToString(obj) });
 								if (collectedData > 0 && collectedData % this.nSQLPageSize == 0)
 								{
 									DataTable pageTable = data;

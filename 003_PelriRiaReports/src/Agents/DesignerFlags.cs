@@ -24,7 +24,13 @@ namespace PelriRia.Reports.Agents
     {
         None,
         Server,
-        Workplace
+        Workplace,
+        Site,
+        SeatBased,
+        EnterpriseLicense,
+        Commercial,
+        Trial,
+        ActiveDirectoryObjects
     }
 
     /// <summary>
@@ -49,7 +55,13 @@ namespace PelriRia.Reports.Agents
         Statistics = 64,
         InReport = 128,
         SqlFilter = 256,
-        NullReplacement = 512
+        NullReplacement = 512,
+        Hidden = 1024,
+        Pid = 2048,
+        AllowPerfomance = 4096,
+        AllowIndex = 8192,
+        InfoColumn = 16384,
+        ShowInSelection = 32768
     }
 
     public enum LicenseResult

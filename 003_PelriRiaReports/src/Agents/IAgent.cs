@@ -8,7 +8,13 @@ namespace PelriRia.Reports.Agents
     {
         DoNotCollectData,
         CollectDataIfNeed,
-        ForceDataCollection
+        ForceDataCollection,
+        CollectWithoutSaving,
+        FullResultSet,
+        LastAvailable,
+        PrimaryMailbox,
+        HistoricalPrimaryMailbox,
+        Unknown
     }
 
     public enum ActualityType
@@ -19,7 +25,8 @@ namespace PelriRia.Reports.Agents
         ThreeMonthAgo,
         SixMonthAgo,
         OneyearAgo,
-        Custom
+        Custom,
+        LastNDays
     }
     public enum AgingType
     {
@@ -30,7 +37,8 @@ namespace PelriRia.Reports.Agents
         SixMonth,
         OneYear,
         Custom,
-        ReturnAllData
+        ReturnAllData,
+        LessThanNDays
     }
 
     public delegate void ProgressEventHandler(string description);

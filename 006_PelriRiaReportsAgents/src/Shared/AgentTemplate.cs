@@ -320,14 +320,14 @@ namespace PelriRia.Reports.Agents.Shared {
 				if (enumsResource != null) {
 					string bc = enumsResource.GetString (columndesc.Key);
 					if (bc != null) {
-						columndesc.Value.Flags |= DesignerFlags.EnumerationChoice;
-						columndesc.Value.Flags &= ~DesignerFlags.IsFlagEnum;
+						columndesc.Value.Flags |= DesignerFlags.Enumerable;
+						columndesc.Value.Flags &= ~DesignerFlags.Flags;
 
 						// A "Flag" entry makes the column a flag enum instead of a plain choice;
 						// the two flags are kept mutually exclusive.
 						if (String.Compare(bc, "Flag", StringComparison.OrdinalIgnoreCase) == 0) {
-							columndesc.Value.Flags |= DesignerFlags.IsFlagEnum;
-							columndesc.Value.Flags &= ~DesignerFlags.EnumerationChoice;
+							columndesc.Value.Flags |= DesignerFlags.Flags;
+							columndesc.Value.Flags &= ~DesignerFlags.Enumerable;
 						}
 
 						// good, this column has description
@@ -423,10 +423,10 @@ namespace PelriRia.Reports.Agents.Shared {
 			
 			if (Common.Globals.SchedulerCurrentLogFilePrefix != null) {
 				LogFile.Open (Common.Globals.SchedulerCurrentLogFileFolder,
-					Common.Globals.SchedulerCurrentLogFilePrefix, LogLevels.logAdvanced);
+					Common.Globals.SchedulerCurrentLogFilePrefix, LogLevels.LogFull);
 			} else {
 				LogFile.Open (GetConfigurationItem<FolderPath> (conf, "Log folder").ToString (),
-					"Engine", LogLevels.logAdvanced);
+					"Engine", LogLevels.LogFull);
 			}
 
 			ProgressEventArgs pe = new ProgressEventArgs (""); // used to send progress messages
@@ -525,7 +525,7 @@ namespace PelriRia.Reports.Agents.Shared {
 			} while (needCalcDependenciesAgain && iteration < 999);
 			Table.ResetUpdateStates (ref tables, false);
 			if (iteration >= 999) {
-				LogFile.Log (LogLevels.logNormal, "[Dependencies Manager] Warning: dead loop detected (1)");
+				LogFile.Log (LogLevels.LogNormal, "[Dependencies Manager] Warning: dead loop detected (1)");
 				System.Diagnostics.Debug.Write ("[Dependencies Manager] Warning: dead loop detected (1)");
 			}
 
@@ -558,7 +558,7 @@ namespace PelriRia.Reports.Agents.Shared {
 			} while (needCalcDependenciesAgain && iteration < 999);
 			Table.ResetUpdateStates (ref tables, false);
 			if (iteration >= 999) {
-				LogFile.Log (LogLevels.logNormal, "[Dependencies Manager] Warning: dead loop detected (2)");
+				LogFile.Log (LogLevels.LogNormal, "[Dependencies Manager] Warning: dead loop detected (2)");
 				System.Diagnostics.Debug.Write ("[Dependencies Manager] Warning: dead loop detected (2)");
 			}
 
@@ -570,7 +570,7 @@ namespace PelriRia.Reports.Agents.Shared {
 				tablesList = tablesList + (" " + tables[i].name);
 				System.Diagnostics.Debug.WriteLine ("==== " + tables[i].name);
 			}
-			LogFile.Log (LogLevels.logNormal, "Ordered tables list:{0}", tablesList);
+			LogFile.Log (LogLevels.LogNormal, "Ordered tables list:{0}", tablesList);
 
 			UpdateNeedManager updateManager = new UpdateNeedManager (connectionString);
 			updateManager.Calculate (ref tables, collectMode);
@@ -610,11 +610,11 @@ namespace PelriRia.Reports.Agents.Shared {
 			foreach (Table tbl in tables) {
 				if (!tbl.needUpdate) {
 					if (tbl.usedInQuery)
-						LogFile.Log (LogLevels.logNormal, "[sysmsg] Skipping data table: \"{0}\"", tbl.name);
+						LogFile.Log (LogLevels.LogNormal, "[sysmsg] Skipping data table: \"{0}\"", tbl.name);
 					continue;
 				}
 
-				LogFile.Log (LogLevels.logNormal, "[sysmsg] Processing data table: \"{0}\"", tbl.name);
+				LogFile.Log (LogLevels.LogNormal, "[sysmsg] Processing data table: \"{0}\"", tbl.name);
 
 				status.SetTable (tbl.name);
 
@@ -637,13 +637,13 @@ namespace PelriRia.Reports.Agents.Shared {
 					System.Threading.Thread.Sleep (1111);
 					wait = status.Report (0, Properties.Resources.StrProgressInitializing + " " + tbl.name);
 					if (ccc > 66) {
-						LogFile.Log (LogLevels.logNormal, "Simulatenous collection dead loop deteced!");
+						LogFile.Log (LogLevels.LogNormal, "Simulatenous collection dead loop deteced!");
 						break;
 					}
 				}
 				
 				if (pe.Cancel) {
-					LogFile.Log (LogLevels.logNormal, "Canceled");
+					LogFile.Log (LogLevels.LogNormal, "Canceled");
 					break;
 				}
 				
@@ -670,10 +670,10 @@ namespace PelriRia.Reports.Agents.Shared {
 
 				// logging settings for current table
 				LogFile.Close ();
-				LogLevels level = LogLevels.logAdvanced;
+				LogLevels level = LogLevels.LogFull;
 				LogFile.Open (GetConfigurationItem<FolderPath> (conf, "Log folder").ToString (),
 					tbl.name, level);
-				LogFile.Log (LogLevels.logAdvanced, null);
+				LogFile.Log (LogLevels.LogFull, null);
 
 				string version = null;
 				Assembly assembly = Assembly.GetExecutingAssembly ();
@@ -683,28 +683,28 @@ namespace PelriRia.Reports.Agents.Shared {
 					// update variable only once
 					version = attr[0].Version;
 				}
-				LogFile.Log (LogLevels.logAdvanced, "Data collection started [version {0}]", version);
+				LogFile.Log (LogLevels.LogFull, "Data collection started [version {0}]", version);
 				int rowsCollected = 0;
 				DateTime start = DateTime.UtcNow;
 				try {
 					rowsCollected = tbl.CollectData (conf, filter);
 				} catch (ComponentNotFoundAgentException e) {
-					LogFile.Log (LogLevels.logNormal, "[sysmsg] Collect data failed: {0}", e.Message);
+					LogFile.Log (LogLevels.LogNormal, "[sysmsg] Collect data failed: {0}", e.Message);
 				} catch (Exception e) {
-					LogFile.Log (LogLevels.logNormal, "[sysmsg] Collect data failed: {0}, {1}, Stack: {2}", e.GetType ().FullName, e.Message, e.StackTrace);
+					LogFile.Log (LogLevels.LogNormal, "[sysmsg] Collect data failed: {0}, {1}, Stack: {2}", e.GetType ().FullName, e.Message, e.StackTrace);
 					++errorsInCollectData;
 					if (errorsInCollectData > maxErrorsInCollectData) {
 						throw;
 					}
 				}
-				LogFile.Log (LogLevels.logNormal, "{0} rows collected in {1} [{2} s.]", rowsCollected, tbl.name, (int)((DateTime.UtcNow - start).TotalSeconds));
+				LogFile.Log (LogLevels.LogNormal, "{0} rows collected in {1} [{2} s.]", rowsCollected, tbl.name, (int)((DateTime.UtcNow - start).TotalSeconds));
 				LogFile.Close ();
 				if (Common.Globals.SchedulerCurrentLogFilePrefix != null) {
 					LogFile.Open (Common.Globals.SchedulerCurrentLogFileFolder,
-						Common.Globals.SchedulerCurrentLogFilePrefix, LogLevels.logAdvanced);
+						Common.Globals.SchedulerCurrentLogFilePrefix, LogLevels.LogFull);
 				} else {
 					LogFile.Open (GetConfigurationItem<FolderPath> (conf, "Log folder").ToString (),
-						"Engine", LogLevels.logAdvanced);
+						"Engine", LogLevels.LogFull);
 				}
 
 				tbl.progressEvent -= progressEvent;
@@ -712,10 +712,10 @@ namespace PelriRia.Reports.Agents.Shared {
 				pe.Progress = (maxProgress * doneWork) / totalWorkTime;
 				pe.Description = String.Format ("{0} rows collected in {1}", rowsCollected, tbl.name);
 				raise_Progress (this, pe);
-				LogFile.Log (LogLevels.logNormal, "[sysmsg] Finished ({0} rows collected)", rowsCollected);
+				LogFile.Log (LogLevels.LogNormal, "[sysmsg] Finished ({0} rows collected)", rowsCollected);
 
 				if (pe.Cancel) {
-					LogFile.Log (LogLevels.logNormal, "Canceled");
+					LogFile.Log (LogLevels.LogNormal, "Canceled");
 					break;
 				}
 			}

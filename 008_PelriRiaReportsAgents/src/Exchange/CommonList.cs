@@ -47,13 +47,13 @@ namespace PelriRia.Reports.Agents.Exchange
             catch (InvalidOperationException ex)
 			{
 				opExc = ex;
-                LogFile.Log(LogLevels.logERROR, "Error opening connection to database: {0}", opExc.Message);
+                LogFile.Log(LogLevels.LogError, "Error opening connection to database: {0}", opExc.Message);
 				return 0;
 			}
             catch (SqlException e)
 			{
 				exc = e;
-                LogFile.Log(LogLevels.logERROR, "Error connecting to database: {0}", exc.Message);
+                LogFile.Log(LogLevels.LogError, "Error connecting to database: {0}", exc.Message);
 				return 0;
 			}
 
@@ -81,7 +81,7 @@ namespace PelriRia.Reports.Agents.Exchange
                 }
                 else
                 {
-                    LogFile.Log(LogLevels.logERROR, "Null QueryBuilder in GetUsersList");
+                    LogFile.Log(LogLevels.LogError, "Null QueryBuilder in GetUsersList");
                 }
 
                 // Newest rows come first. Together with the duplicate handling below, this means
@@ -113,7 +113,7 @@ namespace PelriRia.Reports.Agents.Exchange
                 // A failure while reading leaves the entries added so far in the dictionary, and
                 // iRet returns that partial count rather than 0.
                 exc = e;
-                LogFile.Log(LogLevels.logERROR, "Error executing sql query: {0}", exc.Message);
+                LogFile.Log(LogLevels.LogError, "Error executing sql query: {0}", exc.Message);
 			}
 			finally
 			{
@@ -157,13 +157,13 @@ namespace PelriRia.Reports.Agents.Exchange
             catch (InvalidOperationException ex)
             {
                 opExc = ex;
-                LogFile.Log(LogLevels.logERROR, "Error opening connection to database: {0}", opExc.Message);
+                LogFile.Log(LogLevels.LogError, "Error opening connection to database: {0}", opExc.Message);
                 return 0;
             }
             catch (SqlException e)
             {
                 exc = e;
-                LogFile.Log(LogLevels.logERROR, "Error connecting to database: {0}", exc.Message);
+                LogFile.Log(LogLevels.LogError, "Error connecting to database: {0}", exc.Message);
                 return 0;
             }
 
@@ -185,7 +185,7 @@ namespace PelriRia.Reports.Agents.Exchange
                 }
                 else
                 {
-                    LogFile.Log(LogLevels.logERROR, "Null QueryBuilder in GetGroupsList");
+                    LogFile.Log(LogLevels.LogError, "Null QueryBuilder in GetGroupsList");
                 }
 
                 strSql += " ORDER BY ExchangeADObjects.DateStamp DESC";
@@ -209,7 +209,7 @@ namespace PelriRia.Reports.Agents.Exchange
             catch (SqlException e)
             {
                 exc = e;
-                LogFile.Log(LogLevels.logERROR, "Error executing sql query: {0}", exc.Message);
+                LogFile.Log(LogLevels.LogError, "Error executing sql query: {0}", exc.Message);
             }
             finally
             {
@@ -253,13 +253,13 @@ namespace PelriRia.Reports.Agents.Exchange
             catch (InvalidOperationException ex)
             {
                 opExc = ex;
-                LogFile.Log(LogLevels.logERROR, "Error opening connection to database: {0}", opExc.Message);
+                LogFile.Log(LogLevels.LogError, "Error opening connection to database: {0}", opExc.Message);
                 return 0;
             }
             catch (SqlException e)
             {
                 exc = e;
-                LogFile.Log(LogLevels.logERROR, "Error connecting to database: {0}", exc.Message);
+                LogFile.Log(LogLevels.LogError, "Error connecting to database: {0}", exc.Message);
                 return 0;
             }
 
@@ -281,7 +281,7 @@ namespace PelriRia.Reports.Agents.Exchange
                 }
                 else
                 {
-                    LogFile.Log(LogLevels.logERROR, "Null QueryBuilder in GetGroupsSAMAccountsList");
+                    LogFile.Log(LogLevels.LogError, "Null QueryBuilder in GetGroupsSAMAccountsList");
                 }
 
                 strSql += " ORDER BY ExchangeADGroups.DateStamp DESC";
@@ -307,7 +307,7 @@ namespace PelriRia.Reports.Agents.Exchange
             catch (SqlException e)
             {
                 exc = e;
-                LogFile.Log(LogLevels.logERROR, "Error executing sql query: {0}", exc.Message);
+                LogFile.Log(LogLevels.LogError, "Error executing sql query: {0}", exc.Message);
             }
             finally
             {
@@ -351,13 +351,13 @@ namespace PelriRia.Reports.Agents.Exchange
             catch (InvalidOperationException ex)
             {
                 opExc = ex;
-                LogFile.Log(LogLevels.logERROR, "Error opening connection to database: {0}", opExc.Message);
+                LogFile.Log(LogLevels.LogError, "Error opening connection to database: {0}", opExc.Message);
                 return 0;
             }
             catch (SqlException e)
             {
                 exc = e;
-                LogFile.Log(LogLevels.logERROR, "Error connecting to database: {0}", exc.Message);
+                LogFile.Log(LogLevels.LogError, "Error connecting to database: {0}", exc.Message);
                 return 0;
             }
 
@@ -379,7 +379,7 @@ namespace PelriRia.Reports.Agents.Exchange
                 }
                 else
                 {
-                    LogFile.Log(LogLevels.logERROR, "Null QueryBuilder in GetPublicFoldersList");
+                    LogFile.Log(LogLevels.LogError, "Null QueryBuilder in GetPublicFoldersList");
                 }
 
                 strSql += " ORDER BY ExchangeADObjects.DateStamp DESC";
@@ -403,7 +403,7 @@ namespace PelriRia.Reports.Agents.Exchange
             catch (SqlException e)
             {
                 exc = e;
-                LogFile.Log(LogLevels.logERROR, "Error executing sql query: {0}", exc.Message);
+                LogFile.Log(LogLevels.LogError, "Error executing sql query: {0}", exc.Message);
             }
             finally
             {
@@ -447,13 +447,13 @@ namespace PelriRia.Reports.Agents.Exchange
             catch (InvalidOperationException ex)
             {
                 opExc = ex;
-                LogFile.Log(LogLevels.logERROR, "Error opening connection to database: {0}", opExc.Message);
+                LogFile.Log(LogLevels.LogError, "Error opening connection to database: {0}", opExc.Message);
                 return 0;
             }
             catch (SqlException e)
             {
                 exc = e;
-                LogFile.Log(LogLevels.logERROR, "Error connecting to database: {0}", exc.Message);
+                LogFile.Log(LogLevels.LogError, "Error connecting to database: {0}", exc.Message);
                 return 0;
             }
 
@@ -475,7 +475,7 @@ namespace PelriRia.Reports.Agents.Exchange
                 }
                 else
                 {
-                    LogFile.Log(LogLevels.logERROR, "Null QueryBuilder in GetOUsList");
+                    LogFile.Log(LogLevels.LogError, "Null QueryBuilder in GetOUsList");
                 }
 
                 strSql += " ORDER BY ExchangeADObjects.DateStamp DESC";
@@ -500,7 +500,7 @@ namespace PelriRia.Reports.Agents.Exchange
 			catch (SqlException e)
 			{
 				exc = e;
-                LogFile.Log(LogLevels.logERROR, "Error executing sql query: {0}", exc.Message);
+                LogFile.Log(LogLevels.LogError, "Error executing sql query: {0}", exc.Message);
 			}
 			finally
 			{
@@ -544,13 +544,13 @@ namespace PelriRia.Reports.Agents.Exchange
             catch (InvalidOperationException ex)
 			{
 				opExc = ex;
-                LogFile.Log(LogLevels.logERROR, "Error opening connection to database: {0}", opExc.Message);
+                LogFile.Log(LogLevels.LogError, "Error opening connection to database: {0}", opExc.Message);
 				return 0;
 			}
             catch (SqlException e)
 			{
 				exc = e;
-                LogFile.Log(LogLevels.logERROR, "Error connecting to database: {0}", exc.Message);
+                LogFile.Log(LogLevels.LogError, "Error connecting to database: {0}", exc.Message);
 				return 0;
 			}
 
@@ -580,7 +580,7 @@ namespace PelriRia.Reports.Agents.Exchange
                 }
                 else
                 {
-                    LogFile.Log(LogLevels.logERROR, "Null QueryBuilder in GetObjectsList");
+                    LogFile.Log(LogLevels.LogError, "Null QueryBuilder in GetObjectsList");
                 }
 
                 strSql += " ORDER BY ExchangeADObjects.DateStamp DESC";
@@ -611,7 +611,7 @@ namespace PelriRia.Reports.Agents.Exchange
 			catch (SqlException e)
 			{
 				exc = e;
-                LogFile.Log(LogLevels.logERROR, "Error executing sql query: {0}", exc.Message);
+                LogFile.Log(LogLevels.LogError, "Error executing sql query: {0}", exc.Message);
 			}
 			finally
 			{
@@ -655,13 +655,13 @@ namespace PelriRia.Reports.Agents.Exchange
             catch (InvalidOperationException ex)
             {
                 opExc = ex;
-                LogFile.Log(LogLevels.logERROR, "Error opening connection to database: {0}", opExc.Message);
+                LogFile.Log(LogLevels.LogError, "Error opening connection to database: {0}", opExc.Message);
                 return 0;
             }
             catch (SqlException e)
             {
                 exc = e;
-                LogFile.Log(LogLevels.logERROR, "Error connecting to database: {0}", exc.Message);
+                LogFile.Log(LogLevels.LogError, "Error connecting to database: {0}", exc.Message);
                 return 0;
             }
 
@@ -682,7 +682,7 @@ namespace PelriRia.Reports.Agents.Exchange
                 }
                 else
                 {
-                    LogFile.Log(LogLevels.logERROR, "Null QueryBuilder in GetObjectsSAMAccountsList");
+                    LogFile.Log(LogLevels.LogError, "Null QueryBuilder in GetObjectsSAMAccountsList");
                 }
 
                 strSql += " ORDER BY ExchangeADObjects.DateStamp DESC";
@@ -712,7 +712,7 @@ namespace PelriRia.Reports.Agents.Exchange
             catch (SqlException e)
             {
                 exc = e;
-                LogFile.Log(LogLevels.logERROR, "Error executing sql query: {0}", exc.Message);
+                LogFile.Log(LogLevels.LogError, "Error executing sql query: {0}", exc.Message);
             }
             finally
             {
@@ -757,13 +757,13 @@ namespace PelriRia.Reports.Agents.Exchange
             catch (InvalidOperationException e)
 			{
 				opExc = e;
-                LogFile.Log(LogLevels.logERROR, "Error opening connection to database: {0}", opExc.Message);
+                LogFile.Log(LogLevels.LogError, "Error opening connection to database: {0}", opExc.Message);
 				return 0;
 			}
             catch (SqlException e)
 			{
 				exc = e;
-                LogFile.Log(LogLevels.logERROR, "Error connecting to database: {0}", exc.Message);
+                LogFile.Log(LogLevels.LogError, "Error connecting to database: {0}", exc.Message);
 				return 0;
 			}
 
@@ -806,7 +806,7 @@ namespace PelriRia.Reports.Agents.Exchange
                 }
                 else
                 {
-                    LogFile.Log(LogLevels.logERROR, "Null QueryBuilder in GetObjectsListByClass");
+                    LogFile.Log(LogLevels.LogError, "Null QueryBuilder in GetObjectsListByClass");
                 }
 
                 strSql += " ORDER BY ExchangeADObjects.DateStamp DESC";
@@ -832,14 +832,14 @@ namespace PelriRia.Reports.Agents.Exchange
                     catch (System.ArgumentException exc1)
 					{
                         object[] oParams = { exc1.Message, dr[1].ToString() };
-                        LogFile.Log(LogLevels.logERROR, "Error in add: {0} for {1}", oParams);
+                        LogFile.Log(LogLevels.LogError, "Error in add: {0} for {1}", oParams);
 					}
 				}
 			}
 			catch (SqlException e)
 			{
 				exc = e;
-                LogFile.Log(LogLevels.logERROR, "Error executing sql query: {0}", exc.Message);
+                LogFile.Log(LogLevels.LogError, "Error executing sql query: {0}", exc.Message);
 			}
 			finally
 			{
@@ -881,13 +881,13 @@ namespace PelriRia.Reports.Agents.Exchange
             catch (InvalidOperationException ex)
 			{
 				opExc = ex;
-                LogFile.Log(LogLevels.logERROR, "Error opening connection to database: {0}", opExc.Message);
+                LogFile.Log(LogLevels.LogError, "Error opening connection to database: {0}", opExc.Message);
 				return 0;
 			}
             catch (SqlException e)
 			{
 				exc = e;
-                LogFile.Log(LogLevels.logERROR, "Error connecting to database: {0}", exc.Message);
+                LogFile.Log(LogLevels.LogError, "Error connecting to database: {0}", exc.Message);
 				return 0;
 			}
 
@@ -924,7 +924,7 @@ namespace PelriRia.Reports.Agents.Exchange
 			catch (SqlException e)
 			{
 				exc = e;
-                LogFile.Log(LogLevels.logERROR, "Error executing sql query: {0}", exc.Message);
+                LogFile.Log(LogLevels.LogError, "Error executing sql query: {0}", exc.Message);
 			}
 			finally
 			{
@@ -966,13 +966,13 @@ namespace PelriRia.Reports.Agents.Exchange
             catch (InvalidOperationException ex)
 			{
 				opExc = ex;
-                LogFile.Log(LogLevels.logERROR, "Error opening connection to database: {0}", opExc.Message);
+                LogFile.Log(LogLevels.LogError, "Error opening connection to database: {0}", opExc.Message);
 				return 0;
 			}
             catch (SqlException e)
 			{
 				exc = e;
-                LogFile.Log(LogLevels.logERROR, "Error connecting to database: {0}", exc.Message);
+                LogFile.Log(LogLevels.LogError, "Error connecting to database: {0}", exc.Message);
 				return 0;
 			}
 
@@ -1010,7 +1010,7 @@ namespace PelriRia.Reports.Agents.Exchange
 			catch (SqlException e)
 			{
 				exc = e;
-                LogFile.Log(LogLevels.logERROR, "Error executing sql query: {0}", exc.Message);
+                LogFile.Log(LogLevels.LogError, "Error executing sql query: {0}", exc.Message);
 			}
 			finally
 			{
@@ -1054,13 +1054,13 @@ namespace PelriRia.Reports.Agents.Exchange
             catch (InvalidOperationException ex)
 			{
 				opExc = ex;
-                LogFile.Log(LogLevels.logERROR, "Error opening connection to database: {0}", opExc.Message);
+                LogFile.Log(LogLevels.LogError, "Error opening connection to database: {0}", opExc.Message);
 				return 0;
 			}
             catch (SqlException e)
 			{
 				exc = e;
-                LogFile.Log(LogLevels.logERROR, "Error connecting to database: {0}", exc.Message);
+                LogFile.Log(LogLevels.LogError, "Error connecting to database: {0}", exc.Message);
 				return 0;
 			}
 
@@ -1084,7 +1084,7 @@ namespace PelriRia.Reports.Agents.Exchange
 				}
                 else
                 {
-                    LogFile.Log(LogLevels.logERROR, "Null QueryBuilder in GetDistributionListsList");
+                    LogFile.Log(LogLevels.LogError, "Null QueryBuilder in GetDistributionListsList");
                 }
 
                 strSql += " ORDER BY ExchangeADObjects.DateStamp DESC";
@@ -1109,7 +1109,7 @@ namespace PelriRia.Reports.Agents.Exchange
 			catch (SqlException e)
 			{
 				exc = e;
-                LogFile.Log(LogLevels.logERROR, "Error executing sql query: {0}", exc.Message);
+                LogFile.Log(LogLevels.LogError, "Error executing sql query: {0}", exc.Message);
 			}
 			finally
 			{

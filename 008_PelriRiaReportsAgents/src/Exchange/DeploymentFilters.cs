@@ -401,7 +401,7 @@ namespace PelriRia.Reports.Agents.Exchange
             if (row.IsNull("ExchangeServer.Name") && ADSI.TryGetAttribute(cur, "msExchOwningServer", ref value))
             {
                 ownerLegacyDN = Convert.ToString(value);
-                LogFile.Log(LogLevels.Debug, "Store owning server: {0}", ownerLegacyDN);
+                LogFile.Log(LogLevels.LogFullDebug, "Store owning server: {0}", ownerLegacyDN);
 
                 server = ADSI.GetDirectoryEntry(@"LDAP://" + ownerLegacyDN);
                 if (server != null)

@@ -30,7 +30,7 @@ namespace PelriRia.Reports.Agents.Exchange
         /// <param name="logFileName">Name of the log file.</param>
         public static void OpenLogs(string logFolder, string logFileName)
         {
-            LogFile.Open(logFolder, logFileName, LogLevels.Info);
+            LogFile.Open(logFolder, logFileName, LogLevels.LogNormal);
 
             string version = null;
             System.Reflection.Assembly assembly = null;
@@ -47,7 +47,7 @@ namespace PelriRia.Reports.Agents.Exchange
                 version = assemblyVesion[0].Version;
             }
 
-            LogFile.Log(LogLevels.Info, "[version {0}]", version);
+            LogFile.Log(LogLevels.LogNormal, "[version {0}]", version);
         }
 
         public static void CloseLogs()
@@ -65,7 +65,7 @@ namespace PelriRia.Reports.Agents.Exchange
         {
             // External entries are always written at Error level, so they are not hidden by the
             // log level threshold.
-            LogFile.Log(LogLevels.Error, entry);
+            LogFile.Log(LogLevels.LogError, entry);
         }
 
         /// <summary>
@@ -94,7 +94,7 @@ namespace PelriRia.Reports.Agents.Exchange
         /// <param name="filters">The current filters.</param>
         public static string CheckMailbox(object bindingsList, object filters, object ewsUrl)
         {
-            LogFile.Log(LogLevels.Info, "CheckMailbox started");
+            LogFile.Log(LogLevels.LogNormal, "CheckMailbox started");
 
             NetworkHelpers.EnableSslCertificateCustomValidation();
 
@@ -121,12 +121,12 @@ namespace PelriRia.Reports.Agents.Exchange
             }
             catch (Exception ex)
             {
-                LogFile.Log(LogLevels.Info, "Cannot translate username {0}\\{1} to SID, {2}", Environment.UserDomainName, Environment.UserName, ex.Message);
+                LogFile.Log(LogLevels.LogNormal, "Cannot translate username {0}\\{1} to SID, {2}", Environment.UserDomainName, Environment.UserName, ex.Message);
             }
 
             foreach (string exServerDn in exServersDn)
             {
-                LogFile.Log(LogLevels.Info, "Exchange Server: {0}", exServerDn);
+                LogFile.Log(LogLevels.LogNormal, "Exchange Server: {0}", exServerDn);
 
                 DirectoryEntry exDirEntry = ADSI.GetDirectoryEntry("LDAP://" + exServerDn);
                 // The server's cn is the key into the bindings dictionary.
@@ -139,7 +139,7 @@ namespace PelriRia.Reports.Agents.Exchange
                 string exVersionString = exDirEntry.Properties["serialNumber"][0].ToString();
                 if (!TableServer.TryParseServerVersion(exVersionString, ref exServerVersion))
                 {
-                    LogFile.Log(LogLevels.Info, "Cannot parse server version for {0}", exServerName);
+                    LogFile.Log(LogLevels.LogNormal, "Cannot parse server version for {0}", exServerName);
                     throw new Exception(string.Format("Cannot parse server version for {0}", exServerName));
                 }
 
@@ -161,7 +161,7 @@ namespace PelriRia.Reports.Agents.Exchange
                     }
                 }
 
-                LogFile.Log(LogLevels.Info, "Bindings:");
+                LogFile.Log(LogLevels.LogNormal, "Bindings:");
                 List<ExadminBinding> bindings = null;
                 if (servers == null || !servers.TryGetValue(exServerName, out bindings))
                 {
@@ -170,7 +170,7 @@ namespace PelriRia.Reports.Agents.Exchange
                     // connector (and the EWS URL) alone.
                     if (exServerVersion < new Version(8, 1))
                     {
-                        LogFile.Log(LogLevels.Info, "Error: no server bindings found for {0}", exServerName);
+                        LogFile.Log(LogLevels.LogNormal, "Error: no server bindings found for {0}", exServerName);
                         builder.AppendFormat(Res.DeploymentCheckNoBindings + Environment.NewLine, m.Constants.Warning, exServerName);
                         continue;
                     }
@@ -180,12 +180,12 @@ namespace PelriRia.Reports.Agents.Exchange
                 {
                     foreach (ExadminBinding binding in bindings)
                     {
-                        LogFile.Log(LogLevels.Info, "  - {0}", binding.GetAddress());
+                        LogFile.Log(LogLevels.LogNormal, "  - {0}", binding.GetAddress());
                     }
                 }
 
                 // Get all mailbox databases in the current Exchange Organization
-                LogFile.Log(LogLevels.Info, "Searching {0} for MDBs", "LDAP://" + ADSI.GetExchangeAdminDN());
+                LogFile.Log(LogLevels.LogNormal, "Searching {0} for MDBs", "LDAP://" + ADSI.GetExchangeAdminDN());
                 using (DirectorySearcher searchMDBs = new DirectorySearcher(ADSI.GetDirectoryEntry("LDAP://" + ADSI.GetExchangeAdminDN())))
                 {
                     searchMDBs.ClientTimeout = new TimeSpan(0, 0, ADSI.DirectorySearcherTimeout);
@@ -200,8 +200,8 @@ namespace PelriRia.Reports.Agents.Exchange
                     {
                         if (mDBList.Count == 0)
                         {
-                            LogFile.Log(LogLevels.Error, "Cannot find any mailbox database on {0}", exServerDn);
-                            LogFile.Log(LogLevels.Error, "Filter: {0}", searchMDBs.Filter);
+                            LogFile.Log(LogLevels.LogError, "Cannot find any mailbox database on {0}", exServerDn);
+                            LogFile.Log(LogLevels.LogError, "Filter: {0}", searchMDBs.Filter);
                         }
 
                         foreach (SearchResult mDB in mDBList)
@@ -209,17 +209,17 @@ namespace PelriRia.Reports.Agents.Exchange
                             // Get the current MDB DN
                             String mainMDBDN = mDB.Properties["distinguishedName"][0].ToString();
 
-                            LogFile.Log(LogLevels.Info, "MDB '{0}'", mainMDBDN);
+                            LogFile.Log(LogLevels.LogNormal, "MDB '{0}'", mainMDBDN);
                             // Returns the IDs of the filter parts that accept this MDB. A null or
                             // empty result means the MDB is excluded from collection and is not
                             // checked.
                             List<Guid> filteredMailboxStores = dataFilters.IsExchangeMailboxStoreFiltered(mainMDBDN);
                             if (filteredMailboxStores == null || filteredMailboxStores.Count == 0)
                             {
-                                LogFile.Log(LogLevels.Info, "MDB is filtered out by data collection filters.");
+                                LogFile.Log(LogLevels.LogNormal, "MDB is filtered out by data collection filters.");
                                 continue;
                             }
-                            LogFile.Log(LogLevels.Info, "MDB is not filtered. Looking for mailboxes in this MDB.");
+                            LogFile.Log(LogLevels.LogNormal, "MDB is not filtered. Looking for mailboxes in this MDB.");
 
                             // The MDB passes once one mailbox connects. The check throws at the
                             // end only when users matched the filters but none could be connected.
@@ -324,16 +324,16 @@ namespace PelriRia.Reports.Agents.Exchange
                                             if (globalCatalogSearch)
                                                 searchUsers.ReferralChasing = ReferralChasingOption.All;
 
-                                            LogFile.Log(LogLevels.Info, "Searching for users in {0}", ou);
-                                            LogFile.Log(LogLevels.Info, "  filter: {0}", searchUsers.Filter);
+                                            LogFile.Log(LogLevels.LogNormal, "Searching for users in {0}", ou);
+                                            LogFile.Log(LogLevels.LogNormal, "  filter: {0}", searchUsers.Filter);
 
                                             using (SearchResultCollection users = searchUsers.FindAll())
                                             {
-                                                LogFile.Log(LogLevels.Info, "  result count: {0}", users.Count);
+                                                LogFile.Log(LogLevels.LogNormal, "  result count: {0}", users.Count);
 
                                                 if (users.Count == 0)
                                                 {
-                                                    LogFile.Log(LogLevels.Info, "No users found, filter: {0}", searchUsers.Filter);
+                                                    LogFile.Log(LogLevels.LogNormal, "No users found, filter: {0}", searchUsers.Filter);
                                                     // An OU with no users on this MDB moves the search
                                                     // on to the next OU.
                                                     continue;
@@ -349,7 +349,7 @@ namespace PelriRia.Reports.Agents.Exchange
                                                     }
                                                     catch (Exception expUserNotFound)
                                                     {
-                                                        LogFile.Log(LogLevels.Info, "Cannot get user object: {0}, {1}", user.Path, expUserNotFound.Message);
+                                                        LogFile.Log(LogLevels.LogNormal, "Cannot get user object: {0}, {1}", user.Path, expUserNotFound.Message);
                                                         continue;
                                                     }
 
@@ -372,7 +372,7 @@ namespace PelriRia.Reports.Agents.Exchange
                                                     // Force refreshing with additional attributes
                                                     userEntry.RefreshCache(new string[] { "proxyAddresses", "objectSid", "msExchRecipientDisplayType" });
 
-                                                    LogFile.Log(LogLevels.Info, "Checking user '{0}' in MDB '{1}'", userEntry.Path, mainMDBDN);
+                                                    LogFile.Log(LogLevels.LogNormal, "Checking user '{0}' in MDB '{1}'", userEntry.Path, mainMDBDN);
 
                                                     // Skip system recipients
                                                     object recipientTypeObj = null;
@@ -383,7 +383,7 @@ namespace PelriRia.Reports.Agents.Exchange
                                                         && Int32.TryParse(Convert.ToString(recipientTypeObj), out displayType)
                                                         && displayType == 10)
                                                     {
-                                                        LogFile.Log(LogLevels.Info, "Recipient type: system. Skipped.");
+                                                        LogFile.Log(LogLevels.LogNormal, "Recipient type: system. Skipped.");
                                                         continue;
                                                     }
 
@@ -404,7 +404,7 @@ namespace PelriRia.Reports.Agents.Exchange
                                                         // logged on user has no access to profile
                                                         if (userSid.Equals(currentSid, StringComparison.InvariantCultureIgnoreCase))
                                                         {
-                                                            LogFile.Log(LogLevels.Info, "This user is currently logged on, skipped");
+                                                            LogFile.Log(LogLevels.LogNormal, "This user is currently logged on, skipped");
                                                             continue;
                                                         }
                                                     }
@@ -442,7 +442,7 @@ namespace PelriRia.Reports.Agents.Exchange
 
                                                     if (null == smtpMail)
                                                     {
-                                                        LogFile.Log(LogLevels.Info, "Cannot get email address of {0}", userEntry.Path);
+                                                        LogFile.Log(LogLevels.LogNormal, "Cannot get email address of {0}", userEntry.Path);
                                                         userEntry.Close();
                                                         continue;
                                                     }
@@ -453,13 +453,13 @@ namespace PelriRia.Reports.Agents.Exchange
                                                     // both rejected.
                                                     if (-1 == atSignIndex || atSignIndex == smtpMail.Length - 1)
                                                     {
-                                                        LogFile.Log(LogLevels.Info, "Invalid address ({0}) of {1}", smtpMail, userEntry.Path);
+                                                        LogFile.Log(LogLevels.LogNormal, "Invalid address ({0}) of {1}", smtpMail, userEntry.Path);
                                                         continue;
                                                     }
 
                                                     string ewsUserName = smtpMail;
 
-                                                    LogFile.Log(LogLevels.Info, "Mailbox alias: {0}", ewsUserName);
+                                                    LogFile.Log(LogLevels.LogNormal, "Mailbox alias: {0}", ewsUserName);
 
                                                     // Try to log in and get mail items
                                                     mdbFilterMatched = true;
@@ -490,7 +490,7 @@ namespace PelriRia.Reports.Agents.Exchange
                                                             {
                                                                 // If server bindings are unavailable, don't show errors
                                                                 mdbSucceded = true;
-                                                                LogFile.Log(LogLevels.Info, "Warning: cannot connect to mailboxes on {0}, server is unavailable", exServerName);
+                                                                LogFile.Log(LogLevels.LogNormal, "Warning: cannot connect to mailboxes on {0}, server is unavailable", exServerName);
                                                                 builder.AppendFormat(Res.DeploymentCheckMailboxServerUnavailable + Environment.NewLine, m.Constants.Warning, exServerName);
                                                                 break;
                                                             }
@@ -501,7 +501,7 @@ namespace PelriRia.Reports.Agents.Exchange
                                                         }
 
                                                         // The MDB checked successfull
-                                                        LogFile.Log(LogLevels.Info, "Connected to mailbox '{0}', web service class '{1}'", ewsUserName, service.GetType().FullName);
+                                                        LogFile.Log(LogLevels.LogNormal, "Connected to mailbox '{0}', web service class '{1}'", ewsUserName, service.GetType().FullName);
                                                     }
                                                     catch (Exception exMAPILogon)
                                                     {
@@ -521,7 +521,7 @@ namespace PelriRia.Reports.Agents.Exchange
                                                     // MDB.
                                                     builder.Append(smtpMail + Environment.NewLine);
 
-                                                    LogFile.Log(LogLevels.Info, "User ok: {0}", userEntry.Path);
+                                                    LogFile.Log(LogLevels.LogNormal, "User ok: {0}", userEntry.Path);
 
                                                     userEntry.Close();
 
@@ -537,13 +537,13 @@ namespace PelriRia.Reports.Agents.Exchange
                                     }
 
                                     if (0 == curentFilterOUsFiltered)
-                                        LogFile.Log(LogLevels.Error, "No OUs matched current data collection filter part.");
+                                        LogFile.Log(LogLevels.LogError, "No OUs matched current data collection filter part.");
 
                                 } // Domaines foreach
                             }
 
                             if (!mdbFilterMatched)
-                                LogFile.Log(LogLevels.Error, "No users matched current MDB. Maybe they are filtered out by data collection filters.");
+                                LogFile.Log(LogLevels.LogError, "No users matched current MDB. Maybe they are filtered out by data collection filters.");
 
                             // The last connection exception is rethrown if one was recorded.
                             // Otherwise a generic error naming the server is thrown.
@@ -570,7 +570,7 @@ namespace PelriRia.Reports.Agents.Exchange
         /// <param name="filters">The current filters.</param>
         public static string CheckPublicFolder(object bindingsList, object filters, object ewsUrl)
         {
-            LogFile.Log(LogLevels.Info, "CheckPF started");
+            LogFile.Log(LogLevels.LogNormal, "CheckPF started");
 
             // CheckPublicFolder requires bindings, unlike CheckMailbox, which accepts null.
             if (bindingsList == null)
@@ -580,7 +580,7 @@ namespace PelriRia.Reports.Agents.Exchange
 
             Dictionary<string, List<ExadminBinding>> servers = (Dictionary<string, List<ExadminBinding>>)bindingsList;
 
-            LogFile.Log(LogLevels.Info, "Getting list of Exchange servers...");
+            LogFile.Log(LogLevels.LogNormal, "Getting list of Exchange servers...");
             StringBuilder builder = new StringBuilder();
 
             List<string> exServersDn = ADSI.ADGetExchangeServersDNs();
@@ -589,14 +589,14 @@ namespace PelriRia.Reports.Agents.Exchange
                 throw new AgentException("Cannot find any Exchange Server object in the Active Directory.");
             }
 
-            LogFile.Log(LogLevels.Info, "Looking for server bindings...");
+            LogFile.Log(LogLevels.LogNormal, "Looking for server bindings...");
 
             DeploymentFilters dataFilters = new DeploymentFilters((ExpressionCollection)filters);
 
             List<ExchangeExadminAddress> bindingsArray = new List<ExchangeExadminAddress>();
             foreach (string dn in exServersDn)
             {
-                LogFile.Log(LogLevels.Info, "Server: {0}", dn);
+                LogFile.Log(LogLevels.LogNormal, "Server: {0}", dn);
 
                 DirectoryEntry exDirEntry = ADSI.GetDirectoryEntry("LDAP://" + dn);
                 if (null == exDirEntry)
@@ -610,7 +610,7 @@ namespace PelriRia.Reports.Agents.Exchange
                 List<Guid> filteredServers = dataFilters.IsExchangeServerFiltered(dn);
                 if (filteredServers == null || filteredServers.Count == 0)
                 {
-                    LogFile.Log(LogLevels.Error, "Server {0} is filtered out by data collection filters.", exServerName);
+                    LogFile.Log(LogLevels.LogError, "Server {0} is filtered out by data collection filters.", exServerName);
                     continue;
                 }
 
@@ -624,12 +624,12 @@ namespace PelriRia.Reports.Agents.Exchange
                 foreach (ExadminBinding binding in bindings)
                 {
                     bindingsArray.Add(new ExchangeExadminAddress(binding.GetAddress(), binding.exadmin));
-                    LogFile.Log(LogLevels.Info, "Added CAS server: {0}", string.Format("http://{0}/{1}/Admin/{2}/", binding.GetAddress(), binding.exadmin, ADSI.GetDefaultSMTPDomain()));
+                    LogFile.Log(LogLevels.LogNormal, "Added CAS server: {0}", string.Format("http://{0}/{1}/Admin/{2}/", binding.GetAddress(), binding.exadmin, ADSI.GetDefaultSMTPDomain()));
                 }
             }
 
             // Add EWS as well
-            LogFile.Log(LogLevels.Info, "Turning EWS support on...");
+            LogFile.Log(LogLevels.LogNormal, "Turning EWS support on...");
             // An entry with null address and null folder is added last. It stands for EWS and is
             // tried after all bindings.
             bindingsArray.Add(new ExchangeExadminAddress(null, null));
@@ -641,7 +641,7 @@ namespace PelriRia.Reports.Agents.Exchange
                 throw new AgentException("Cannot get Exchange admin DN directory entry");
             }
 
-            LogFile.Log(LogLevels.Info, "Looking for public folder trees...");
+            LogFile.Log(LogLevels.LogNormal, "Looking for public folder trees...");
 
             using (DirectorySearcher searchPFTrees = new DirectorySearcher(directoryEntry))
             {
@@ -659,7 +659,7 @@ namespace PelriRia.Reports.Agents.Exchange
                         string pfTreeName = pfTree.Properties["cn"][0].ToString();
                         bool mdbFilterMatched = false; // The specified filters matched at least one MDB
 
-                        LogFile.Log(LogLevels.Info, "Checking public folder tree '{0}'", pfTreeName);
+                        LogFile.Log(LogLevels.LogNormal, "Checking public folder tree '{0}'", pfTreeName);
                         // Bindings are tried in order, and the first one that opens the tree is
                         // reported. A tree that no binding can open fails the whole check.
                         foreach (ExchangeExadminAddress binding in bindingsArray)
@@ -677,7 +677,7 @@ namespace PelriRia.Reports.Agents.Exchange
                             mdbFilterMatched = true;
 
                             builder.Append(pfTreeName + Environment.NewLine);
-                            LogFile.Log(LogLevels.Info, "PFT '{0}' is available on {1}", pfTreeName, string.IsNullOrEmpty(binding.serverAddress) ? "EWS" : binding.serverAddress);
+                            LogFile.Log(LogLevels.LogNormal, "PFT '{0}' is available on {1}", pfTreeName, string.IsNullOrEmpty(binding.serverAddress) ? "EWS" : binding.serverAddress);
                             break;
                         }
                         if (!mdbFilterMatched)
@@ -737,7 +737,7 @@ namespace PelriRia.Reports.Agents.Exchange
                 List<Guid> filteredServers = dataFilters.IsExchangeServerFiltered(exServerDn);
                 if (filteredServers == null || filteredServers.Count == 0)
                 {
-                    LogFile.Log(LogLevels.Error, "Server {0} is filtered out by data collection filters.", exServerName);
+                    LogFile.Log(LogLevels.LogError, "Server {0} is filtered out by data collection filters.", exServerName);
                     continue;
                 }
 
@@ -777,7 +777,7 @@ namespace PelriRia.Reports.Agents.Exchange
                                 bool trackingEnabled = (transportFlags & 1) != 0;
                                 if (!trackingEnabled)
                                 {
-                                    LogFile.Log(LogLevels.Error, "Message tracking logging on {0} is disabled.", exServerName);
+                                    LogFile.Log(LogLevels.LogError, "Message tracking logging on {0} is disabled.", exServerName);
                                     continue;
                                 }
                             }
@@ -795,7 +795,7 @@ namespace PelriRia.Reports.Agents.Exchange
                             bool trackingEnabled = Convert.ToInt32(exDirEntry.Properties["messageTrackingEnabled"].Value) > 0 ? true : false;
                             if (!trackingEnabled)
                             {
-                                LogFile.Log(LogLevels.Error, "Message tracking logging on {0} is disabled.", exServerName);
+                                LogFile.Log(LogLevels.LogError, "Message tracking logging on {0} is disabled.", exServerName);
                                 continue;
                             }
                         }
@@ -835,14 +835,14 @@ namespace PelriRia.Reports.Agents.Exchange
 
                 //Get log folder  
 
-                LogFile.Log(LogLevels.Error, "Checking access permissions to log folders on {0}:", exServerName);
+                LogFile.Log(LogLevels.LogError, "Checking access permissions to log folders on {0}:", exServerName);
 
                 // Get log folders from each type of known pickup logs. 
                 List<string> logFolders = TableServerTrackingLogsTemp.GetTrackingLogFolders(true, logContainer, logDir, serverID, currentVersion, isTracked, clusteredServers);
 
                 if (logFolders == null || logFolders.Count == 0)
                 {
-                    LogFile.Log(LogLevels.Error, "  Warning: no log folders found for server {0}", exServerName);
+                    LogFile.Log(LogLevels.LogError, "  Warning: no log folders found for server {0}", exServerName);
                     continue;
                 }
 
@@ -857,38 +857,38 @@ namespace PelriRia.Reports.Agents.Exchange
                         Directory.GetFiles(logFolder);
                         builder.Append(logFolder + Environment.NewLine);
                         oneFolderValid = true;
-                        LogFile.Log(LogLevels.Error, "  ok: {0}", logFolder);
+                        LogFile.Log(LogLevels.LogError, "  ok: {0}", logFolder);
                     }
                     catch (System.Security.SecurityException exSecurity)
                     {
                         securityError = true;
-                        LogFile.Log(LogLevels.Error, "  Error: {0}, {1}, {2}", logFolder, exSecurity.GetType().FullName, exSecurity.Message);
+                        LogFile.Log(LogLevels.LogError, "  Error: {0}, {1}, {2}", logFolder, exSecurity.GetType().FullName, exSecurity.Message);
                     }
                     catch (UnauthorizedAccessException ex)
                     {
                         securityError = true;
-                        LogFile.Log(LogLevels.Error, "  Error: {0}, {1}, {2}", logFolder, ex.GetType().FullName, ex.Message);
+                        LogFile.Log(LogLevels.LogError, "  Error: {0}, {1}, {2}", logFolder, ex.GetType().FullName, ex.Message);
                     }
                     catch (DirectoryNotFoundException ex)
                     {
                         securityError = true;
-                        LogFile.Log(LogLevels.Error, "  Error: {0}, {1}, {2}", logFolder, ex.GetType().FullName, ex.Message);
+                        LogFile.Log(LogLevels.LogError, "  Error: {0}, {1}, {2}", logFolder, ex.GetType().FullName, ex.Message);
                     }
                     catch (FileNotFoundException ex)
                     {
                         securityError = true;
-                        LogFile.Log(LogLevels.Error, "  Error: {0}, {1}, {2}", logFolder, ex.GetType().FullName, ex.Message);
+                        LogFile.Log(LogLevels.LogError, "  Error: {0}, {1}, {2}", logFolder, ex.GetType().FullName, ex.Message);
                     }
                     catch (ArgumentException ex)
                     {
                         securityError = true;
-                        LogFile.Log(LogLevels.Error, "  Error: {0}, {1}, {2}", logFolder, ex.GetType().FullName, ex.Message);
+                        LogFile.Log(LogLevels.LogError, "  Error: {0}, {1}, {2}", logFolder, ex.GetType().FullName, ex.Message);
                     }
                     catch (Exception exPath)
                     {
                         // Other errors are only warnings, and the folder is still added to the
                         // result.
-                        LogFile.Log(LogLevels.Error, "  Warning: {0}, {1}, {2}", logFolder, exPath.GetType().FullName, exPath.Message);
+                        LogFile.Log(LogLevels.LogError, "  Warning: {0}, {1}, {2}", logFolder, exPath.GetType().FullName, exPath.Message);
                         builder.Append(logFolder);
                     }
                 }
@@ -897,7 +897,7 @@ namespace PelriRia.Reports.Agents.Exchange
                 // access or path error. Servers whose folders failed only with other errors pass.
                 if (!oneFolderValid && securityError)
                 {
-                    LogFile.Log(LogLevels.Error, "Error: cannot access any log folder on {0}", exServerName);
+                    LogFile.Log(LogLevels.LogError, "Error: cannot access any log folder on {0}", exServerName);
                     throw new AgentException(string.Format("Error: no tracking log folders are available on {0}", exServerName));
                 }
 
@@ -918,7 +918,7 @@ namespace PelriRia.Reports.Agents.Exchange
                 List<Guid> filteredServers = dataFilters.IsExchangeServerFiltered(exServerDn);
                 if (filteredServers == null || filteredServers.Count == 0)
                 {
-                    LogFile.Log(LogLevels.Error, "Server {0} is filtered out by data collection filters.", exServerName);
+                    LogFile.Log(LogLevels.LogError, "Server {0} is filtered out by data collection filters.", exServerName);
                     continue;
                 }
 
@@ -942,7 +942,7 @@ namespace PelriRia.Reports.Agents.Exchange
 
                     // check access to transport logs
                     {
-                        LogFile.Log(LogLevels.Info, "Checking transport agent logs on {0}:", exServerName);
+                        LogFile.Log(LogLevels.LogNormal, "Checking transport agent logs on {0}:", exServerName);
 
                         string ddd = Convert.ToString(exDirEntry.InvokeGet("msExchInstallPath"));
                         string logFolder = string.Empty;
@@ -990,31 +990,31 @@ namespace PelriRia.Reports.Agents.Exchange
                                     // DirectoryNotFoundException is caught before IOException
                                     // because it derives from it. A missing configured folder
                                     // aborts the check, while other I/O errors are only logged.
-                                    LogFile.Log(LogLevels.Error, "  Error inspecting log folder '{0}': {1} {2}", log, exFNF.Message, exFNF.GetType().FullName);
+                                    LogFile.Log(LogLevels.LogError, "  Error inspecting log folder '{0}': {1} {2}", log, exFNF.Message, exFNF.GetType().FullName);
                                     throw;
                                 }
                                 catch (IOException exIO)
                                 {
-                                    LogFile.Log(LogLevels.Error, "  Error inspecting log folder '{0}': {1} {2}", log, exIO.Message, exIO.GetType().FullName);
+                                    LogFile.Log(LogLevels.LogError, "  Error inspecting log folder '{0}': {1} {2}", log, exIO.Message, exIO.GetType().FullName);
                                 }
                                 catch (System.Security.SecurityException exSecurity)
                                 {
-                                    LogFile.Log(LogLevels.Error, "  Error inspecting log folder '{0}': {1} {2}", log, exSecurity.Message, exSecurity.GetType().FullName);
+                                    LogFile.Log(LogLevels.LogError, "  Error inspecting log folder '{0}': {1} {2}", log, exSecurity.Message, exSecurity.GetType().FullName);
                                     throw;
                                 }
                                 catch (UnauthorizedAccessException exUnauthorizedAccess)
                                 {
-                                    LogFile.Log(LogLevels.Error, "  Error inspecting log folder '{0}': {1} {2}", log, exUnauthorizedAccess.Message, exUnauthorizedAccess.GetType().FullName);
+                                    LogFile.Log(LogLevels.LogError, "  Error inspecting log folder '{0}': {1} {2}", log, exUnauthorizedAccess.Message, exUnauthorizedAccess.GetType().FullName);
                                     throw;
                                 }
                                 catch (ArgumentException exArgument)
                                 {
-                                    LogFile.Log(LogLevels.Error, "  Error inspecting log folder '{0}': {1} {2}", log, exArgument.Message, exArgument.GetType().FullName);
+                                    LogFile.Log(LogLevels.LogError, "  Error inspecting log folder '{0}': {1} {2}", log, exArgument.Message, exArgument.GetType().FullName);
                                     throw;
                                 }
                                 catch (Exception exPath)
                                 {
-                                    LogFile.Log(LogLevels.Error, "  Error inspecting log folder '{0}': {1} {2}", log, exPath.Message, exPath.GetType().FullName);
+                                    LogFile.Log(LogLevels.LogError, "  Error inspecting log folder '{0}': {1} {2}", log, exPath.Message, exPath.GetType().FullName);
                                 }
                             } // log folder foreach
                         }
@@ -1027,18 +1027,18 @@ namespace PelriRia.Reports.Agents.Exchange
                             {
                                 if (!string.IsNullOrEmpty(logFolder) && LogFoldersContainer.IsValidTransportAgentLogsFolder(logFolder))
                                 {
-                                    LogFile.Log(LogLevels.Info, "  ok: {0}", logFolder);
+                                    LogFile.Log(LogLevels.LogNormal, "  ok: {0}", logFolder);
                                     builder.Append(logFolder + Environment.NewLine);
                                 }
                                 else
                                 {
-                                    LogFile.Log(LogLevels.Error, "  Warning: no transport agent log folders were found for {0}", exServerName);
+                                    LogFile.Log(LogLevels.LogError, "  Warning: no transport agent log folders were found for {0}", exServerName);
                                 }
                             }
                             catch (DirectoryNotFoundException exFNF)
                             {
-                                LogFile.Log(LogLevels.Error, "  Error inspecting log folder '{0}': {1} {2}", logFolder, exFNF.Message, exFNF.GetType().FullName);
-                                LogFile.Log(LogLevels.Error, "  Warning: no transport agent log folders are available on {0}", exServerName);
+                                LogFile.Log(LogLevels.LogError, "  Error inspecting log folder '{0}': {1} {2}", logFolder, exFNF.Message, exFNF.GetType().FullName);
+                                LogFile.Log(LogLevels.LogError, "  Warning: no transport agent log folders are available on {0}", exServerName);
                                 builder.AppendFormat(Res.DeploymentCheckNoTransportAgentLogs + Environment.NewLine, m.Constants.Warning, exServerName);
                                 // missing transport agent log folder for Edge server
                                 if ((role & CurrentServerRole.EdgeTransport) == CurrentServerRole.EdgeTransport)
@@ -1048,14 +1048,14 @@ namespace PelriRia.Reports.Agents.Exchange
                             }
                             catch (IOException exIO)
                             {
-                                LogFile.Log(LogLevels.Error, "  Error inspecting log folder '{0}': {1} {2}", logFolder, exIO.Message, exIO.GetType().FullName);
-                                LogFile.Log(LogLevels.Error, "  Warning: no transport agent log folders are available on {0}", exServerName);
+                                LogFile.Log(LogLevels.LogError, "  Error inspecting log folder '{0}': {1} {2}", logFolder, exIO.Message, exIO.GetType().FullName);
+                                LogFile.Log(LogLevels.LogError, "  Warning: no transport agent log folders are available on {0}", exServerName);
                                 builder.AppendFormat(Res.DeploymentCheckNoTransportAgentLogs + Environment.NewLine, m.Constants.Warning, exServerName);
                             }
                             catch (System.Security.SecurityException exSecurity)
                             {
-                                LogFile.Log(LogLevels.Error, "  Error inspecting log folder '{0}': {1} {2}", logFolder, exSecurity.Message, exSecurity.GetType().FullName);
-                                LogFile.Log(LogLevels.Error, "  Warning: no transport agent log folders are available on {0}", exServerName);
+                                LogFile.Log(LogLevels.LogError, "  Error inspecting log folder '{0}': {1} {2}", logFolder, exSecurity.Message, exSecurity.GetType().FullName);
+                                LogFile.Log(LogLevels.LogError, "  Warning: no transport agent log folders are available on {0}", exServerName);
                                 // missing transport agent log folder for Edge server
                                 if ((role & CurrentServerRole.EdgeTransport) == CurrentServerRole.EdgeTransport)
                                 {
@@ -1067,8 +1067,8 @@ namespace PelriRia.Reports.Agents.Exchange
                             }
                             catch (UnauthorizedAccessException exUnauthorizedAccess)
                             {
-                                LogFile.Log(LogLevels.Error, "  Error inspecting log folder '{0}': {1} {2}", logFolder, exUnauthorizedAccess.Message, exUnauthorizedAccess.GetType().FullName);
-                                LogFile.Log(LogLevels.Error, "  Warning: no transport agent log folders are available on {0}", exServerName);
+                                LogFile.Log(LogLevels.LogError, "  Error inspecting log folder '{0}': {1} {2}", logFolder, exUnauthorizedAccess.Message, exUnauthorizedAccess.GetType().FullName);
+                                LogFile.Log(LogLevels.LogError, "  Warning: no transport agent log folders are available on {0}", exServerName);
                                 // missing transport agent log folder for Edge server
                                 if ((role & CurrentServerRole.EdgeTransport) == CurrentServerRole.EdgeTransport)
                                 {
@@ -1079,8 +1079,8 @@ namespace PelriRia.Reports.Agents.Exchange
                             }
                             catch (ArgumentException exArgument)
                             {
-                                LogFile.Log(LogLevels.Error, "  Error inspecting log folder '{0}': {1} {2}", logFolder, exArgument.Message, exArgument.GetType().FullName);
-                                LogFile.Log(LogLevels.Error, "  Warning: no transport agent log folders are available on {0}", exServerName);
+                                LogFile.Log(LogLevels.LogError, "  Error inspecting log folder '{0}': {1} {2}", logFolder, exArgument.Message, exArgument.GetType().FullName);
+                                LogFile.Log(LogLevels.LogError, "  Warning: no transport agent log folders are available on {0}", exServerName);
                                 // missing transport agent log folder for Edge server
                                 if ((role & CurrentServerRole.EdgeTransport) == CurrentServerRole.EdgeTransport)
                                 {
@@ -1090,8 +1090,8 @@ namespace PelriRia.Reports.Agents.Exchange
                             }
                             catch (Exception exPath)
                             {
-                                LogFile.Log(LogLevels.Error, "  Error inspecting log folder '{0}': {1} {2}", logFolder, exPath.Message, exPath.GetType().FullName);
-                                LogFile.Log(LogLevels.Error, "  Warning: no transport agent log folders are available on {0}", exServerName);
+                                LogFile.Log(LogLevels.LogError, "  Error inspecting log folder '{0}': {1} {2}", logFolder, exPath.Message, exPath.GetType().FullName);
+                                LogFile.Log(LogLevels.LogError, "  Warning: no transport agent log folders are available on {0}", exServerName);
                                 builder.AppendFormat(Res.DeploymentCheckNoTransportAgentLogs + Environment.NewLine, m.Constants.Warning, exServerName);
                             }
                         }

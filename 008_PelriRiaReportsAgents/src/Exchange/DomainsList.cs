@@ -47,13 +47,13 @@ namespace PelriRia.Reports.Agents.Exchange
 			catch (InvalidOperationException exception)
 			{
 				sqlInvalidOperationException = exception;
-				LogFile.Log(LogLevels.logERROR, "Error opening connection to database: {0}", sqlInvalidOperationException.Message);
+				LogFile.Log(LogLevels.LogError, "Error opening connection to database: {0}", sqlInvalidOperationException.Message);
 				return 0;
 			}
 			catch (SqlException exception)
 			{
 				sqlException = exception;
-				LogFile.Log(LogLevels.logERROR, "Error connecting to database: {0}", sqlException.Message);
+				LogFile.Log(LogLevels.LogError, "Error connecting to database: {0}", sqlException.Message);
 				return 0;
 			}
 
@@ -94,7 +94,7 @@ namespace PelriRia.Reports.Agents.Exchange
 			{
 				// A query failure keeps the entries added so far and returns their count.
 				sqlException = exception;
-				LogFile.Log(LogLevels.logERROR, "Error executing sql query: {0}", sqlException.Message);
+				LogFile.Log(LogLevels.LogError, "Error executing sql query: {0}", sqlException.Message);
 			}
 			finally
 			{
@@ -141,13 +141,13 @@ namespace PelriRia.Reports.Agents.Exchange
 			catch (InvalidOperationException exception)
 			{
 				sqlInvalidOperationException = exception;
-				LogFile.Log(LogLevels.logERROR, "Error opening connection to database: {0}", sqlInvalidOperationException.Message);
+				LogFile.Log(LogLevels.LogError, "Error opening connection to database: {0}", sqlInvalidOperationException.Message);
 				return null;
 			}
 			catch (SqlException exception)
 			{
 				sqlException = exception;
-				LogFile.Log(LogLevels.logERROR, "Error connecting to database: {0}", sqlException.Message);
+				LogFile.Log(LogLevels.LogError, "Error connecting to database: {0}", sqlException.Message);
 				return null;
 			}
 
@@ -177,7 +177,7 @@ namespace PelriRia.Reports.Agents.Exchange
 			catch (SqlException exception)
 			{
 				sqlException = exception;
-				LogFile.Log(LogLevels.logERROR, "Error executing sql query: {0}", sqlException.Message);
+				LogFile.Log(LogLevels.LogError, "Error executing sql query: {0}", sqlException.Message);
 			}
 			finally
 			{

@@ -289,7 +289,7 @@ namespace PelriRia.Reports.Agents.Exchange
                                     groupName,
                                     serverName
                                 };
-                                LogFile.Log(LogLevels.logDEBUG, "Row added: {0} ({1})", logArgs);
+                                LogFile.Log(LogLevels.LogFullDebug, "Row added: {0} ({1})", logArgs);
                                 // Every nSQLPageSize rows the accumulated table goes to the temp
                                 // table. For example, with a page size of 500 this happens after
                                 // rows 500, 1000 and so on. The remainder is written after the
@@ -718,7 +718,7 @@ namespace PelriRia.Reports.Agents.Exchange
                                     storeName,
                                     groupName
                                 };
-                                LogFile.Log(LogLevels.logDEBUG, "Row added: {0} ({1})", logArgs);
+                                LogFile.Log(LogLevels.LogFullDebug, "Row added: {0} ({1})", logArgs);
                                 // Every nSQLPageSize rows the accumulated table is written to the
                                 // temp table. The rest is written after the loop over
                                 // administrative groups.

@@ -32,7 +32,7 @@ namespace PelriRia.Reports.Agents.Exchange
 			catch (Exception e)
 			{
 				ex = e;
-				LogFile.Log(LogLevels.logError, string.Format("Error: cannot connect to WMI (root\\CIMv2 namespace) on {0}. {1}", hostName, ex.Message));
+				LogFile.Log(LogLevels.LogError, string.Format("Error: cannot connect to WMI (root\\CIMv2 namespace) on {0}. {1}", hostName, ex.Message));
 				throw;
 			}
 

@@ -36,7 +36,7 @@ namespace PelriRia.Reports.Agents.Exchange
             // reads later can fail per server.
             if (!ADSI.IsMetabaseProviderAvailable())
             {
-                LogFile.Log(LogLevels.logERROR, "IIS metabase directory services provider is not available.");
+                LogFile.Log(LogLevels.LogError, "IIS metabase directory services provider is not available.");
             }
             string connectionString = GetConfigurationItem<ConnectionString>(conf, "Connection String").ToString();
             using (SqlConnection SQLConn = new SqlConnection(connectionString))
@@ -350,7 +350,7 @@ namespace PelriRia.Reports.Agents.Exchange
                         catch (Exception ex)
                         {
                             virTableHttp.Close();
-                            LogFile.Log(LogLevels.logERROR, "Error reading IPSecurity attribute. {0}. {1}", MetabasePath, ex.Message);
+                            LogFile.Log(LogLevels.LogError, "Error reading IPSecurity attribute. {0}. {1}", MetabasePath, ex.Message);
                             // An error reading the relay list skips the whole server: the row
                             // built above is never added, counter is not raised and progress is
                             // not reported for this pass.
@@ -361,7 +361,7 @@ namespace PelriRia.Reports.Agents.Exchange
 
                     dataTable.AddExchangeProtocolSmtpRow(row);
                     counter++;
-                    LogFile.Log(LogLevels.logINFO, "Row added: {0} ({1})", DisplayName, ServerName);
+                    LogFile.Log(LogLevels.LogNormal, "Row added: {0} ({1})", DisplayName, ServerName);
                     // Every nSQLPageSize added rows the collected rows are pushed to the temp
                     // table, which keeps memory bounded on large sites.
                     if (counter > 0 && counter % nSQLPageSize == 0)
@@ -530,7 +530,7 @@ namespace PelriRia.Reports.Agents.Exchange
                     virTable1.Close();
                     dataTable.AddExchangeProtocolPOP3Row(row);
                     counter++;
-                    LogFile.Log(LogLevels.logINFO, "Row added: {0} ({1})", DisplayName, ServerName);
+                    LogFile.Log(LogLevels.LogNormal, "Row added: {0} ({1})", DisplayName, ServerName);
                     // Every nSQLPageSize added rows the collected rows are pushed to the temp
                     // table, which keeps memory bounded on large sites.
                     if (counter > 0 && counter % nSQLPageSize == 0)
@@ -648,7 +648,7 @@ namespace PelriRia.Reports.Agents.Exchange
 
         private void OnError(object sender, PelriRia.Reports.Agents.Exchange.WebServices.ErrorEventArgs e)
         {
-            LogFile.Log(LogLevels.logERROR, e.Message);
+            LogFile.Log(LogLevels.LogError, e.Message);
         }
 
         /// <summary>
@@ -810,7 +810,7 @@ namespace PelriRia.Reports.Agents.Exchange
 
         private static void OnError(object sender, PelriRia.Reports.Agents.Exchange.WebServices.ErrorEventArgs e)
         {
-            LogFile.Log(LogLevels.logERROR, e.Message);
+            LogFile.Log(LogLevels.LogError, e.Message);
         }
 
         /// <summary>

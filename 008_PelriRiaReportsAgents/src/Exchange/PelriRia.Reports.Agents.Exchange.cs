@@ -465,17 +465,17 @@ namespace PelriRia.Reports.Agents.Exchange
 	    {
 	        FilterColumns = new Dictionary<string, ColumnDescription>();
 
-	        FilterColumns.Add("ExchangeServer.Name", new ColumnDescription(Res.fcExchangeServerName, Res.fcExchangeServerNameDesc, typeof(string), Suggest.SuggestListOfValues));
-	        FilterColumns.Add("ExchangeAdministrativeGroups.CommonName", new ColumnDescription(Res.fcExchangeAdministrativeGroupsCommonName, Res.fcExchangeAdministrativeGroupsCommonNameDesc, typeof(string), Suggest.SuggestRunQuery));
-	        FilterColumns.Add("ExchangeRoutingGroups.CommonName", new ColumnDescription(Res.fcExchangeRoutingGroupsCommonName, Res.fcExchangeRoutingGroupsCommonNameDesc, typeof(string), Suggest.SuggestRunQuery));
-	        FilterColumns.Add("ExchangeStorageGroup.Name", new ColumnDescription(Res.fcExchangeStorageGroupName, Res.fcExchangeStorageGroupNameDesc, typeof(string), Suggest.SuggestSubQuery));
-	        FilterColumns.Add("ExchangeMailboxStore.Name", new ColumnDescription(Res.fcExchangeMailboxStoreName, Res.fcExchangeMailboxStoreNameDesc, typeof(string), Suggest.SuggestSubQuery));
+	        FilterColumns.Add("ExchangeServer.Name", new ColumnDescription(Res.fcExchangeServerName, Res.fcExchangeServerNameDesc, typeof(string), Suggest.ExchangeServerNetbiosName));
+	        FilterColumns.Add("ExchangeAdministrativeGroups.CommonName", new ColumnDescription(Res.fcExchangeAdministrativeGroupsCommonName, Res.fcExchangeAdministrativeGroupsCommonNameDesc, typeof(string), Suggest.AdministrativeGroupCommonName));
+	        FilterColumns.Add("ExchangeRoutingGroups.CommonName", new ColumnDescription(Res.fcExchangeRoutingGroupsCommonName, Res.fcExchangeRoutingGroupsCommonNameDesc, typeof(string), Suggest.RoutingGroupCommonName));
+	        FilterColumns.Add("ExchangeStorageGroup.Name", new ColumnDescription(Res.fcExchangeStorageGroupName, Res.fcExchangeStorageGroupNameDesc, typeof(string), Suggest.StorageGroupCommonName));
+	        FilterColumns.Add("ExchangeMailboxStore.Name", new ColumnDescription(Res.fcExchangeMailboxStoreName, Res.fcExchangeMailboxStoreNameDesc, typeof(string), Suggest.MailboxStoreCommonName));
 			
-			FilterColumns.Add("ExchangeADDomains.DomainName", new ColumnDescription(Res.fcExchangeADDomainsDomainName, Res.fcExchangeADDomainsDomainNameDesc, typeof(string), Suggest.SuggestSubQuery));
+			FilterColumns.Add("ExchangeADDomains.DomainName", new ColumnDescription(Res.fcExchangeADDomainsDomainName, Res.fcExchangeADDomainsDomainNameDesc, typeof(string), Suggest.DomainDNSName));
 			FilterColumns.Add("ExchangeADOUs.Name", new ColumnDescription(Res.fcExchangeADOUsName, Res.fcExchangeADOUsNameDesc, typeof(string)));
 			// ExchangeADOUs_ADObjects is the alias made by the self-join of ExchangeADObjects in
 			// GetJoinSection. Filtering on this key depends on that join being emitted.
-			FilterColumns.Add("ExchangeADOUs_ADObjects.CanonicalName", new ColumnDescription(Res.fcExchangeADOUsWithObjectCanonicalName, Res.fcExchangeADOUsWithObjectCanonicalNameDesc, typeof(string), Suggest.SuggestSubQuery));
+			FilterColumns.Add("ExchangeADOUs_ADObjects.CanonicalName", new ColumnDescription(Res.fcExchangeADOUsWithObjectCanonicalName, Res.fcExchangeADOUsWithObjectCanonicalNameDesc, typeof(string), Suggest.OUCanonicalName));
 			
 			FilterColumns.Add("ExchangeADUsers.FullName", new ColumnDescription(Res.fcExchangeADUsersFullName, Res.fcExchangeADUsersFullNameDesc, typeof(string)));
 	    }

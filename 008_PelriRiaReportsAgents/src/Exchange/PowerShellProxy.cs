@@ -42,7 +42,7 @@ namespace PelriRia.Reports.Agents.Exchange
                 }
                 catch (Exception ex)
                 {
-                    LogFile.Log(LogLevels.logERROR, "Error getting ExchangePowershell object, {0}", ex.Message);
+                    LogFile.Log(LogLevels.LogError, "Error getting ExchangePowershell object, {0}", ex.Message);
                     // Fall back to a local shell so the caller never gets null.
                     shell = new ExchangePowershell();
                 }

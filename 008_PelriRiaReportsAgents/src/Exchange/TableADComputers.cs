@@ -42,7 +42,7 @@ namespace PelriRia.Reports.Agents.Exchange
 			// nothing to collect, and the method returns the existing nCount.
 			if (DomainsList.GetDomainsList(queryBuilder, this.name, ((ConnectionString)AgentTemplate.GetConfigurationItem<ConnectionString>(conf, "Connection String")).ToString(), domainsRelation) == 0)
 			{
-				LogFile.Log(LogLevels.logMandatory, "No domains to collect data");
+				LogFile.Log(LogLevels.LogError, "No domains to collect data");
 			}
 			else
 			{
@@ -99,7 +99,7 @@ namespace PelriRia.Reports.Agents.Exchange
 			// A domain with no computers returns 0 before its user list is loaded.
 			if (CommonList.GetObjectsListByClass(this.queryBuilder, this.name, ((ConnectionString)AgentTemplate.GetConfigurationItem<ConnectionString>(conf, "Connection String")).ToString(), domainID, "computer", nodesRelation) == 0)
 			{
-				LogFile.Log(LogLevels.logMandatory, "No Computers objects in ExchangeADObjects, domain: {0}", domainID);
+				LogFile.Log(LogLevels.LogError, "No Computers objects in ExchangeADObjects, domain: {0}", domainID);
 
 				return ixe;		// no computers found
 			}
@@ -214,7 +214,7 @@ namespace PelriRia.Reports.Agents.Exchange
 					}
 					catch (Exception ex)
 					{
-						LogFile.Log(LogLevels.logMandatory, "Error: {0} for {1}", ex.Message, sADPath);
+						LogFile.Log(LogLevels.LogError, "Error: {0} for {1}", ex.Message, sADPath);
 					}
 
 					// Add the row to the table
@@ -240,7 +240,7 @@ namespace PelriRia.Reports.Agents.Exchange
 							return nRecordCountX;
 					}
 
-					LogFile.Log(LogLevels.logDebug, "Row added: {0}", sADPath);
+					LogFile.Log(LogLevels.LogFullDebug, "Row added: {0}", sADPath);
 				}
 
 				directoryEntryX.Close();

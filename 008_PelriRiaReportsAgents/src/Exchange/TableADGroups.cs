@@ -51,7 +51,7 @@ namespace PelriRia.Reports.Agents.Exchange
             }
             else
             {
-                LogFile.Log(LogLevels.Error, "No domains to collect data");
+                LogFile.Log(LogLevels.LogError, "No domains to collect data");
             }
 
             return nCount;
@@ -78,7 +78,7 @@ namespace PelriRia.Reports.Agents.Exchange
             {
                 //no groups in DB
                 object[] args = new object[1] { domainID };
-                LogFile.Log(LogLevels.Error, "No groups objects in ExchangeADObjects, domain: {0}", args);
+                LogFile.Log(LogLevels.LogError, "No groups objects in ExchangeADObjects, domain: {0}", args);
                 return 0;
             }
             progressCounter.CurrentChild.TotalObjects = objectsList.Count;
@@ -193,13 +193,13 @@ namespace PelriRia.Reports.Agents.Exchange
                     }
 
                     object[] args = new object[1] { addr };
-                    LogFile.Log(LogLevels.Debug, "Row added: {0}", args);
+                    LogFile.Log(LogLevels.LogFullDebug, "Row added: {0}", args);
                 }
                 catch (System.Exception E)
                 {
 
                     object[] args = new object[1] { E.Message };
-                    LogFile.Log(LogLevels.Error, "Error get directory entry: {0}", args);
+                    LogFile.Log(LogLevels.LogError, "Error get directory entry: {0}", args);
                 }
 
             }

@@ -38,7 +38,7 @@ namespace PelriRia.Reports.Agents.Exchange
             // unchanged rather than building progress state.
             if (DomainsList.GetDomainsList(queryBuilder, this.name, AgentTemplate.GetConfigurationItem<ConnectionString>(conf, "Connection String").ToString(), domains) == 0)
             {
-                LogFile.Log(LogLevels.logError, "No domains to collect data");
+                LogFile.Log(LogLevels.LogError, "No domains to collect data");
                 return nCount;
             }
             progressCounter = new PelriRia.Reports.Agents.Shared.ProgressCounter(100, domains.Count);
@@ -83,7 +83,7 @@ namespace PelriRia.Reports.Agents.Exchange
             // an empty list logs an error and adds no rows.
             if (CommonList.GetObjectsListByClass(queryBuilder, this.name, AgentTemplate.GetConfigurationItem<ConnectionString>(conf, "Connection String").ToString(), domainID, "organizationalUnit", objectList) == 0)
             {
-                LogFile.Log(LogLevels.logError, "No OUs objects in ExchangeADObjects, domain: {0}", domainID);
+                LogFile.Log(LogLevels.LogError, "No OUs objects in ExchangeADObjects, domain: {0}", domainID);
                 return 0;
             }
             //Get all properties from object attributes
@@ -115,7 +115,7 @@ namespace PelriRia.Reports.Agents.Exchange
                 }
                 catch (Exception ex)
                 {
-                    LogFile.Log(LogLevels.logError, "Error: {0} for {1}", ex.Message, completePath);
+                    LogFile.Log(LogLevels.LogError, "Error: {0} for {1}", ex.Message, completePath);
                 }
                 
                 t.AddExchangeADOUsRow(oRow);
@@ -137,7 +137,7 @@ namespace PelriRia.Reports.Agents.Exchange
                     if (needCancel)
                         return count;
                 }
-                LogFile.Log(LogLevels.logDebug, "Row added: {0}", completePath);
+                LogFile.Log(LogLevels.LogFullDebug, "Row added: {0}", completePath);
             }
             oDom.Close();
             // Inserts the rows left after the last full page.

@@ -39,7 +39,7 @@ namespace PelriRia.Reports.Agents.Exchange
             // created.
             if (DomainsList.GetDomainsList(queryBuilder, this.name, AgentTemplate.GetConfigurationItem<ConnectionString>(conf, "Connection String").ToString(), domains) == 0)
             {
-                LogFile.Log(LogLevels.logError, "No domains to collect data");
+                LogFile.Log(LogLevels.LogError, "No domains to collect data");
                 return nCount;
             }
             AllTables.ExchangeADOUsMembersDataTable ouMem = new AllTables.ExchangeADOUsMembersDataTable();

@@ -49,7 +49,7 @@ namespace PelriRia.Reports.Agents.Exchange
             }
             else
             {
-                LogFile.Log(LogLevels.Error, "No domains to collect data");
+                LogFile.Log(LogLevels.LogError, "No domains to collect data");
             }
 
             return nCount;
@@ -80,13 +80,13 @@ namespace PelriRia.Reports.Agents.Exchange
             {
                 //no groups in DB
                 object[] args = new object[1] { domainID };
-                LogFile.Log(LogLevels.Error, "No groups in ExchangeADGroups, domain: {0}", args);
+                LogFile.Log(LogLevels.LogError, "No groups in ExchangeADGroups, domain: {0}", args);
                 return 0;
             }
             //finds all other objects (user, contact)
             if (CommonList.GetObjectsList(queryBuilder, name, AgentTemplate.GetConfigurationItem<ConnectionString>(conf, "Connection String").ToString(), -1, objectsList) == 0)
             {
-                LogFile.Log(LogLevels.Error, "No objects in ExchangeADObjects");
+                LogFile.Log(LogLevels.LogError, "No objects in ExchangeADObjects");
                 return 0;
             }
 
@@ -144,13 +144,13 @@ namespace PelriRia.Reports.Agents.Exchange
                         // The count logged is all members enumerated, including those that were
                         // skipped.
                         args2 = new object[2] { members.Count, value };
-                        LogFile.Log(LogLevels.Debug, "{0} rows added for {1}", args2);
+                        LogFile.Log(LogLevels.LogFullDebug, "{0} rows added for {1}", args2);
                     }
                 }
                 catch (System.Exception ex)
                 {
                     args2 = new object[2] { ex.Message, value };
-                    LogFile.Log(LogLevels.Error, "Error: {0} for {1}", args2);
+                    LogFile.Log(LogLevels.LogError, "Error: {0} for {1}", args2);
                 }
             }
 

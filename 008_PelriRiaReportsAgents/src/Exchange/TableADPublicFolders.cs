@@ -39,7 +39,7 @@ namespace PelriRia.Reports.Agents.Exchange
             // created.
             if (DomainsList.GetDomainsList(queryBuilder, this.name, AgentTemplate.GetConfigurationItem<ConnectionString>(conf, "Connection String").ToString(), domains) == 0)
             {
-                LogFile.Log(LogLevels.logError, "No domains to collect data");
+                LogFile.Log(LogLevels.LogError, "No domains to collect data");
                 return nCount;
             }
             AllTables.ExchangeADPublicFoldersDataTable pubFolders = new AllTables.ExchangeADPublicFoldersDataTable();
@@ -80,7 +80,7 @@ namespace PelriRia.Reports.Agents.Exchange
             // empty list logs an error and returns 0.
             if (CommonList.GetObjectsListByClass(queryBuilder, this.name, AgentTemplate.GetConfigurationItem<ConnectionString>(conf, "Connection String").ToString(), domainID, "publicFolder", objectList) == 0)
             {
-                LogFile.Log(LogLevels.logError, "No public folders objects in ExchangeADObjects, domain: {0}", domainID);
+                LogFile.Log(LogLevels.LogError, "No public folders objects in ExchangeADObjects, domain: {0}", domainID);
                 return 0;
             }
             //Get all properties from object attributes
@@ -119,7 +119,7 @@ namespace PelriRia.Reports.Agents.Exchange
                 }
                 catch (Exception ex)
                 {
-                    LogFile.Log(LogLevels.logError, "Error: {0} for {1}", ex.Message, completePath);
+                    LogFile.Log(LogLevels.LogError, "Error: {0} for {1}", ex.Message, completePath);
                 }
 
                 t.AddExchangeADPublicFoldersRow(oRow);
@@ -140,7 +140,7 @@ namespace PelriRia.Reports.Agents.Exchange
                     if (needCancel)
                         return count;
                 }
-                LogFile.Log(LogLevels.logDebug, "Row added: {0}", completePath);
+                LogFile.Log(LogLevels.LogFullDebug, "Row added: {0}", completePath);
             }
             oDom.Close();
             // Inserts whatever rows remain after the last full page.

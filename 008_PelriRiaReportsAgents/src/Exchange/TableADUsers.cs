@@ -36,7 +36,7 @@ namespace PelriRia.Reports.Agents.Exchange
             // A zero count means no domains; the running total is returned unchanged.
             if (DomainsList.GetDomainsList(queryBuilder, this.name, AgentTemplate.GetConfigurationItem<ConnectionString>(conf, "Connection String").ToString(), domains) == 0)
             {
-                LogFile.Log(LogLevels.logError, "No domains to collect data");
+                LogFile.Log(LogLevels.LogError, "No domains to collect data");
                 return nCount;
             }
             AllTables.ExchangeADUsersDataTable users = new AllTables.ExchangeADUsersDataTable();
@@ -77,7 +77,7 @@ namespace PelriRia.Reports.Agents.Exchange
             // read; none logs an error and returns 0.
             if (CommonList.GetObjectsListByClass(queryBuilder, this.name, AgentTemplate.GetConfigurationItem<ConnectionString>(conf, "Connection String").ToString(), domainID, "user", objectList) == 0)
             {
-                LogFile.Log(LogLevels.logError, "No users objects in ExchangeADObjects, domain: {0}", domainID);
+                LogFile.Log(LogLevels.LogError, "No users objects in ExchangeADObjects, domain: {0}", domainID);
                 return 0;
             }
             //Get all properties from object attributes
@@ -235,7 +235,7 @@ namespace PelriRia.Reports.Agents.Exchange
                 }
                 catch (Exception ex)
                 {
-                    LogFile.Log(LogLevels.logError, "Error: {0} for {1}", ex.Message, completePath);
+                    LogFile.Log(LogLevels.LogError, "Error: {0} for {1}", ex.Message, completePath);
                 }
 
                 t.AddExchangeADUsersRow(oRow);
@@ -255,7 +255,7 @@ namespace PelriRia.Reports.Agents.Exchange
                     if (needCancel)
                         return count;
                 }
-                LogFile.Log(LogLevels.logDebug, "Row added: {0}", completePath);
+                LogFile.Log(LogLevels.LogFullDebug, "Row added: {0}", completePath);
             }
             oDom.Close();
             if (t.Rows.Count > 0)

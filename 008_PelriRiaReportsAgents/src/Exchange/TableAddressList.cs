@@ -72,14 +72,14 @@ namespace PelriRia.Reports.Agents.Exchange
 				if (columnName != null)
 				{
 					object[] tokens = { columnName };
-					LogFile.Log(LogLevels.logError, "Error: {0} field does not allow nulls. Skipping...", tokens);
+					LogFile.Log(LogLevels.LogError, "Error: {0} field does not allow nulls. Skipping...", tokens);
 				}
 				else
 				{
 					dt.AddExchangeAddressListRow(row);
 					nRowsCount++;
 					object[] tokens = new object[] { al.Name };
-					LogFile.Log(LogLevels.logVerbose, "Row added: {0}", tokens);
+					LogFile.Log(LogLevels.LogFull, "Row added: {0}", tokens);
 
 					if (nRowsCount > 0 && (nRowsCount % nSQLPageSize) == 0)
 					{

@@ -169,7 +169,7 @@ namespace PelriRia.Reports.Agents.Exchange
                                     exchangeRow.ObjectID = objectID;
                                     exchangeTable.AddExchangeAdministratorsRow(exchangeRow);
                                     retval++;
-                                    LogFile.Log(LogLevels.logDEBUG, "Row added: {0}", accountName);
+                                    LogFile.Log(LogLevels.LogFullDebug, "Row added: {0}", accountName);
 
                                     // Sends a page every nSQLPageSize rows so the table stays
                                     // small.
@@ -259,7 +259,7 @@ namespace PelriRia.Reports.Agents.Exchange
                                 int? objectID = Queries.GetObjectIDByAccountName(connString, kvp.Key);
                                 if (objectID == null)
                                 {
-                                    LogFile.Log(LogLevels.logERR, "Cannot find ObjectID for account {0}", kvp.Key);
+                                    LogFile.Log(LogLevels.LogError, "Cannot find ObjectID for account {0}", kvp.Key);
                                     continue;
                                 }
 
@@ -274,7 +274,7 @@ namespace PelriRia.Reports.Agents.Exchange
                                 exchangeRow.ObjectID = objectID.Value;
                                 exchangeTable.AddExchangeAdministratorsRow(exchangeRow);
                                 retval++;
-                                LogFile.Log(LogLevels.logDEBUG, "Row added: {0}", kvp.Key);
+                                LogFile.Log(LogLevels.LogFullDebug, "Row added: {0}", kvp.Key);
 
                                 if (retval > 0 && retval % nSQLPageSize == 0)
                                 {

@@ -186,7 +186,7 @@ namespace PelriRia.Reports.Agents.Exchange
                                 exchangeRow.AdministratorID = administratorID.Value;
                                 exchangeTable.AddExchangeAdministratorsByServerRow(exchangeRow);
                                 retval++;
-                                LogFile.Log(LogLevels.logDEBUG, "Row added: {0}", kvp.Key);
+                                LogFile.Log(LogLevels.LogFullDebug, "Row added: {0}", kvp.Key);
 
                                 // Sends a page every nSQLPageSize rows.
                                 if (retval > 0 && retval % nSQLPageSize == 0)

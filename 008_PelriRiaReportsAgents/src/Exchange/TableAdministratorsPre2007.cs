@@ -84,7 +84,7 @@ namespace PelriRia.Reports.Agents.Exchange
                 row.AdministrativeRolePre2007 = rights;
                 table.AddExchangeAdministratorsPre2007Row(row);
                 count ++;
-                LogFile.Log(LogLevels.Debug, "Row added: {0}", pair.Key);
+                LogFile.Log(LogLevels.LogFullDebug, "Row added: {0}", pair.Key);
                 if (count > 0 && count % nSQLPageSize == 0)
                 {
                     DataTable newTable  = table;

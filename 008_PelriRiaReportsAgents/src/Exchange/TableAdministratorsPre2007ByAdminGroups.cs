@@ -211,7 +211,7 @@ namespace PelriRia.Reports.Agents.Exchange
 
                         exchangeTable.AddExchangeAdministratorsPre2007ByAdminGroupsRow(exchangeRow);
                         retval++;
-                        LogFile.Log(LogLevels.logDEBUG, "Row added: {0}", kvp.Key);
+                        LogFile.Log(LogLevels.LogFullDebug, "Row added: {0}", kvp.Key);
 
                         // Sends a page every nSQLPageSize rows. For example, with a page size of
                         // 500, pages go out at rows 500, 1000 and so on.

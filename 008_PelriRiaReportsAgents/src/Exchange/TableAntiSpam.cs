@@ -53,7 +53,7 @@ namespace PelriRia.Reports.Agents.Exchange
       // rows.
       if (ADSI.GetDirectoryEntry("LDAP://CN=Message Hygiene,CN=Transport Settings," + ADSI.GetExchangeAdminDN()) == null)
       {
-        LogFile.Log(LogLevels.lMEDIUM, "Anti-spam is not available. Maybe there are no Exchange Server 2007 in organization.");
+        LogFile.Log(LogLevels.LogNormal, "Anti-spam is not available. Maybe there are no Exchange Server 2007 in organization.");
         return 0;
       }
 
@@ -248,14 +248,14 @@ namespace PelriRia.Reports.Agents.Exchange
       if (sNullFieldName != null)
       {
         object[] arrVal1 = { sNullFieldName };
-        LogFile.Log(LogLevels.lMEDIUM, "Error: {0} field does not allow nulls. Skipping...", arrVal1);
+        LogFile.Log(LogLevels.LogNormal, "Error: {0} field does not allow nulls. Skipping...", arrVal1);
         return 0;
       }
 
       tblExchangeAntiSpam.AddExchangeAntiSpamRow(objRow);
       nRowsAdded++;
 
-      LogFile.Log(LogLevels.lLOW, "Row added: anti-spam configuration");
+      LogFile.Log(LogLevels.LogFull, "Row added: anti-spam configuration");
 
       // With a single row this only fires when the page size is 1.
       if (nRowsAdded > 0 && nRowsAdded % nSQLPageSize == 0)

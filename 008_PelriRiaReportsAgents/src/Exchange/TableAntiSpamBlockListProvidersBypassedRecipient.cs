@@ -44,7 +44,7 @@ namespace PelriRia.Reports.Agents.Exchange
 			if (ADSI.GetDirectoryEntry("LDAP://CN=Message Hygiene,CN=Transport Settings," + ADSI.GetExchangeAdminDN()) == null)
 			{
 				// The Message Hygiene container doesn`t exists.
-				LogFile.Log(LogLevels.logERROR, "Anti-spam is not available. Maybe there are no Exchange Server 2007 in organization.");
+				LogFile.Log(LogLevels.LogError, "Anti-spam is not available. Maybe there are no Exchange Server 2007 in organization.");
 				AffectedRows = 0;
 			}
 			else
@@ -77,14 +77,14 @@ namespace PelriRia.Reports.Agents.Exchange
 						InvalidNullField = Queries.GetInvalidNullFieldName(row);
 						if (InvalidNullField != null)
 						{
-							LogFile.Log(LogLevels.logERROR, "Error: {0} field does not allow nulls. Skipping...", InvalidNullField);							
+							LogFile.Log(LogLevels.LogError, "Error: {0} field does not allow nulls. Skipping...", InvalidNullField);							
 						}
 						else
 						{
 							tbl.AddExchangeAntiSpamBlockListProvidersBypassedRecipientRow(row);
 
 							AffectedRows++;
-							LogFile.Log(LogLevels.logVERBOSE, "Row added: bypassed address");
+							LogFile.Log(LogLevels.LogFull, "Row added: bypassed address");
 
 							// Every nSQLPageSize added rows the table is written out, keeping each
 							// batch at page size.

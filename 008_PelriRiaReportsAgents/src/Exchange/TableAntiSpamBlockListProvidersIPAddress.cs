@@ -97,14 +97,14 @@ namespace PelriRia.Reports.Agents.Exchange
 						InvalidNullField = Queries.GetInvalidNullFieldName(row);
 						if (InvalidNullField != null)
 						{
-							LogFile.Log(LogLevels.logERROR, "Error: {0} field does not allow nulls. Skipping...", InvalidNullField);							
+							LogFile.Log(LogLevels.LogError, "Error: {0} field does not allow nulls. Skipping...", InvalidNullField);							
 						}
 						else
 						{
 							tbl.AddExchangeAntiSpamBlockListProvidersIPAddressRow(row);
 
 							AffectedRows++;
-							LogFile.Log(LogLevels.logVERBOSE, "Row added: {0}", provider);
+							LogFile.Log(LogLevels.LogFull, "Row added: {0}", provider);
 
 							if ((AffectedRows > 0) && (AffectedRows % nSQLPageSize == 0)) 
 							{

@@ -43,7 +43,7 @@ namespace PelriRia.Reports.Agents.Exchange
 			if (ADSI.GetDirectoryEntry("LDAP://CN=Message Hygiene,CN=Transport Settings," + ADSI.GetExchangeAdminDN()) == null)
 			{
 				// The Message Hygiene container doesn`t exists.
-				LogFile.Log(LogLevels.logERROR, "Anti-spam is not available. Maybe there are no Exchange Server 2007 in organization.");
+				LogFile.Log(LogLevels.LogError, "Anti-spam is not available. Maybe there are no Exchange Server 2007 in organization.");
 				AffectedRows = 0;
 			}
 			else
@@ -81,14 +81,14 @@ namespace PelriRia.Reports.Agents.Exchange
 						InvalidNullField = Queries.GetInvalidNullFieldName(row);
 						if (InvalidNullField != null)
 						{
-							LogFile.Log(LogLevels.logERROR, "Error: {0} field does not allow nulls. Skipping...", InvalidNullField);							
+							LogFile.Log(LogLevels.LogError, "Error: {0} field does not allow nulls. Skipping...", InvalidNullField);							
 						}
 						else
 						{
 							tbl.AddExchangeAntiSpamCustomWeightRow(row);
 
 							AffectedRows++;
-							LogFile.Log(LogLevels.logVERBOSE, "Row added: custom word");
+							LogFile.Log(LogLevels.LogFull, "Row added: custom word");
 
 							// Every nSQLPageSize added rows the table is written out. With a page
 							// size of 500, writes happen at rows 500, 1000 and so on.

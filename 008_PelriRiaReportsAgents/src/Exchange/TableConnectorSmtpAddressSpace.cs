@@ -121,7 +121,7 @@ namespace PelriRia.Reports.Agents.Exchange
                         log = Queries.GetInvalidNullFieldName(row);
                         if (log != null)
                         {
-                            LogFile.Log(LogLevels.logDebug,
+                            LogFile.Log(LogLevels.LogFullDebug,
                                 "Error: {0} field does not allow nulls. Skipping...",
                                 log);
                             continue;
@@ -132,7 +132,7 @@ namespace PelriRia.Reports.Agents.Exchange
 
                         // The log shows the raw address-space text, before the "Local:" prefix is
                         // removed.
-                        LogFile.Log(LogLevels.logVerbose, "Row added: {0}",
+                        LogFile.Log(LogLevels.LogFull, "Row added: {0}",
                             connName + " - " + _parts[0]);
 
                         // Flushing every nSQLPageSize rows keeps the buffered table small.

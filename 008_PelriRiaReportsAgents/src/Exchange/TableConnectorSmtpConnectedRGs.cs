@@ -111,7 +111,7 @@ namespace PelriRia.Reports.Agents.Exchange
 
                             if (connDomainParsed.Length != 5)
                             {
-                                LogFile.Log(LogLevels.WARNING, "Invalid connectedDomains string '{0}'", connDomain.ToString());
+                                LogFile.Log(LogLevels.LogError, "Invalid connectedDomains string '{0}'", connDomain.ToString());
                                 continue;
                             }
 
@@ -171,14 +171,14 @@ namespace PelriRia.Reports.Agents.Exchange
                             invalidNullFieldName = Queries.GetInvalidNullFieldName(collData);
                             if (invalidNullFieldName != null)
                             {
-                                LogFile.Log(LogLevels.WARNING, "Error: {0} field does not allow nulls. Skipping...", invalidNullFieldName);
+                                LogFile.Log(LogLevels.LogError, "Error: {0} field does not allow nulls. Skipping...", invalidNullFieldName);
                                 continue;
                             }
 
                             //add row
                             tbl.AddExchangeConnectorSmtpConnectedRGsRow(collData);
                             result++;
-                            LogFile.Log(LogLevels.DEBUG, "Row added: {0}", name);
+                            LogFile.Log(LogLevels.LogFullDebug, "Row added: {0}", name);
 
                             // Flushes every nSQLPageSize rows to keep the in-memory table small.
                             if (result > 0 && result % nSQLPageSize == 0)

@@ -102,7 +102,7 @@ namespace PelriRia.Reports.Agents.Exchange
                         log = Queries.GetInvalidNullFieldName(row);
                         if (log != null)
                         {
-                            LogFile.Log(LogLevels.logDebug,
+                            LogFile.Log(LogLevels.LogFullDebug,
                                 "Error: {0} field does not allow nulls. Skipping...",
                                 log);
                             continue;
@@ -111,7 +111,7 @@ namespace PelriRia.Reports.Agents.Exchange
                         smtpEtrnDomainTable.AddExchangeConnectorSmtpEtrnDomainRow(row);
                         rowsCnt++;
 
-                        LogFile.Log(LogLevels.logVerbose, "Row added: {0}",
+                        LogFile.Log(LogLevels.LogFull, "Row added: {0}",
                             connName + " - " + buffer);
 
                         // The buffer is flushed every nSQLPageSize rows so that large directories

@@ -108,7 +108,7 @@ namespace PelriRia.Reports.Agents.Exchange
                             // skipped.
                             if (adObjectOriginalID == -1)
                             {
-                                LogFile.Log(LogLevels.logDebug,
+                                LogFile.Log(LogLevels.LogFullDebug,
                                     "Cannot find AD object with DN='{0}'.",
                                     accGroup);
                                 continue;
@@ -123,7 +123,7 @@ namespace PelriRia.Reports.Agents.Exchange
                             log = Queries.GetInvalidNullFieldName(row);
                             if (log != null)
                             {
-                                LogFile.Log(LogLevels.logDebug,
+                                LogFile.Log(LogLevels.LogFullDebug,
                                     "Error: {0} field does not allow nulls. Skipping...",
                                     log);
                                 continue;
@@ -132,7 +132,7 @@ namespace PelriRia.Reports.Agents.Exchange
                             smtpRestrictionsTable.AddExchangeConnectorSmtpRestrictionsRow(row);
                             rowsCnt++;
 
-                            LogFile.Log(LogLevels.logVerbose, "Row added: {0}",
+                            LogFile.Log(LogLevels.LogFull, "Row added: {0}",
                                 connName + " - " + Convert.ToString(adObjectOriginalID));
 
                             if (rowsCnt > 0 && rowsCnt % nSQLPageSize == 0)
@@ -170,7 +170,7 @@ namespace PelriRia.Reports.Agents.Exchange
 
                             if (adObjectOriginalID == -1)
                             {
-                                LogFile.Log(LogLevels.logDebug,
+                                LogFile.Log(LogLevels.LogFullDebug,
                                     "Cannot find AD object with DN='{0}'.",
                                     accGroup);
                                 continue;
@@ -187,7 +187,7 @@ namespace PelriRia.Reports.Agents.Exchange
                             smtpRestrictionsTable.AddExchangeConnectorSmtpRestrictionsRow(row);
                             rowsCnt++;
 
-                            LogFile.Log(LogLevels.logVerbose, "Row added: {0}",
+                            LogFile.Log(LogLevels.LogFull, "Row added: {0}",
                                 connName + " - " + Convert.ToString(adObjectOriginalID));
 
                             if (rowsCnt > 0 && rowsCnt % nSQLPageSize == 0)

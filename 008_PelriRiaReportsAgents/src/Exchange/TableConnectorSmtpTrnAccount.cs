@@ -114,7 +114,7 @@ namespace PelriRia.Reports.Agents.Exchange
                         log = Queries.GetInvalidNullFieldName(row);
                         if (log != null)
                         {
-                            LogFile.Log(LogLevels.logDebug,
+                            LogFile.Log(LogLevels.LogFullDebug,
                                 "Error: {0} field does not allow nulls. Skipping...",
                                 log);
                             continue;
@@ -123,7 +123,7 @@ namespace PelriRia.Reports.Agents.Exchange
                         smtpTrnAccTable.AddExchangeConnectorSmtpTrnAccountRow(row);
                         rowsCnt++;
 
-                        LogFile.Log(LogLevels.logVerbose, "Row added: {0}",
+                        LogFile.Log(LogLevels.LogFull, "Row added: {0}",
                             connName + " - " + accName);
 
                         // Every nSQLPageSize added rows the buffered table is flushed, which keeps

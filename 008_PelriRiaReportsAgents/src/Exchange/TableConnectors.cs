@@ -48,7 +48,7 @@ namespace PelriRia.Reports.Agents.Exchange
                     Shared.AgentTemplate.GetConfigurationItem<ConnectionString>(conf, "Connection String").ToString(),
                     rgList) == 0)
             {
-                LogFile.Log(LogLevels.Error, "No Routing Groups in ExchangeRoutingGroups");
+                LogFile.Log(LogLevels.LogError, "No Routing Groups in ExchangeRoutingGroups");
                 LogFile.Close();
                 return 0;
             }
@@ -110,7 +110,7 @@ namespace PelriRia.Reports.Agents.Exchange
 
                     if ((fieldName = Queries.GetInvalidNullFieldName(DataRow)) != null)
                     {
-                        LogFile.Log(LogLevels.Error, "Error: {0} field does not allow nulls. Skipping...", fieldName);
+                        LogFile.Log(LogLevels.LogError, "Error: {0} field does not allow nulls. Skipping...", fieldName);
                         continue;
                     }
 
@@ -129,7 +129,7 @@ namespace PelriRia.Reports.Agents.Exchange
                     // buffered below a full page are not inserted.
                     if (reportTimeChecker.TimeExceed())
                     {
-                        LogFile.Log(LogLevels.Debug, "Row added: {0}", con.Path);
+                        LogFile.Log(LogLevels.LogFullDebug, "Row added: {0}", con.Path);
                         needCancel = ReportProgress(this, con.Path, progressCounter.CurrentProgress);
                         if (needCancel)
                         {

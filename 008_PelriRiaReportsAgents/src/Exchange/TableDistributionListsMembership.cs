@@ -54,7 +54,7 @@ namespace PelriRia.Reports.Agents.Exchange
             }
             else
             {
-                LogFile.Log(LogLevels.Error, "No domains to collect data");
+                LogFile.Log(LogLevels.LogError, "No domains to collect data");
            
             }
             return nCount;
@@ -77,7 +77,7 @@ namespace PelriRia.Reports.Agents.Exchange
             if (CommonList.GetDistributionListsList(queryBuilder, name, Shared.AgentTemplate.GetConfigurationItem<ConnectionString>(conf, "Connection String").ToString(),
                 domainID, distListDnList) == 0)
             {
-                LogFile.Log(LogLevels.Error, "No distribution lists in ExchangeADDistributionLists, domain: {0}",  path);
+                LogFile.Log(LogLevels.LogError, "No distribution lists in ExchangeADDistributionLists, domain: {0}",  path);
                 return 0;
             }
             // Passing -1 loads objects from every domain, so members living outside this domain
@@ -85,7 +85,7 @@ namespace PelriRia.Reports.Agents.Exchange
             if (CommonList.GetObjectsList(queryBuilder, name, Shared.AgentTemplate.GetConfigurationItem<ConnectionString>(conf, "Connection String").ToString(),
                 -1, objectDNList) == 0)
             {
-                LogFile.Log(LogLevels.Error, "No objects in ExchangeADObjects");
+                LogFile.Log(LogLevels.LogError, "No objects in ExchangeADObjects");
                 return 0;
             }
 
@@ -162,7 +162,7 @@ namespace PelriRia.Reports.Agents.Exchange
 
                                     if (reportTimeChecker.TimeExceed())
                                     {
-                                        LogFile.Log(LogLevels.Debug, "Row added: {0}", dnPath);
+                                        LogFile.Log(LogLevels.LogFullDebug, "Row added: {0}", dnPath);
                                         needCancel = ReportProgress(this, dnPath, progressCounter.CurrentProgress);
                                         if (needCancel)
                                         {
@@ -175,7 +175,7 @@ namespace PelriRia.Reports.Agents.Exchange
                               }
                               catch (Exception E)
                               {
-                                  LogFile.Log(LogLevels.Error, "Cannot save member info. {0}", E.Message);
+                                  LogFile.Log(LogLevels.LogError, "Cannot save member info. {0}", E.Message);
                               }
                         }
                         if (resultCollection != null)
@@ -187,7 +187,7 @@ namespace PelriRia.Reports.Agents.Exchange
                 }
                 catch (Exception E)
                 {
-                    LogFile.Log(LogLevels.Error, "Error get directory entry: {0}", E.Message);
+                    LogFile.Log(LogLevels.LogError, "Error get directory entry: {0}", E.Message);
                 }
             }
             de.Close();

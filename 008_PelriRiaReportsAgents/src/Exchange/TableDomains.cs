@@ -102,7 +102,7 @@ namespace PelriRia.Reports.Agents.Exchange
                         catch (System.Exception e)
                         {
                             object[] args = new object[2] { value.ToString(), e.Message };
-                            LogFile.Log(LogLevels.Error, "Cannot get 'ManagedBy' information for domain {0}: {1}", args);
+                            LogFile.Log(LogLevels.LogError, "Cannot get 'ManagedBy' information for domain {0}: {1}", args);
                             //failed to resolve parent domain    
                         }
                     }
@@ -151,7 +151,7 @@ namespace PelriRia.Reports.Agents.Exchange
                             // When the forest mode cannot be read, level 1 is stored.
                             newRow.ForestLevel = 1; //если ошибка, устанавливаем режим работы леса W2000                            
                             object[] args = new object[1] { e.Message };
-                            LogFile.Log(LogLevels.Error, "Cannon get forest mode: {0}", args);
+                            LogFile.Log(LogLevels.LogError, "Cannon get forest mode: {0}", args);
                         }
 
                         try
@@ -184,7 +184,7 @@ namespace PelriRia.Reports.Agents.Exchange
                         {
                             newRow.DomainLevel = 1; //если ошибка, устанавливаем режим работы домена W2000                            
                             object[] args = new object[2] { value.ToString(), e.Message };
-                            LogFile.Log(LogLevels.Error, "Cannon get domain mode for domain {0}: {1}", args);
+                            LogFile.Log(LogLevels.LogError, "Cannon get domain mode for domain {0}: {1}", args);
                         }
                     }
                 }
@@ -193,7 +193,7 @@ namespace PelriRia.Reports.Agents.Exchange
             catch (System.Exception e)
             {
                 object[] args = new object[1] { e.Message };
-                LogFile.Log(LogLevels.Error, "Error get domain entry: {0}", args);
+                LogFile.Log(LogLevels.LogError, "Error get domain entry: {0}", args);
             }
             try
             {
@@ -203,7 +203,7 @@ namespace PelriRia.Reports.Agents.Exchange
             catch (Exception ex)
             {
                 object[] args = new object[1] { ex.Message };
-                LogFile.Log(LogLevels.Error, "Cannot save data for domain entry: {0}", args);
+                LogFile.Log(LogLevels.LogError, "Cannot save data for domain entry: {0}", args);
             }
         }
 
@@ -262,7 +262,7 @@ namespace PelriRia.Reports.Agents.Exchange
             partitionsList = ActiveDirectoryHelper.GetDomainsPartitionsList();
             if (0 == partitionsList.Count)
             {
-                LogFile.Log(LogLevels.Error, "No domains found");
+                LogFile.Log(LogLevels.LogError, "No domains found");
             }
             foreach (string partitionName in partitionsList)
             {

@@ -140,7 +140,7 @@ namespace PelriRia.Reports.Agents.Exchange
                         if (invalidNullColumn != null)
                         {
                             acceptedDomain.Close();
-                            LogFile.Log(LogLevels.ERROR, "Error: {0} field does not allow nulls, DN '{1}' . Skipping...", invalidNullColumn, acceptedDomain.InvokeGet("distinguishedName"));
+                            LogFile.Log(LogLevels.LogError, "Error: {0} field does not allow nulls, DN '{1}' . Skipping...", invalidNullColumn, acceptedDomain.InvokeGet("distinguishedName"));
                             continue;
                         }
 
@@ -149,7 +149,7 @@ namespace PelriRia.Reports.Agents.Exchange
 
                         // Increase row count.
                         lastRowId++;
-                        LogFile.Log(LogLevels.DEBUG, "Row added: {0}", acceptedDomain.Properties["cn"].Value.ToString());
+                        LogFile.Log(LogLevels.LogFullDebug, "Row added: {0}", acceptedDomain.Properties["cn"].Value.ToString());
 
                         // A page of rows is handed to InsertDataIntoTempTable each time the
                         // running count reaches a multiple of nSQLPageSize. With a page size of
@@ -333,11 +333,11 @@ namespace PelriRia.Reports.Agents.Exchange
                             }
                             catch (System.IO.IOException ex)
                             {
-                                LogFile.Log(LogLevels.ERROR, ex.Message);
+                                LogFile.Log(LogLevels.LogError, ex.Message);
                             }
                             catch (UnauthorizedAccessException ex)
                             {
-                                LogFile.Log(LogLevels.ERROR, ex.Message);
+                                LogFile.Log(LogLevels.LogError, ex.Message);
                             }
                         }
                     }
@@ -405,22 +405,22 @@ namespace PelriRia.Reports.Agents.Exchange
                         }
                         catch (System.Security.SecurityException ex)
                         {
-                            LogFile.Log(LogLevels.ERROR, @"Cannot read transport agents config on {0}. {1} [1]",
+                            LogFile.Log(LogLevels.LogError, @"Cannot read transport agents config on {0}. {1} [1]",
                                 serverName, ex.Message);
                         }
                         catch (UnauthorizedAccessException ex)
                         {
-                            LogFile.Log(LogLevels.ERROR, @"Cannot read transport agents config on {0}. {1} [2]",
+                            LogFile.Log(LogLevels.LogError, @"Cannot read transport agents config on {0}. {1} [2]",
                                 serverName, ex.Message);
                         }
                         catch (System.IO.DirectoryNotFoundException ex)
                         {
-                            LogFile.Log(LogLevels.ERROR, @"Cannot read transport agents config on {0}. {1} [3]",
+                            LogFile.Log(LogLevels.LogError, @"Cannot read transport agents config on {0}. {1} [3]",
                                 serverName, ex.Message);
                         }
                         catch (System.IO.IOException ex)
                         {
-                            LogFile.Log(LogLevels.ERROR, @"Cannot read transport agents config on {0}. {1} [4]",
+                            LogFile.Log(LogLevels.LogError, @"Cannot read transport agents config on {0}. {1} [4]",
                                 serverName, ex.Message);
                         }
                     }
@@ -564,13 +564,13 @@ namespace PelriRia.Reports.Agents.Exchange
                             string invalidNullColumn = Queries.GetInvalidNullFieldName(row);
                             if (invalidNullColumn != null)
                             {
-                                LogFile.Log(LogLevels.ERROR, "Error: {0} field does not allow nulls. Skipping...", invalidNullColumn);
+                                LogFile.Log(LogLevels.LogError, "Error: {0} field does not allow nulls. Skipping...", invalidNullColumn);
                                 continue;
                             }
 
                             data.AddExchangeConnectorSmtpCustomScheduleConnectionTimeRow(row);
                             lastRowId++;
-                            LogFile.Log(LogLevels.DEBUG, "Row added: {0}", name);
+                            LogFile.Log(LogLevels.LogFullDebug, "Row added: {0}", name);
                             if ((lastRowId > 0) && ((lastRowId % nSQLPageSize) == 0))
                             {
                                 DataTable dt = (DataTable)data;
@@ -733,7 +733,7 @@ namespace PelriRia.Reports.Agents.Exchange
                         logParams[0] = dn;
                         logParams[1] = ex.GetType().FullName;
                         logParams[2] = ex.Message;
-                        LogFile.Log(LogLevels.ERROR, "Error refreshing property cache of {0}, {1}, {2}", logParams);
+                        LogFile.Log(LogLevels.LogError, "Error refreshing property cache of {0}, {1}, {2}", logParams);
                         continue;
                     }
 
@@ -792,7 +792,7 @@ namespace PelriRia.Reports.Agents.Exchange
                             if (restrictionADObjectID == -1)
                             {
                                 logParams[0] = str;
-                                LogFile.Log(LogLevels.ERROR, "Cannot find AD object with DN='{0}'.", logParams);
+                                LogFile.Log(LogLevels.LogError, "Cannot find AD object with DN='{0}'.", logParams);
                                 continue;
                             }
                             row.ADObjectID = restrictionADObjectID;
@@ -804,7 +804,7 @@ namespace PelriRia.Reports.Agents.Exchange
                             lastRowId++;
 
                             logParams[0] = displayName + " - " + Convert.ToString(restrictionADObjectID);
-                            LogFile.Log(LogLevels.DEBUG, "Row added: {0}", logParams);
+                            LogFile.Log(LogLevels.LogFullDebug, "Row added: {0}", logParams);
 
                             if ((lastRowId > 0) && ((lastRowId % nSQLPageSize) == 0))
                             {
@@ -867,7 +867,7 @@ namespace PelriRia.Reports.Agents.Exchange
                             if (restrictionADObjectID == -1)
                             {
                                 logParams[0] = str;
-                                LogFile.Log(LogLevels.ERROR, "Cannot find AD object with DN='{0}'.", logParams);
+                                LogFile.Log(LogLevels.LogError, "Cannot find AD object with DN='{0}'.", logParams);
                                 continue;
                             }
                             row.ADObjectID = restrictionADObjectID;
@@ -879,7 +879,7 @@ namespace PelriRia.Reports.Agents.Exchange
                             lastRowId++;
 
                             logParams[0] = displayName + " - " + Convert.ToString(restrictionADObjectID);
-                            LogFile.Log(LogLevels.DEBUG, "Row added: {0}", logParams);
+                            LogFile.Log(LogLevels.LogFullDebug, "Row added: {0}", logParams);
 
                             if ((lastRowId > 0) && ((lastRowId % nSQLPageSize) == 0))
                             {
@@ -1031,7 +1031,7 @@ namespace PelriRia.Reports.Agents.Exchange
                     if ((lastRowId % 30) == 0)
                     {
                         logParams[0] = displayName;
-                        LogFile.Log(LogLevels.DEBUG, "Row added: {0}", logParams);
+                        LogFile.Log(LogLevels.LogFullDebug, "Row added: {0}", logParams);
 
                         // Send current progress to the log.
                         if (this.ReportProgress(this, displayName, progress.CurrentProgress))

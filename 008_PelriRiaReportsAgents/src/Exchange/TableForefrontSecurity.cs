@@ -94,7 +94,7 @@ namespace PelriRia.Reports.Agents.Exchange
                             if (regFSEServer == null)
                             {
 
-                                LogFile.Log(LogLevels.logERROR, "No Forefront Security for Exchange found on {0}", Server);
+                                LogFile.Log(LogLevels.LogError, "No Forefront Security for Exchange found on {0}", Server);
                                 continue;
                             }
                         }
@@ -122,7 +122,7 @@ namespace PelriRia.Reports.Agents.Exchange
                         invalidFieldName = Queries.GetInvalidNullFieldName(singleFseInfo);
                         if (invalidFieldName != null)
                         {
-                            LogFile.Log(LogLevels.logERROR, "Error: {0} field does not allow nulls. Skipping...", invalidFieldName);
+                            LogFile.Log(LogLevels.LogError, "Error: {0} field does not allow nulls. Skipping...", invalidFieldName);
                             continue;
                         }
 
@@ -130,7 +130,7 @@ namespace PelriRia.Reports.Agents.Exchange
                         DataTableToInsert.AddExchangeForefrontSecurityRow(singleFseInfo);
                         recordNum++;
 
-                        LogFile.Log(LogLevels.logDEBUG, "Row added: {0}", Server);
+                        LogFile.Log(LogLevels.LogFullDebug, "Row added: {0}", Server);
 
                         // Commit after a certain number of inserts
                         if (recordNum > 0 && (recordNum % nSQLPageSize) == 0)
@@ -152,15 +152,15 @@ namespace PelriRia.Reports.Agents.Exchange
                     // Error in reading this server's registry - skip to the next one
                     catch (System.IO.IOException excp)
                     {
-                        LogFile.Log(LogLevels.logERROR, "Error reading registry on {0} ({1})", Server, excp.Message);
+                        LogFile.Log(LogLevels.LogError, "Error reading registry on {0} ({1})", Server, excp.Message);
                     }
                     catch (System.UnauthorizedAccessException excp)
                     {
-                        LogFile.Log(LogLevels.logERROR, "Error reading registry on {0} ({1})", Server, excp.Message);
+                        LogFile.Log(LogLevels.LogError, "Error reading registry on {0} ({1})", Server, excp.Message);
                     }
                     catch (System.Security.SecurityException excp)
                     {
-                        LogFile.Log(LogLevels.logERROR, "Error reading registry on {0} ({1})", Server, excp.Message);
+                        LogFile.Log(LogLevels.LogError, "Error reading registry on {0} ({1})", Server, excp.Message);
                     }
                 }
                 // Rows left in the table after the last full page are written here, including

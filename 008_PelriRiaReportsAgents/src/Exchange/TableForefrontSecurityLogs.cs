@@ -69,7 +69,7 @@ namespace PelriRia.Reports.Agents.Exchange
 
             if (!exists)
             {
-                LogFile.Log(LogLevels.WARNING, "Error: Microsoft Jet 4.0 OLEDB Provider is not available on the local machine");
+                LogFile.Log(LogLevels.LogError, "Error: Microsoft Jet 4.0 OLEDB Provider is not available on the local machine");
                 result = 0;
             }
             else

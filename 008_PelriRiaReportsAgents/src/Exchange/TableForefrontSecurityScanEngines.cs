@@ -170,7 +170,7 @@ namespace PelriRia.Reports.Agents.Exchange
 
                         if (localKey == null)
                         {
-                            LogFile.Log(LogLevels.WARNING, "Error connectng to the registry on {0}", serverAddress);
+                            LogFile.Log(LogLevels.LogError, "Error connectng to the registry on {0}", serverAddress);
                             continue;
                         }
                         // The Wow6432Node path is tried first for a 32-bit install on a 64-bit OS;
@@ -182,7 +182,7 @@ namespace PelriRia.Reports.Agents.Exchange
 
                             if (forefrontKey == null)
                             {
-                                LogFile.Log(LogLevels.WARNING, "Error retrieving Scan Engines data on {0}", serverAddress);
+                                LogFile.Log(LogLevels.LogError, "Error retrieving Scan Engines data on {0}", serverAddress);
                                 continue;
                             }
                         }
@@ -190,7 +190,7 @@ namespace PelriRia.Reports.Agents.Exchange
                         // An empty engine list is logged as INFO, not as a warning.
                         if (forefrontKey.GetSubKeyNames().Length == 0)
                         {
-                            LogFile.Log(LogLevels.INFO, "Scan engines list is empty on {0}", serverAddress);
+                            LogFile.Log(LogLevels.LogNormal, "Scan engines list is empty on {0}", serverAddress);
                             continue;
                         }
 
@@ -204,7 +204,7 @@ namespace PelriRia.Reports.Agents.Exchange
                             // still read.
                             if (engineKey == null)
                             {
-                                LogFile.Log(LogLevels.INFO, "Scan engines list is empty on {0}", serverAddress);                        
+                                LogFile.Log(LogLevels.LogNormal, "Scan engines list is empty on {0}", serverAddress);                        
                                 continue;
                             }
 
@@ -258,15 +258,15 @@ namespace PelriRia.Reports.Agents.Exchange
                     }
                     catch (System.IO.IOException ex)
                     {
-                        LogFile.Log(LogLevels.WARNING, "Error reading registry on {0} ({1})", serverAddress, ex.Message);
+                        LogFile.Log(LogLevels.LogError, "Error reading registry on {0} ({1})", serverAddress, ex.Message);
                     }
                     catch (System.UnauthorizedAccessException ex)
                     {
-                        LogFile.Log(LogLevels.WARNING, "Error reading registry on {0} ({1})", serverAddress, ex.Message);
+                        LogFile.Log(LogLevels.LogError, "Error reading registry on {0} ({1})", serverAddress, ex.Message);
                     }
                     catch (System.Security.SecurityException ex)
                     {
-                        LogFile.Log(LogLevels.WARNING, "Error reading registry on {0} ({1})", serverAddress, ex.Message);
+                        LogFile.Log(LogLevels.LogError, "Error reading registry on {0} ({1})", serverAddress, ex.Message);
                     }                
                 }
             }

@@ -170,7 +170,7 @@ namespace PelriRia.Reports.Agents.Exchange
                         current.Close();
                         // The log reads distinguishedName from the entry after Close has been
                         // called on it.
-                        LogFile.Log(LogLevels.logERR, "Error: {0} field does not allow nulls, IMF DN '{1}' . Skipping...", new object[]
+                        LogFile.Log(LogLevels.LogError, "Error: {0} field does not allow nulls, IMF DN '{1}' . Skipping...", new object[]
                         {
                             nullfield,
                             current.InvokeGet("distinguishedName")
@@ -180,7 +180,7 @@ namespace PelriRia.Reports.Agents.Exchange
                     {
                         exchangeTable.AddExchangeInternetMessageFormatRow(row);
                         retval++;
-                        LogFile.Log(LogLevels.logDEBUG, "Row added: {0}", current.Properties["name"].Value.ToString());
+                        LogFile.Log(LogLevels.LogFullDebug, "Row added: {0}", current.Properties["name"].Value.ToString());
                         // Sends a page every nSQLPageSize rows.
                         if (retval > 0 && retval % nSQLPageSize == 0)
                         {

@@ -135,7 +135,7 @@ ExchangeStorageGroup.Name AS StorageGroupName" + @"
 						pCounter.CurrentChild.SetCompleted();
 					lock(pCounter)
 						pCounter.NextChild();
-					LogFile.Log(LogLevels.logINFO, "Processing mailbox store: {0}", sDirectoryEntryPath);
+					LogFile.Log(LogLevels.LogNormal, "Processing mailbox store: {0}", sDirectoryEntryPath);
 
                     // Fetched before the directory lookup, so a store whose directory entry cannot
                     // be opened is skipped after its statistics were read. Matched entries are
@@ -182,7 +182,7 @@ ExchangeStorageGroup.Name AS StorageGroupName" + @"
                             // five rows beyond the plain count before the limit stops the loop.
                             if (IsValidLicenseNumber(nResult - 5) == false)
                             {
-                                LogFile.Log(LogLevels.logWARNING, "The license number limit is reached ({0})", nResult);
+                                LogFile.Log(LogLevels.LogError, "The license number limit is reached ({0})", nResult);
                                 break;
                             }
 
@@ -437,7 +437,7 @@ ExchangeStorageGroup.Name AS StorageGroupName" + @"
 								if (ReportProgress(this, sDirectoryEntryPath, pCounter.CurrentProgress) == true)
 									bCancelPending = true;
 								dtProgressSavedTime = DateTime.UtcNow;
-								LogFile.Log(LogLevels.logINFO, "Row added: {0}", sUserAlias);
+								LogFile.Log(LogLevels.LogNormal, "Row added: {0}", sUserAlias);
 							}
                         }
                         readerUsers.Close();
@@ -503,7 +503,7 @@ ExchangeStorageGroup.Name AS StorageGroupName" + @"
                             tExchangeMailbox.AddExchangeMailboxRow(row);
 
                             nResult++;
-							LogFile.Log(LogLevels.logINFO, "Row added: {0} (disconnected)", mailbox_stat.displayName);
+							LogFile.Log(LogLevels.LogNormal, "Row added: {0} (disconnected)", mailbox_stat.displayName);
 
 							if (nResult > 0)
 								if (nResult % nSQLPageSize == 0)

@@ -182,7 +182,7 @@ namespace PelriRia.Reports.Agents.Exchange
 
 						tb.AddExchangeMailboxFeaturesRow(row);
 						iRecordsAffected++;
-						LogFile.Log(LogLevels.LogDebug, "Row added: {0} - {1}", srvVersion, sFeatureType);
+						LogFile.Log(LogLevels.LogFullDebug, "Row added: {0} - {1}", srvVersion, sFeatureType);
 
 						// Bulk insert every nSQLPageSize rows
 						if (iRecordsAffected > 0 && (iRecordsAffected % nSQLPageSize) == 0)

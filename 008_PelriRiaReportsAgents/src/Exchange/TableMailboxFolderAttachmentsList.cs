@@ -203,7 +203,7 @@ namespace PelriRia.Reports.Agents.Exchange
                             url = "http://" + serverAddress + url;
                         }
 
-                        LogFile.Log(LogLevels.logVerbose, "Processing mailbox: {0}", mailboxalias);
+                        LogFile.Log(LogLevels.LogFull, "Processing mailbox: {0}", mailboxalias);
 
                         // Passing no row only reports progress; a true result means cancel.
                         if (saveHandler(null, String.Format("{0}", url)))
@@ -222,14 +222,14 @@ namespace PelriRia.Reports.Agents.Exchange
                         catch (AgentException AE)
                         {
                             AE1 = AE;
-                            LogFile.Log(LogLevels.logError, "Cannot connect to mailbox '{0}', {1} ({2})", mailboxalias, AE1.Message, url);
+                            LogFile.Log(LogLevels.LogError, "Cannot connect to mailbox '{0}', {1} ({2})", mailboxalias, AE1.Message, url);
                             #region Server unavailable case
 
                             // A socket error means the whole server is unreachable, so the
                             // remaining mailboxes of this server are skipped.
                             if (AE1.InnerException != null && AE1.InnerException.GetType() == typeof(System.Net.Sockets.SocketException))
                             {
-                                LogFile.Log(LogLevels.logError, "Error: server {0} is unavailable, skipping.", serverAddress);
+                                LogFile.Log(LogLevels.LogError, "Error: server {0} is unavailable, skipping.", serverAddress);
                                 break;
                             }
 
@@ -247,7 +247,7 @@ namespace PelriRia.Reports.Agents.Exchange
                                     // end this server; other errors skip only this mailbox.
                                     if (WebResponse.StatusCode == HttpStatusCode.BadGateway || WebResponse.StatusCode == HttpStatusCode.GatewayTimeout)
                                     {
-                                        LogFile.Log(LogLevels.logError, "Error: server {0} is unavailable (error {1}), skipping.", serverAddress, (int)WebResponse.StatusCode);
+                                        LogFile.Log(LogLevels.LogError, "Error: server {0} is unavailable (error {1}), skipping.", serverAddress, (int)WebResponse.StatusCode);
                                         break;
                                     }
                                 }
@@ -309,12 +309,12 @@ namespace PelriRia.Reports.Agents.Exchange
                             catch (AsyncOperationFailedException AOF1)
                             {
                                 // this means that the folder no longer exist, skip this folder
-                                LogFile.Log(LogLevels.logError, "Folder refresh error, url '{0}' ({1})", href, AOF1.Message);
+                                LogFile.Log(LogLevels.LogError, "Folder refresh error, url '{0}' ({1})", href, AOF1.Message);
                                 continue;
                             }
                             catch (System.Net.WebException webEx)
                             {
-                                LogFile.Log(LogLevels.logError, "Folder refresh error, url '{0}' ({1})", href, webEx.Message);
+                                LogFile.Log(LogLevels.LogError, "Folder refresh error, url '{0}' ({1})", href, webEx.Message);
                                 continue;
                             }
 
@@ -428,14 +428,14 @@ namespace PelriRia.Reports.Agents.Exchange
                                 catch (AsyncOperationFailedException AOF1)
                                 {
                                     // this means that the folder no longer exist, skip this folder
-                                    LogFile.Log(LogLevels.logError, "Error searching folder for messages with attachments, url '{0}' ({1})", href, AOF1.Message);
+                                    LogFile.Log(LogLevels.LogError, "Error searching folder for messages with attachments, url '{0}' ({1})", href, AOF1.Message);
                                     // A search failure ends the paging loop for this folder only;
                                     // the next folder is still processed.
                                     break;
                                 }
                                 catch (System.Net.WebException webEx)
                                 {
-                                    LogFile.Log(LogLevels.logError, "Error searching folder for messages with attachments, url '{0}' ({1})", href, webEx.Message);
+                                    LogFile.Log(LogLevels.LogError, "Error searching folder for messages with attachments, url '{0}' ({1})", href, webEx.Message);
                                     break;
                                 }
                             }

@@ -120,7 +120,7 @@ namespace PelriRia.Reports.Agents.Exchange
                     {
                         conException = exc;
                         LogFile.Log(
-                            LogLevels.logERROR,
+                            LogLevels.LogError,
                             string.Format(
                                 "Error: cannot connect to WMI (root\\CIMv2 namespace) on {0}. {1}",
                                 strServer,
@@ -147,12 +147,12 @@ namespace PelriRia.Reports.Agents.Exchange
                             }
                             catch (ManagementException me)
                             {
-                                LogFile.Log(LogLevels.logERROR, "Cannot get .edb file size (\\\\{0}\\{1}, {2})",
+                                LogFile.Log(LogLevels.LogError, "Cannot get .edb file size (\\\\{0}\\{1}, {2})",
                                     strServer, strOwningDB, me.Message);
                             }
                             catch (System.Runtime.InteropServices.COMException ce)
                             {
-                                LogFile.Log(LogLevels.logERROR, "Cannot get .edb file size (\\\\{0}\\{1}, {2})",
+                                LogFile.Log(LogLevels.LogError, "Cannot get .edb file size (\\\\{0}\\{1}, {2})",
                                     strServer, strOwningDB, ce.Message);
                             }
                         }
@@ -183,14 +183,14 @@ namespace PelriRia.Reports.Agents.Exchange
                             }
                             catch (UnauthorizedAccessException ex)
                             {
-                                LogFile.Log(LogLevels.logERROR, "Error reading '{0}' ({1})", strOwningDB, ex.Message);
+                                LogFile.Log(LogLevels.LogError, "Error reading '{0}' ({1})", strOwningDB, ex.Message);
                                 // An unreadable .edb skips the whole store: no row is added for
                                 // it.
                                 continue;
                             }
                             catch (IOException ex)
                             {
-                                LogFile.Log(LogLevels.logERROR, "Error reading '{0}' ({1})", strOwningDB, ex.Message);
+                                LogFile.Log(LogLevels.LogError, "Error reading '{0}' ({1})", strOwningDB, ex.Message);
                                 continue;
                             }
                         }
@@ -208,12 +208,12 @@ namespace PelriRia.Reports.Agents.Exchange
                             }
                             catch (ManagementException me)
                             {
-                                LogFile.Log(LogLevels.logERROR, "Cannot get .stm file size (\\\\{0}\\{1}, {2})",
+                                LogFile.Log(LogLevels.LogError, "Cannot get .stm file size (\\\\{0}\\{1}, {2})",
                                     strServer, strStmFilePath, me.Message);
                             }
                             catch (System.Runtime.InteropServices.COMException ce)
                             {
-                                LogFile.Log(LogLevels.logERROR, "Cannot get .stm file size (\\\\{0}\\{1}, {2})",
+                                LogFile.Log(LogLevels.LogError, "Cannot get .stm file size (\\\\{0}\\{1}, {2})",
                                     strServer, strStmFilePath, ce.Message);
                             }
                         }
@@ -237,7 +237,7 @@ namespace PelriRia.Reports.Agents.Exchange
                             }
                             catch (UnauthorizedAccessException ex)
                             {
-                                LogFile.Log(LogLevels.logERROR, "Error reading '{0}' ({1})", strStmFilePath, ex.Message);
+                                LogFile.Log(LogLevels.LogError, "Error reading '{0}' ({1})", strStmFilePath, ex.Message);
                                 continue;
                             }
                             catch (IOException ex)
@@ -248,7 +248,7 @@ namespace PelriRia.Reports.Agents.Exchange
                                 // either way.
                                 if ((exchangeVersionValue > VERSION_EX2k3) && (exchangeVersionValue < VERSION_EX2k7))
                                 {
-                                    LogFile.Log(LogLevels.logERROR, "Error reading '{0}' ({1})", strStmFilePath, ex.Message);
+                                    LogFile.Log(LogLevels.LogError, "Error reading '{0}' ({1})", strStmFilePath, ex.Message);
                                 }
                             }
                         }
@@ -267,7 +267,7 @@ namespace PelriRia.Reports.Agents.Exchange
 
                     if (invalidFieldName != null) 
                     {
-                        LogFile.Log(LogLevels.logERROR, "Error: {0} field does not allow nulls, server address '{1}' . Skipping...", invalidFieldName, strServer);
+                        LogFile.Log(LogLevels.LogError, "Error: {0} field does not allow nulls, server address '{1}' . Skipping...", invalidFieldName, strServer);
                     }
                     else 
                     { 
@@ -275,7 +275,7 @@ namespace PelriRia.Reports.Agents.Exchange
 
                         rowsAdded++;
 
-                        LogFile.Log(LogLevels.logDETAILED, "Row added: {0} ({1})", sName, strServer);
+                        LogFile.Log(LogLevels.LogFull, "Row added: {0} ({1})", sName, strServer);
 
                         if (rowsAdded > 0 && rowsAdded % nSQLPageSize == 0)
                         {

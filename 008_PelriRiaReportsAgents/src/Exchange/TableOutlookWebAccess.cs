@@ -55,7 +55,7 @@ public class TableOutlookWebAccess : Table
 
     //first, check if IIS is activated
     if (!ADSI.IsMetabaseProviderAvailable())
-      LogFile.Log(LogLevels.lsError, "IIS metabase directory services provider is not available.");
+      LogFile.Log(LogLevels.LogError, "IIS metabase directory services provider is not available.");
 
     tbl = new AllTables.ExchangeOutlookWebAccessDataTable();
     int threadsCount = AgentTemplate.GetConfigurationItem<byte>(conf, "Threads count");
@@ -166,7 +166,7 @@ public class TableOutlookWebAccess : Table
       if (owaResults.Count == 0)
       {
         //could not find owa folder
-        LogFile.Log(LogLevels.lsError, "Cannot find any web access folder, container DN '{0}'", owaDN);
+        LogFile.Log(LogLevels.LogError, "Cannot find any web access folder, container DN '{0}'", owaDN);
         return;
       }
 
@@ -222,7 +222,7 @@ public class TableOutlookWebAccess : Table
         if (string.IsNullOrEmpty(owaMBP))
         {
           owaVdObjEntry.Close();
-          LogFile.Log(LogLevels.lsError, "Cannot construct metabase path for '{0}'", owaVdObjEntry.Path);
+          LogFile.Log(LogLevels.LogError, "Cannot construct metabase path for '{0}'", owaVdObjEntry.Path);
           continue;
         }
 
@@ -233,7 +233,7 @@ public class TableOutlookWebAccess : Table
         if (pos == -1)
         {
           owaVdObjEntry.Close();
-          LogFile.Log(LogLevels.lsWarning, "Metabase path is not valid W3SVC folder path, '{0}'", owaMBP);
+          LogFile.Log(LogLevels.LogError, "Metabase path is not valid W3SVC folder path, '{0}'", owaMBP);
           continue;
         }
         pos1 = owaMBP.IndexOf('/', pos + 6);
@@ -256,7 +256,7 @@ public class TableOutlookWebAccess : Table
         catch (System.Runtime.InteropServices.COMException ex)
         {
           owaVdObjEntry.Close();
-          LogFile.Log(LogLevels.lsError, "Cannot read IIS metabase, path '{0}'. {1}", vsmbp, ex.Message);
+          LogFile.Log(LogLevels.LogError, "Cannot read IIS metabase, path '{0}'. {1}", vsmbp, ex.Message);
           continue;
         }
         row.WebSiteDisplayName = Convert.ToString(VsEntry.InvokeGet("ServerComment"));
@@ -274,12 +274,12 @@ public class TableOutlookWebAccess : Table
           }
           else
           {
-            LogFile.Log(LogLevels.lsError, "Cannot read LogType attribute ({0})", vsmbp);
+            LogFile.Log(LogLevels.LogError, "Cannot read LogType attribute ({0})", vsmbp);
           }
         }
         catch (System.Runtime.InteropServices.COMException ex)
         {
-          LogFile.Log(LogLevels.lsError, "Cannot read LogType attribute, path '{0}', message '{1}'.",
+          LogFile.Log(LogLevels.LogError, "Cannot read LogType attribute, path '{0}', message '{1}'.",
             vsmbp, ex.Message);
         }
 
@@ -357,7 +357,7 @@ public class TableOutlookWebAccess : Table
         if (fldName != null)
         {
           owaVdObjEntry.Close();
-          LogFile.Log(LogLevels.lsError, "Error: {0} field does not allow nulls, DN '{1}' . Skipping...",
+          LogFile.Log(LogLevels.LogError, "Error: {0} field does not allow nulls, DN '{1}' . Skipping...",
                       fldName, owaVdObjEntry.Properties["distinguishedName"][0].ToString());
           continue;
         }

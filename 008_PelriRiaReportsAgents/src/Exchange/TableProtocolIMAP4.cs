@@ -235,7 +235,7 @@ namespace PelriRia.Reports.Agents.Exchange
                             exchangeProtocolIMAP4DataTable.AddExchangeProtocolIMAP4Row(exchangeProtocolIMAP4Row);
                             nRecordsCount++;
                             
-                            LogFile.Log(LogLevels.logDebug, "Row added: {0} ({1})", nodeName, ServerName);
+                            LogFile.Log(LogLevels.LogFullDebug, "Row added: {0} ({1})", nodeName, ServerName);
 
                             // A page is flushed every nSQLPageSize rows, for example at 500, 1000
                             // and so on for a size of 500. This assumes nSQLPageSize is not zero,

@@ -100,7 +100,7 @@ namespace PelriRia.Reports.Agents.Exchange
                                     r.IPSecurityAddress = strIpAdress;
                                     dt.AddExchangeProtocolIPSecurityRow(r);
                                     ++nRowsAdded;
-                                    LogFile.Log(LogLevels.logDEBUG, "Row added: {0}", strDisplayName);
+                                    LogFile.Log(LogLevels.LogFullDebug, "Row added: {0}", strDisplayName);
                                     // Rows are written in pages. Every nSQLPageSize-th row
                                     // triggers a write; with a page size of 500, writes happen at
                                     // 500, 1000, and so on.
@@ -125,7 +125,7 @@ namespace PelriRia.Reports.Agents.Exchange
                         // A failure on one endpoint closes its entry, logs a warning and moves on
                         // to the next endpoint. Rows added before the failure stay in the table.
                         de.Close();
-                        LogFile.Log(LogLevels.logWARNING, "Error reading IPSecurity attribute. {0}. {1}", metabasePath, e.Message);
+                        LogFile.Log(LogLevels.LogError, "Error reading IPSecurity attribute. {0}. {1}", metabasePath, e.Message);
                         continue;
                     }
                     de.Close();
@@ -227,7 +227,7 @@ namespace PelriRia.Reports.Agents.Exchange
                                     r.IPRelayAddress = strIpAdress;
                                     dt.AddExchangeProtocolSmtpIPRelayRow(r);
                                     ++nRowsAdded;
-                                    LogFile.Log(LogLevels.logDEBUG, "Row added: {0}", strDisplayName);
+                                    LogFile.Log(LogLevels.LogFullDebug, "Row added: {0}", strDisplayName);
                                     // The page write and the 15-row progress check follow the same
                                     // rules as in TableProtocolIPSecurity.
                                     if (nRowsAdded > 0 && nRowsAdded % nSQLPageSize == 0)
@@ -248,7 +248,7 @@ namespace PelriRia.Reports.Agents.Exchange
                     {
                         // On failure the warning is logged and the endpoint is skipped. The
                         // finally block still closes the entry before the continue takes effect.
-                        LogFile.Log(LogLevels.logWARNING, "Error reading RelayIpList attribute. {0}. {1}", metabasePath, e.Message);
+                        LogFile.Log(LogLevels.LogError, "Error reading RelayIpList attribute. {0}. {1}", metabasePath, e.Message);
                         continue;
                     }
                     finally
@@ -375,7 +375,7 @@ namespace PelriRia.Reports.Agents.Exchange
                                 dt.AddExchangeProtocolNtAuthProvidersRow(r);
 
                                 ++nRowsAdded;
-                                LogFile.Log(LogLevels.logDEBUG, "Row added: {0}", strDisplayName + " - " + value.ToString());
+                                LogFile.Log(LogLevels.LogFullDebug, "Row added: {0}", strDisplayName + " - " + value.ToString());
                                 if (nRowsAdded > 0 && nRowsAdded % nSQLPageSize == 0)
                                 {
                                     DataTable dtPage = dt;
@@ -428,7 +428,7 @@ namespace PelriRia.Reports.Agents.Exchange
                                 // Only every 15th disabled row is logged, to keep the debug log
                                 // short.
                                 if (nRowsAdded % 15 == 0)
-                                    LogFile.Log(LogLevels.logDEBUG, "Row added: {0}", strDisplayName + " - " + value.ToString());
+                                    LogFile.Log(LogLevels.LogFullDebug, "Row added: {0}", strDisplayName + " - " + value.ToString());
 
                                 if (nRowsAdded > 0 && nRowsAdded % nSQLPageSize == 0)
                                 {

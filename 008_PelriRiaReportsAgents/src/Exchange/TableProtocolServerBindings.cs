@@ -258,7 +258,7 @@ namespace PelriRia.Reports.Agents.Exchange
                         // the log.
                         if (!Int32.TryParse(bindingArray[1], out bindingPort2))
                         {
-                            LogFile.Log(LogLevels.Error, "Invalid msExchServerBindings value [1], '{0}', {1}", new object[] { Convert.ToString(binding), protocolDN });
+                            LogFile.Log(LogLevels.LogError, "Invalid msExchServerBindings value [1], '{0}', {1}", new object[] { Convert.ToString(binding), protocolDN });
                             continue;
                         }
 
@@ -272,7 +272,7 @@ namespace PelriRia.Reports.Agents.Exchange
                         int li = bindingString.LastIndexOf(':');
                         if (li < 0 || li == bindingString.Length - 1)
                         {
-                            LogFile.Log(LogLevels.Error, "Invalid msExchServerBindings value [3], '{0}', {1}", new object[] { bindingString, protocolDN });
+                            LogFile.Log(LogLevels.LogError, "Invalid msExchServerBindings value [3], '{0}', {1}", new object[] { bindingString, protocolDN });
                             continue;
                         }
                         bindingAddress = bindingString.Substring(0, li);
@@ -283,7 +283,7 @@ namespace PelriRia.Reports.Agents.Exchange
                         int bindingPort3;
                         if (!Int32.TryParse(bindingString.Substring(li + 1), out bindingPort3))
                         {
-                            LogFile.Log(LogLevels.Error, "Invalid msExchServerBindings value [4], '{0}', {1}", new object[] { bindingString, protocolDN });
+                            LogFile.Log(LogLevels.LogError, "Invalid msExchServerBindings value [4], '{0}', {1}", new object[] { bindingString, protocolDN });
                             continue;
                         }
                         bindingPort = bindingPort3;
@@ -322,7 +322,7 @@ namespace PelriRia.Reports.Agents.Exchange
                     tbl.AddExchangeProtocolServerBindingsRow(row);
                     nRowsAdded++;
 
-                    LogFile.Log(LogLevels.Trace, "Row added: {0}", new object[] { protocolName + " - " + bindingAddress });
+                    LogFile.Log(LogLevels.LogFullDebug, "Row added: {0}", new object[] { protocolName + " - " + bindingAddress });
 
                     //Insert data into the permanent table
                     if ((nRowsAdded > 0) && (nRowsAdded % nSQLPageSize == 0))

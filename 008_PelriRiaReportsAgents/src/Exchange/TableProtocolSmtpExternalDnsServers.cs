@@ -118,7 +118,7 @@ namespace PelriRia.Reports.Agents.Exchange
 
 						tb.AddExchangeProtocolSmtpExternalDnsServersRow(row);
 						iRecordsAffected++;
-						LogFile.Log(LogLevels.LogDebug, "Row added: {0}", sSMTPProtocolName);
+						LogFile.Log(LogLevels.LogFullDebug, "Row added: {0}", sSMTPProtocolName);
 
 						// Bulk insert every nSQLPageSize rows
 						if (iRecordsAffected > 0 && (iRecordsAffected % nSQLPageSize) == 0)

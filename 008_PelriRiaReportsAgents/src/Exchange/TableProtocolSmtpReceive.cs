@@ -94,7 +94,7 @@ namespace PelriRia.Reports.Agents.Exchange
 				// Only COM errors are caught here; a missing objectSid value gives a null that
 				// fails in the SecurityIdentifier constructor with another exception type, which
 				// is not handled.
-				LogFile.Log(LogLevels.LogWarning, "Cannot get information about Microsoft Exchange Security Groups. Maybe there are no Exchange 2007 servers present. ({0})", error.Message);
+				LogFile.Log(LogLevels.LogError, "Cannot get information about Microsoft Exchange Security Groups. Maybe there are no Exchange 2007 servers present. ({0})", error.Message);
 
 				return 0;
 			}
@@ -281,7 +281,7 @@ namespace PelriRia.Reports.Agents.Exchange
 
 							tb.AddExchangeProtocolSmtpReceiveRow(row);
 							iRecordsAffected++;
-							LogFile.Log(LogLevels.LogDebug, "Row added: {0}", sServerName + (String.IsNullOrEmpty(sCommonName) ? "" : " - " + sCommonName));
+							LogFile.Log(LogLevels.LogFullDebug, "Row added: {0}", sServerName + (String.IsNullOrEmpty(sCommonName) ? "" : " - " + sCommonName));
 
 							// Clean up
 							entry.Close();

@@ -195,7 +195,7 @@ namespace PelriRia.Reports.Agents.Exchange
             if (!Int32.TryParse(bindings[1], out nParsedPort))
             {
               Object[] arrParams = { Convert.ToString(objLocalBind), protocolDN };
-              LogFile.Log(LogLevels.lMEDIUM, "Invalid msExchSmtpReceiveBindings value [1], '{0}', {1}", arrParams);
+              LogFile.Log(LogLevels.LogNormal, "Invalid msExchSmtpReceiveBindings value [1], '{0}', {1}", arrParams);
               continue;
             }
             nTcpPort = nParsedPort;
@@ -212,7 +212,7 @@ namespace PelriRia.Reports.Agents.Exchange
             if (k < 0 || k == sValue.Length - 1)
             {
               Object[] arrParams = { Convert.ToString(sValue), protocolDN };
-              LogFile.Log(LogLevels.lMEDIUM, "Invalid msExchSmtpReceiveBindings value [3], '{0}', {1}", arrParams);
+              LogFile.Log(LogLevels.LogNormal, "Invalid msExchSmtpReceiveBindings value [3], '{0}', {1}", arrParams);
               continue;
             }
 
@@ -228,7 +228,7 @@ namespace PelriRia.Reports.Agents.Exchange
             if (!Int32.TryParse(sValue.Substring(k + 1), out nParsedPort))
             {
               Object[] arrParams = { Convert.ToString(sValue), protocolDN };
-              LogFile.Log(LogLevels.lMEDIUM, "Invalid msExchSmtpReceiveBindings value [4], '{0}', {1}", arrParams);
+              LogFile.Log(LogLevels.LogNormal, "Invalid msExchSmtpReceiveBindings value [4], '{0}', {1}", arrParams);
               continue;
             }
             nTcpPort = nParsedPort;
@@ -246,7 +246,7 @@ namespace PelriRia.Reports.Agents.Exchange
             nRowsAdded++;
 
             Object[] arrParams = { protocolName + " - " + serverBindings };
-            LogFile.Log(LogLevels.lLOW, "Row added: {0}", arrParams);
+            LogFile.Log(LogLevels.LogFull, "Row added: {0}", arrParams);
 
             // Each time the count reaches a multiple of the page size the table is staged, keeping
             // memory bounded on large directories.
@@ -375,7 +375,7 @@ namespace PelriRia.Reports.Agents.Exchange
               nRowsAdded++;
 
               Object[] arrParams = { sProtocolName + " - " + server };
-              LogFile.Log(LogLevels.lLOW, "Row added: {0}", arrParams);
+              LogFile.Log(LogLevels.LogFull, "Row added: {0}", arrParams);
 
               if (nRowsAdded > 0 && nRowsAdded % nSQLPageSize == 0)
               {

@@ -47,7 +47,7 @@ namespace PelriRia.Reports.Agents.Exchange
 
             if (!ADSI.IsMetabaseProviderAvailable())
             {
-                LogFile.Log(LogLevels.Error, "IIS metabase directory services provider is not available.");
+                LogFile.Log(LogLevels.LogError, "IIS metabase directory services provider is not available.");
             }
 
             //Create temporary data table
@@ -393,7 +393,7 @@ namespace PelriRia.Reports.Agents.Exchange
                                     // adding it, and the directory entry is not closed on this
                                     // path.
                                     objMetabase.Close();
-                                    LogFile.Log(LogLevels.Error, "Error reading IPSecurity attribute. {0}. {1}", new object[] { metabasePath, ex2.Message });
+                                    LogFile.Log(LogLevels.LogError, "Error reading IPSecurity attribute. {0}. {1}", new object[] { metabasePath, ex2.Message });
                                     continue;
                                 }
 
@@ -536,7 +536,7 @@ namespace PelriRia.Reports.Agents.Exchange
                                     }
                                     catch (Exception ex)
                                     {
-                                        LogFile.Log(LogLevels.Trace, "Cannot get logging settings for {0}, {1}", new object[] { (null != row.DistinguishedName) ? row.DistinguishedName : "(unknown)", ex.Message });
+                                        LogFile.Log(LogLevels.LogFullDebug, "Cannot get logging settings for {0}, {1}", new object[] { (null != row.DistinguishedName) ? row.DistinguishedName : "(unknown)", ex.Message });
                                     }
                                 }
                             }
@@ -560,7 +560,7 @@ namespace PelriRia.Reports.Agents.Exchange
 
                             // adminDisplayName is still the directory value here, so protocols
                             // that got a fallback name log only the server name.
-                            LogFile.Log(LogLevels.Trace, "Row added: {0}", new object[] { exchangeSvrName + ((adminDisplayName != null) ? " - " + Convert.ToString(adminDisplayName) : "") });
+                            LogFile.Log(LogLevels.LogFullDebug, "Row added: {0}", new object[] { exchangeSvrName + ((adminDisplayName != null) ? " - " + Convert.ToString(adminDisplayName) : "") });
 
                             //Dispose the entry
                             entry.Close();

@@ -90,7 +90,7 @@ namespace PelriRia.Reports.Agents.Exchange
 							tExchangePublicFolderTree.AddExchangePublicFolderTreeRow(row);
 
                             nResult++;
-                            LogFile.Log(LogLevels.logINFO, "Row added: {0}", sName);
+                            LogFile.Log(LogLevels.LogNormal, "Row added: {0}", sName);
 
                             if (nResult > 0)
                                 if (nResult % nSQLPageSize == 0)

@@ -298,7 +298,7 @@ namespace PelriRia.Reports.Agents.Exchange
 							dt.AddExchangePublicStoreRow(row);
 							nRowsCount++;
 							object[] tokens = new object[] { sPublicStoreName, cn };
-							LogFile.Log(LogLevels.logVerbose, "Row added: {0} ({1})", tokens);
+							LogFile.Log(LogLevels.LogFull, "Row added: {0} ({1})", tokens);
 
 							entry.Close();
 

@@ -128,7 +128,7 @@ INNER JOIN ExchangeServer ON ExchangePublicStore.ServerID = ExchangeServer.ID", 
                     catch (System.Exception E1)
                     {
                         E = E1;
-                        LogFile.Log(LogLevels.Error, String.Format("Error: cannot connect to WMI (root\\CIMv2 namespace) on {0}. {1}", SerName, E.Message));
+                        LogFile.Log(LogLevels.LogError, String.Format("Error: cannot connect to WMI (root\\CIMv2 namespace) on {0}. {1}", SerName, E.Message));
                     }
 
                     DataRow = table.NewExchangePublicStoreSizeRow();
@@ -149,12 +149,12 @@ INNER JOIN ExchangeServer ON ExchangePublicStore.ServerID = ExchangeServer.ID", 
                             catch (System.Management.ManagementException We)
                             {
                                 WmiEx = We;
-                                LogFile.Log(LogLevels.Error, "Cannot get .edb file size (\\\\{0}\\{1}, {2})", SerName, edbFile, WmiEx.Message);
+                                LogFile.Log(LogLevels.LogError, "Cannot get .edb file size (\\\\{0}\\{1}, {2})", SerName, edbFile, WmiEx.Message);
                             }
                             catch (COMException Ce)
                             {
                                 ComEx = Ce;
-                                LogFile.Log(LogLevels.Error, "Cannot get .edb file size (\\\\{0}\\{1}, {2})", SerName, edbFile, ComEx.Message);
+                                LogFile.Log(LogLevels.LogError, "Cannot get .edb file size (\\\\{0}\\{1}, {2})", SerName, edbFile, ComEx.Message);
                             }
 
                         }
@@ -176,7 +176,7 @@ INNER JOIN ExchangeServer ON ExchangePublicStore.ServerID = ExchangeServer.ID", 
                             {
                                 // Access denied
                                 UEx = UAe;
-                                LogFile.Log(LogLevels.Error, "Error reading '{0}' ({1})", edbFile, UEx.Message);
+                                LogFile.Log(LogLevels.LogError, "Error reading '{0}' ({1})", edbFile, UEx.Message);
                                 // An unreadable .edb file drops the whole store, and its .stm file
                                 // is never examined.
                                 continue;
@@ -185,7 +185,7 @@ INNER JOIN ExchangeServer ON ExchangePublicStore.ServerID = ExchangeServer.ID", 
                             {
                                 // File not found, among other things
                                 IOEx = Ioe;
-                                LogFile.Log(LogLevels.Error, "Error reading '{0}' ({1})", edbFile, IOEx.Message);
+                                LogFile.Log(LogLevels.LogError, "Error reading '{0}' ({1})", edbFile, IOEx.Message);
                                 continue;
                             }
                         }
@@ -204,12 +204,12 @@ INNER JOIN ExchangeServer ON ExchangePublicStore.ServerID = ExchangeServer.ID", 
                             catch (System.Management.ManagementException We)
                             {
                                 WmiEx = We;
-                                LogFile.Log(LogLevels.Error, "Cannot get .stm file size (\\\\{0}\\{1}, {2})", SerName, stmFile, WmiEx.Message);
+                                LogFile.Log(LogLevels.LogError, "Cannot get .stm file size (\\\\{0}\\{1}, {2})", SerName, stmFile, WmiEx.Message);
                             }
                             catch (COMException Ce)
                             {
                                 ComEx = Ce;
-                                LogFile.Log(LogLevels.Error, "Cannot get .stm file size (\\\\{0}\\{1}, {2})", SerName, stmFile, ComEx.Message);
+                                LogFile.Log(LogLevels.LogError, "Cannot get .stm file size (\\\\{0}\\{1}, {2})", SerName, stmFile, ComEx.Message);
                             }
                         }
                         if (DataRow.IsStmSizeNull())
@@ -226,7 +226,7 @@ INNER JOIN ExchangeServer ON ExchangePublicStore.ServerID = ExchangeServer.ID", 
                             {
                                 // Access denied
                                 UEx = uae;
-                                LogFile.Log(LogLevels.Error, "Error reading '{0}' ({1})", stmFile, UEx.Message);
+                                LogFile.Log(LogLevels.LogError, "Error reading '{0}' ({1})", stmFile, UEx.Message);
                                 // Access denied on the .stm file drops the row. Other IO errors
                                 // keep it, with StmSize left null.
                                 continue;
@@ -238,7 +238,7 @@ INNER JOIN ExchangeServer ON ExchangePublicStore.ServerID = ExchangeServer.ID", 
                                 // Outside the version window the .stm file is expected to be
                                 // absent, so the failure is silently ignored.
                                 if ((exchangeVersion > betaStart) && (exchangeVersion < betaEnd))
-                                    LogFile.Log(LogLevels.Error, "Error reading '{0}' ({1})", stmFile, IOEx.Message);
+                                    LogFile.Log(LogLevels.LogError, "Error reading '{0}' ({1})", stmFile, IOEx.Message);
                             }
                         }
                     }
@@ -254,7 +254,7 @@ INNER JOIN ExchangeServer ON ExchangePublicStore.ServerID = ExchangeServer.ID", 
                     if ((fieldName = Queries.GetInvalidNullFieldName(DataRow)) != null)
                     {
                         LogFile.Log(
-                            LogLevels.Error,
+                            LogLevels.LogError,
                             "Error: {0} field does not allow nulls, server address '{1}' . Skipping...",
                             fieldName,
                             SerName);
@@ -263,7 +263,7 @@ INNER JOIN ExchangeServer ON ExchangePublicStore.ServerID = ExchangeServer.ID", 
 
                     table.AddExchangePublicStoreSizeRow(DataRow);
                     ++totalCount;
-                    LogFile.Log(LogLevels.Debug, "Row added: {0}", PubName);
+                    LogFile.Log(LogLevels.LogFullDebug, "Row added: {0}", PubName);
 
                     // Flushes a full page. totalCount counts added rows only, so skipped rows
                     // never trigger a flush.

@@ -116,7 +116,7 @@ namespace PelriRia.Reports.Agents.Exchange
                
                     exchangeTable.AddExchangeRecipientPolicyRow(exchangeRow);
                     retval++;
-                    LogFile.Log(LogLevels.logDEBUG, "Row added: {0}", chEntry.Name);
+                    LogFile.Log(LogLevels.LogFullDebug, "Row added: {0}", chEntry.Name);
 
                     // Sends a page every nSQLPageSize rows.
                     if (retval > 0 && retval % nSQLPageSize == 0)

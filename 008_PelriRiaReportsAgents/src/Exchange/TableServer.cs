@@ -53,7 +53,7 @@ namespace PelriRia.Reports.Agents.Exchange
             
             if (serverDNs.Count == 0)
             {
-                LogFile.Log(LogLevels.logERROR, "No Exchange servers found");
+                LogFile.Log(LogLevels.LogError, "No Exchange servers found");
                 return 0;
             }
 
@@ -66,7 +66,7 @@ namespace PelriRia.Reports.Agents.Exchange
             // RoutingGroupID from this map.
             if (CommonList.GetRoutingGroupsList(name, sConnectionString, RoutingGroups) == 0)
             {
-                LogFile.Log(LogLevels.logERROR, "No Routing Groups in ExchangeRoutingGroups");
+                LogFile.Log(LogLevels.LogError, "No Routing Groups in ExchangeRoutingGroups");
                 LogFile.Close();
                 return 0;
             }
@@ -219,7 +219,7 @@ namespace PelriRia.Reports.Agents.Exchange
                         }
                         catch (Exception e)
                         {
-                            LogFile.Log(LogLevels.logERROR, "Cannot get Exchange version number from version string. Serial number is '{0}'. ({1})", strValue1, e.Message);
+                            LogFile.Log(LogLevels.LogError, "Cannot get Exchange version number from version string. Serial number is '{0}'. ({1})", strValue1, e.Message);
                         }
                     }
 
@@ -454,7 +454,7 @@ namespace PelriRia.Reports.Agents.Exchange
                     if (row.IsEnableMessageTrackingNull())
                     {
                         row.EnableMessageTracking = true;
-                        LogFile.Log(LogLevels.logERROR, "Error: cannot get value 'EnableMessageTracking', setting default value 'true' ({0})", ExchangeServerName);
+                        LogFile.Log(LogLevels.LogError, "Error: cannot get value 'EnableMessageTracking', setting default value 'true' ({0})", ExchangeServerName);
                     }
 
                     // A row with a null in a non-nullable column is skipped here rather than
@@ -462,7 +462,7 @@ namespace PelriRia.Reports.Agents.Exchange
                     string sFieldName = Queries.GetInvalidNullFieldName(row);
                     if (sFieldName != null)
                     {
-                        LogFile.Log(LogLevels.logERROR, "Error: {0} field does not allow nulls, server DN '{1}' . Skipping...", sFieldName, sObjectDN);
+                        LogFile.Log(LogLevels.LogError, "Error: {0} field does not allow nulls, server DN '{1}' . Skipping...", sFieldName, sObjectDN);
                         continue;
                     }
 
@@ -472,7 +472,7 @@ namespace PelriRia.Reports.Agents.Exchange
                     ExchangeServerTable.AddExchangeServerRow(row);
 
                     nInsertedRecords++;
-                    LogFile.Log(LogLevels.logVERBOSE, "Row added: {0} ({1})", ExchangeServerName, ServerAddress);
+                    LogFile.Log(LogLevels.LogFull, "Row added: {0} ({1})", ExchangeServerName, ServerAddress);
 
                     // Every nSQLPageSize added rows, the accumulated table is flushed to the temp
                     // table. Whatever is left is flushed after the loop.

@@ -46,7 +46,7 @@ namespace PelriRia.Reports.Agents.Exchange
             string serverAddress = null;
             if (!ADSI.IsMetabaseProviderAvailable())
             {
-                LogFile.Log(LogLevels.NotifyUser, "IIS metabase directory services provider is not available.");
+                LogFile.Log(LogLevels.LogError, "IIS metabase directory services provider is not available.");
             }
 
             CurrentServerRole cRoles;
@@ -139,7 +139,7 @@ namespace PelriRia.Reports.Agents.Exchange
             collection = ADSI.ADGetExchangeServersDNs();
             if (collection == null || collection.Count == 0)
             {
-                LogFile.Log(LogLevels.Error, "Cannot find any exchange server");
+                LogFile.Log(LogLevels.LogError, "Cannot find any exchange server");
                 return null;
             }
 
@@ -159,7 +159,7 @@ namespace PelriRia.Reports.Agents.Exchange
                 // version decides which parser SaveBindings uses.
                 if (!TableServer.TryParseServerVersion(sServerVersion, ref version))
                 {
-                    LogFile.Log(LogLevels.Error, "Cannot parse server version, {0}, {1}", serverName, sServerVersion);
+                    LogFile.Log(LogLevels.LogError, "Cannot parse server version, {0}, {1}", serverName, sServerVersion);
                     continue;
                 }
                 decimal serverVersionNumber = Convert.ToDecimal(version.ToString(2), CultureInfo.InvariantCulture);
@@ -215,7 +215,7 @@ namespace PelriRia.Reports.Agents.Exchange
                     {
                         if (collection.Count == 0)
                         {
-                            LogFile.Log(LogLevels.Error, "Error: cannot find any exadmin folder on {0}", ServerName);
+                            LogFile.Log(LogLevels.LogError, "Error: cannot find any exadmin folder on {0}", ServerName);
                         }
                         foreach (SearchResult sr in collection)
                         {
@@ -319,7 +319,7 @@ namespace PelriRia.Reports.Agents.Exchange
                     // server that gets this far yields at least one row.
                     if (totalRows == 0)
                     {
-                        LogFile.Log(LogLevels.Error, "Error: no exadmin folders added on {0}, adding default value {1}:80/exadmin", ServerName, serverAddress);
+                        LogFile.Log(LogLevels.LogError, "Error: no exadmin folders added on {0}, adding default value {1}:80/exadmin", ServerName, serverAddress);
                         var bindings = new object[] { string.Format("{0}:80", serverAddress) };
                         totalRows += SaveBindings(tbl, serverVersionNumber, ServerID, ServerName, serverAddress, String.IsNullOrEmpty(exadminFolderName) ? "Exadmin" : exadminFolderName, bindings);
                     }
@@ -362,7 +362,7 @@ namespace PelriRia.Reports.Agents.Exchange
                     // entry is logged and skipped without counting toward the result.
                     if (delimiter < 0 || delimiter == (sbinding.Length - 1))
                     {
-                        LogFile.Log(LogLevels.NotifyUser, "Invalid bindings value [3], '{0}', {1}", sbinding, serverName);
+                        LogFile.Log(LogLevels.LogError, "Invalid bindings value [3], '{0}', {1}", sbinding, serverName);
                         continue;
                     }
                     address = sbinding.Substring(0, delimiter);
@@ -372,7 +372,7 @@ namespace PelriRia.Reports.Agents.Exchange
                     }
                     if (!int.TryParse(sbinding.Substring(delimiter + 1), out port))
                     {
-                        LogFile.Log(LogLevels.NotifyUser, "Invalid bindings value [4], '{0}', {1}", sbinding, serverName);
+                        LogFile.Log(LogLevels.LogError, "Invalid bindings value [4], '{0}', {1}", sbinding, serverName);
                         continue;
                     }
 
@@ -427,7 +427,7 @@ namespace PelriRia.Reports.Agents.Exchange
                     array = sbinding.Split(':');
                     if (array.Length < 2)
                     {
-                        LogFile.Log(LogLevels.NotifyUser, "Invalid bindings value [0], '{0}', {1}", sbinding, serverName);
+                        LogFile.Log(LogLevels.LogError, "Invalid bindings value [0], '{0}', {1}", sbinding, serverName);
                         continue;
                     }
                     // An empty address here is turned into the IPv4 wildcard and then replaced
@@ -438,7 +438,7 @@ namespace PelriRia.Reports.Agents.Exchange
                     }
                     if (!int.TryParse(array[1], out port))
                     {
-                        LogFile.Log(LogLevels.NotifyUser, "Invalid bindings value [1], '{0}', {1}", sbinding, serverName);
+                        LogFile.Log(LogLevels.LogError, "Invalid bindings value [1], '{0}', {1}", sbinding, serverName);
                         continue;
                     }
 

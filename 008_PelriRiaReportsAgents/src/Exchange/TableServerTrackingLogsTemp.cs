@@ -71,7 +71,7 @@ namespace PelriRia.Reports.Agents.Exchange
                             // Each clustered node gets its own UNC path to the same folder, for
                             // example \\NODE1\ followed by the folder name.
                             concatenatedLogFolders.Add(@"\\" + cluNode + @"\" + LogFoldersContainer.GetFolderName(tempLogFolder));
-                            LogFile.Log(LogLevels.logDebug, "New log folder path: {0}", @"\\" + cluNode + @"\" + LogFoldersContainer.GetFolderName(tempLogFolder));
+                            LogFile.Log(LogLevels.LogFullDebug, "New log folder path: {0}", @"\\" + cluNode + @"\" + LogFoldersContainer.GetFolderName(tempLogFolder));
                         }
                     }
                     // On clusters the node paths replace the configured folders, so only UNC paths
@@ -97,19 +97,19 @@ namespace PelriRia.Reports.Agents.Exchange
                     {
                         // During a deployment check, access and path errors are rethrown so the
                         // caller sees them; otherwise the folder is only logged and skipped.
-                        LogFile.Log(LogLevels.logError, "Error inspecting log folder '{0}': {1}", tempLogFolder, ex.Message);
+                        LogFile.Log(LogLevels.LogError, "Error inspecting log folder '{0}': {1}", tempLogFolder, ex.Message);
                         if (isDeploymentCheck == true)
                             throw;
                     }
                     catch (FileNotFoundException ex)
                     {
-                        LogFile.Log(LogLevels.logError, "Error inspecting log folder '{0}': {1}", tempLogFolder, ex.Message);
+                        LogFile.Log(LogLevels.LogError, "Error inspecting log folder '{0}': {1}", tempLogFolder, ex.Message);
                         if (isDeploymentCheck == true)
                             throw;
                     }
                     catch (UnauthorizedAccessException ex)
                     {
-                        LogFile.Log(LogLevels.logError, "Error inspecting log folder '{0}': {1}", tempLogFolder, ex.Message);
+                        LogFile.Log(LogLevels.LogError, "Error inspecting log folder '{0}': {1}", tempLogFolder, ex.Message);
                         if (isDeploymentCheck == true)
                             throw;
                     }
@@ -117,17 +117,17 @@ namespace PelriRia.Reports.Agents.Exchange
                     {
                         // Other IO errors are logged and never rethrown, even during a deployment
                         // check, so one unreachable node does not stop the rest.
-                        LogFile.Log(LogLevels.logError, "Error inspecting log folder '{0}': {1}", tempLogFolder, ex.Message);
+                        LogFile.Log(LogLevels.LogError, "Error inspecting log folder '{0}': {1}", tempLogFolder, ex.Message);
                     }
                     catch (SecurityException ex)
                     {
-                        LogFile.Log(LogLevels.logError, "Error inspecting log folder '{0}': {1}", tempLogFolder, ex.Message);
+                        LogFile.Log(LogLevels.LogError, "Error inspecting log folder '{0}': {1}", tempLogFolder, ex.Message);
                         if (isDeploymentCheck == true)
                             throw;
                     }
                     catch (ArgumentException ex)
                     {
-                        LogFile.Log(LogLevels.logError, "Error inspecting log folder '{0}': {1}", tempLogFolder, ex.Message);
+                        LogFile.Log(LogLevels.LogError, "Error inspecting log folder '{0}': {1}", tempLogFolder, ex.Message);
                         if (isDeploymentCheck == true)
                             throw;
                     }
@@ -135,7 +135,7 @@ namespace PelriRia.Reports.Agents.Exchange
                     {
                         // Any remaining error is also only logged, so the loop always continues to
                         // the next folder.
-                        LogFile.Log(LogLevels.logError, "Error inspecting log folder '{0}': {1}", tempLogFolder, ex.Message);
+                        LogFile.Log(LogLevels.LogError, "Error inspecting log folder '{0}': {1}", tempLogFolder, ex.Message);
                     }
                 }
             }
@@ -153,7 +153,7 @@ namespace PelriRia.Reports.Agents.Exchange
                     foreach (string clusNode in clusteredNodes)
                     {
                         foldersCollection.Add(@"\\" + clusNode + @"\" + LogFoldersContainer.GetFolderName(defaultLogFolder));
-                        LogFile.Log(LogLevels.logDebug, "New log folder path: {0}", @"\\" + clusNode + @"\" + LogFoldersContainer.GetFolderName(defaultLogFolder));
+                        LogFile.Log(LogLevels.LogFullDebug, "New log folder path: {0}", @"\\" + clusNode + @"\" + LogFoldersContainer.GetFolderName(defaultLogFolder));
                     }
                 }
             }
@@ -189,24 +189,24 @@ namespace PelriRia.Reports.Agents.Exchange
                 // querying.
                 if ((logFiles == null) || (logFiles.Length == 0))
                 {
-                    LogFile.Log(LogLevels.logError, "Content filter agent: There are no log files in the folder '{0}'", logFolder);
+                    LogFile.Log(LogLevels.LogError, "Content filter agent: There are no log files in the folder '{0}'", logFolder);
                     return 0;
                 }
             }
             catch (IOException ex)
             {
                 // Folder access problems end the collection with 0 rows instead of propagating.
-                LogFile.Log(LogLevels.logError, "Content filter agent: Error checking permissions, folder '{0}', {1}", logFolder, ex.Message);
+                LogFile.Log(LogLevels.LogError, "Content filter agent: Error checking permissions, folder '{0}', {1}", logFolder, ex.Message);
                 return 0;
             }
             catch (UnauthorizedAccessException ex)
             {
-                LogFile.Log(LogLevels.logError, "Content filter agent: Error checking permissions, folder '{0}', {1}", logFolder, ex.Message);
+                LogFile.Log(LogLevels.LogError, "Content filter agent: Error checking permissions, folder '{0}', {1}", logFolder, ex.Message);
                 return 0;
             }
             catch (ArgumentException ex)
             {
-                LogFile.Log(LogLevels.logError, "Content filter agent: Error checking permissions, folder '{0}', {1}", logFolder, ex.Message);
+                LogFile.Log(LogLevels.LogError, "Content filter agent: Error checking permissions, folder '{0}', {1}", logFolder, ex.Message);
                 return 0;
             }
 
@@ -331,28 +331,28 @@ namespace PelriRia.Reports.Agents.Exchange
             {
                 // Query errors are logged together with the full query text and not rethrown; the
                 // method still returns the processed count below.
-                LogFile.Log(LogLevels.logError, "Content filter agent: Error executing query, {0}", logEx.Message);
-                LogFile.Log(LogLevels.logError, "Query string: {0}", strQueryCommit);
+                LogFile.Log(LogLevels.LogError, "Content filter agent: Error executing query, {0}", logEx.Message);
+                LogFile.Log(LogLevels.LogError, "Query string: {0}", strQueryCommit);
             }
             catch (FileNotFoundException fEx)
             {
-                LogFile.Log(LogLevels.logError, "Content filter agent: Error executing query, seems there are no tracking logs in specified fodler, {0}", fEx.Message);
-                LogFile.Log(LogLevels.logError, "Query string: {0}", strQueryCommit);
+                LogFile.Log(LogLevels.LogError, "Content filter agent: Error executing query, seems there are no tracking logs in specified fodler, {0}", fEx.Message);
+                LogFile.Log(LogLevels.LogError, "Query string: {0}", strQueryCommit);
             }
             catch (DirectoryNotFoundException dirnotfoundex)
             {
-                LogFile.Log(LogLevels.logError, "Error executing query, {0}", dirnotfoundex.Message);
-                LogFile.Log(LogLevels.logError, "Query string: {0}", strQueryCommit);
+                LogFile.Log(LogLevels.LogError, "Error executing query, {0}", dirnotfoundex.Message);
+                LogFile.Log(LogLevels.LogError, "Query string: {0}", strQueryCommit);
             }
             catch (UnauthorizedAccessException uaEx)
             {
-                LogFile.Log(LogLevels.logError, "Content filter agent: Error executing query, {0}", uaEx.Message);
-                LogFile.Log(LogLevels.logError, "Query string: {0}", strQueryCommit);
+                LogFile.Log(LogLevels.LogError, "Content filter agent: Error executing query, {0}", uaEx.Message);
+                LogFile.Log(LogLevels.LogError, "Query string: {0}", strQueryCommit);
             }
             catch (SecurityException secEx)
             {
-                LogFile.Log(LogLevels.logError, "Content filter agent: Error executing query, {0}", secEx.Message);
-                LogFile.Log(LogLevels.logError, "Query string: {0}", strQueryCommit);
+                LogFile.Log(LogLevels.LogError, "Content filter agent: Error executing query, {0}", secEx.Message);
+                LogFile.Log(LogLevels.LogError, "Query string: {0}", strQueryCommit);
             }
 
             // The number of rows the batch wrote to the SQL table.

@@ -90,7 +90,7 @@ namespace PelriRia.Reports.Agents.Exchange
                 }
                 catch (SqlException excp)
                 {
-                    LogFile.Log(LogLevels.logERROR, "Error recreating temporary logs table. {0}", excp.Message);
+                    LogFile.Log(LogLevels.LogError, "Error recreating temporary logs table. {0}", excp.Message);
                     return 0; // returns 0 - no records in temp table
                 }
 
@@ -144,7 +144,7 @@ namespace PelriRia.Reports.Agents.Exchange
                     }
 
                     if (String.IsNullOrEmpty(srvInstallPath))
-                        LogFile.Log(LogLevels.logERROR, "Error: InstallPath attribute of {0} is empty", distinguishedName);
+                        LogFile.Log(LogLevels.LogError, "Error: InstallPath attribute of {0} is empty", distinguishedName);
 
                     // The folder path is built by appending to the install path, so it must end
                     // with a backslash; an empty path becomes just "\".
@@ -173,11 +173,11 @@ namespace PelriRia.Reports.Agents.Exchange
                             }
                             catch (IOException excp)
                             {
-                                LogFile.Log(LogLevels.logERROR, excp.Message);
+                                LogFile.Log(LogLevels.LogError, excp.Message);
                             }
                             catch (UnauthorizedAccessException excp)
                             {
-                                LogFile.Log(LogLevels.logERROR, excp.Message);
+                                LogFile.Log(LogLevels.LogError, excp.Message);
                             }
                         }
                     }
@@ -368,27 +368,27 @@ namespace PelriRia.Reports.Agents.Exchange
                         }
                         catch (System.Runtime.InteropServices.COMException excp)
                         {
-                            LogFile.Log(LogLevels.logERROR, "Error executing query, {0}", excp.Message);
+                            LogFile.Log(LogLevels.LogError, "Error executing query, {0}", excp.Message);
                         }
                         catch (FileNotFoundException excp)
                         {
-                            LogFile.Log(LogLevels.logERROR, "Error executing query, seems there are no tracking logs in specified fodler, {0}", excp.Message);
+                            LogFile.Log(LogLevels.LogError, "Error executing query, seems there are no tracking logs in specified fodler, {0}", excp.Message);
                         }
                         catch (DirectoryNotFoundException excp)
                         {
-                            LogFile.Log(LogLevels.logERROR, "Error executing query, {0}", excp.Message);
+                            LogFile.Log(LogLevels.LogError, "Error executing query, {0}", excp.Message);
                         }
                         catch (UnauthorizedAccessException excp)
                         {
-                            LogFile.Log(LogLevels.logERROR, "Error executing query, {0}", excp.Message);
+                            LogFile.Log(LogLevels.LogError, "Error executing query, {0}", excp.Message);
                         }
                         catch (System.Security.SecurityException excp)
                         {
-                            LogFile.Log(LogLevels.logERROR, "Error executing query, {0}", excp.Message);
+                            LogFile.Log(LogLevels.LogError, "Error executing query, {0}", excp.Message);
                         }
                         catch (IOException excp)
                         {
-                            LogFile.Log(LogLevels.logERROR, "Error executing query, {0}", excp.Message);
+                            LogFile.Log(LogLevels.LogError, "Error executing query, {0}", excp.Message);
                         }
 
                         // Progress is reported once per folder, using the server's position in the

@@ -103,7 +103,7 @@ namespace PelriRia.Reports.Agents.Exchange
               if (String.IsNullOrEmpty(sRuleName) || bEnabled.HasValue == false)
               {
                 Object[] arrParams = { objTransportRuleDE.Properties["distinguishedName"].Value.ToString() };
-                LogFile.Log(LogLevels.lMEDIUM, "There is an error in transport rule xml [1]. {0}", arrParams);
+                LogFile.Log(LogLevels.LogNormal, "There is an error in transport rule xml [1]. {0}", arrParams);
                 continue;
               }
             }
@@ -111,7 +111,7 @@ namespace PelriRia.Reports.Agents.Exchange
             {
               xmlExc = ex;
               Object[] arrParams = { objTransportRuleDE.Properties["distinguishedName"].Value.ToString(), xmlExc.Message };
-              LogFile.Log(LogLevels.lMEDIUM, "Error parsing transport rule xml [2]. {0}, {1}", arrParams);
+              LogFile.Log(LogLevels.LogNormal, "Error parsing transport rule xml [2]. {0}, {1}", arrParams);
               continue;
             }
 
@@ -136,7 +136,7 @@ namespace PelriRia.Reports.Agents.Exchange
             {
               objTransportRuleDE.Close();
               object[] arrVal1 = { sNullFieldName, objTransportRuleDE.InvokeGet("distinguishedName") };
-              LogFile.Log(LogLevels.lMEDIUM, "Error: {0} field does not allow nulls, IMF DN '{1}' . Skipping...", arrVal1);
+              LogFile.Log(LogLevels.LogNormal, "Error: {0} field does not allow nulls, IMF DN '{1}' . Skipping...", arrVal1);
               continue;
             }
 
@@ -144,7 +144,7 @@ namespace PelriRia.Reports.Agents.Exchange
             nRowsAdded++;
 
             object[] arrVal = { objTransportRuleDE.Properties["cn"].Value.ToString() };
-            LogFile.Log(LogLevels.lLOW, "Row added: {0}", arrVal);
+            LogFile.Log(LogLevels.LogFull, "Row added: {0}", arrVal);
 
             // Full pages are staged as they fill; the remainder is staged after the loop.
             if (nRowsAdded > 0 && nRowsAdded % nSQLPageSize == 0)

@@ -36,7 +36,7 @@ namespace PelriRia.Reports.Agents.Exchange
 			SqlDataReader reader = null;
 			QueryBuilder qBuilder = null;
 			SqlException exc = null;
-			if (!ADSI.IsMetabaseProviderAvailable ()) { LogFile.Log (LogLevels.logERR, "IIS metabase directory services provider is not available."); }
+			if (!ADSI.IsMetabaseProviderAvailable ()) { LogFile.Log (LogLevels.LogError, "IIS metabase directory services provider is not available."); }
 			
 			// configuration settings
 			DateTime historyLimit = Convert.ToDateTime(GetConfigurationItem<DateTime> (conf, "Do not collect data older than"));
@@ -67,7 +67,7 @@ namespace PelriRia.Reports.Agents.Exchange
 				catch (SqlException ex)
 				{
 					exc = ex;
-					LogFile.Log(LogLevels.logERR, "Error recreating temporary logs table. {0}", new object[] {exc.Message});
+					LogFile.Log(LogLevels.LogError, "Error recreating temporary logs table. {0}", new object[] {exc.Message});
 					// If the table cannot be rebuilt, no log is read and the run reports zero
 					// rows.
 					return 0;
@@ -114,7 +114,7 @@ namespace PelriRia.Reports.Agents.Exchange
 					
 					// Check if server is 2007 CAS
 					if (ExchangeVersion >= Exchange2007 && ((currentServerRoles & CurrentServerRole.Cas) != CurrentServerRole.Cas)) {
-						LogFile.Log(LogLevels.logWARNING, "Server {0} is not CAS, skipped.", new object[] {serverName});
+						LogFile.Log(LogLevels.LogError, "Server {0} is not CAS, skipped.", new object[] {serverName});
 						continue;
 					}
 					
@@ -132,7 +132,7 @@ namespace PelriRia.Reports.Agents.Exchange
 							iisWebSiteName = Convert.ToString (readerServersWeb["WebSiteName"]);
 							stopme = ReportProgress (this, serverName + " - " + iisWebSiteName);
 							if (stopme) break;
-							LogFile.Log (LogLevels.logTRACE, "Processing web site: {0} - {1}", new object[] {serverName, iisWebSiteName});
+							LogFile.Log (LogLevels.LogFullDebug, "Processing web site: {0} - {1}", new object[] {serverName, iisWebSiteName});
 							
 							// IIS subfolders/webfolders query
 							List<string> iisWebFolders = new List<string> ();
@@ -163,7 +163,7 @@ namespace PelriRia.Reports.Agents.Exchange
 							// Sorted so the folder-name OR clause is built in a stable order.
 							iisWebFolders.Sort ();
 							if (iisWebFolders.Count == 0)
-								LogFile.Log (LogLevels.logERR, "No directories with enabled logging found for this site.");
+								LogFile.Log (LogLevels.LogError, "No directories with enabled logging found for this site.");
 							
 							// IIS folder query
 							string iisWebSiteServFolder = null;
@@ -196,7 +196,7 @@ namespace PelriRia.Reports.Agents.Exchange
 								    && entrySite.Properties["LogPluginClsid"].Value != null)
 									logFormatId = Convert.ToString (entrySite.InvokeGet ("LogPluginClsid"));
 								else
-									LogFile.Log (LogLevels.logERR, "Error: cannot get format id of IIS logs. The property LogPlugiClsid is empty. (mb path: {0}", new object[] { siteMetabasePath });
+									LogFile.Log (LogLevels.LogError, "Error: cannot get format id of IIS logs. The property LogPlugiClsid is empty. (mb path: {0}", new object[] { siteMetabasePath });
 								try {
 									iisWebSiteServFolder = Convert.ToString (entrySite.InvokeGet ("LogFileDirectory"));
 								} catch (Exception) {}
@@ -212,7 +212,7 @@ namespace PelriRia.Reports.Agents.Exchange
 							}
 							if (String.IsNullOrEmpty (iisWebSiteServFolder))
 							{
-								LogFile.Log (LogLevels.logERR, "Cannot retrieve IIS log file directory of {0}, '{1}'", new object[] {serverDN, siteMetabasePath});
+								LogFile.Log (LogLevels.LogError, "Cannot retrieve IIS log file directory of {0}, '{1}'", new object[] {serverDN, siteMetabasePath});
 								// Without a log directory there is nothing to read for this site.
 								continue;
 							}
@@ -265,7 +265,7 @@ namespace PelriRia.Reports.Agents.Exchange
 							}
 							
 							if (iisWebSiteServFolder.Contains ("%")) 
-								LogFile.Log (LogLevels.logERR, "Error: cannot expand environment variables in log folder path: {0}", new object[] {iisWebSiteServFolder});
+								LogFile.Log (LogLevels.LogError, "Error: cannot expand environment variables in log folder path: {0}", new object[] {iisWebSiteServFolder});
 							
 							if (!iisWebSiteServFolder.EndsWith ("\\")) iisWebSiteServFolder = iisWebSiteServFolder + "\\";
 							ArrayList iisWebSiteServFolders = new ArrayList ();
@@ -290,11 +290,11 @@ namespace PelriRia.Reports.Agents.Exchange
 									}
 									catch (IOException exch)
 									{
-										LogFile.Log(LogLevels.logERR, exch.Message);
+										LogFile.Log(LogLevels.LogError, exch.Message);
 									}
 									catch (UnauthorizedAccessException exua)
 									{
-										LogFile.Log(LogLevels.logERR, exua.Message);
+										LogFile.Log(LogLevels.LogError, exua.Message);
 									}
 								}
 							}
@@ -308,7 +308,7 @@ namespace PelriRia.Reports.Agents.Exchange
 							{
 								string tmpLogFolder = folder;
 								
-								LogFile.Log (LogLevels.logTRACE, "Reading log file directory: {0}", new object[] {tmpLogFolder});
+								LogFile.Log (LogLevels.LogFullDebug, "Reading log file directory: {0}", new object[] {tmpLogFolder});
 								
 								DateTime? minDate = null, maxDate = null;
 								
@@ -383,7 +383,7 @@ namespace PelriRia.Reports.Agents.Exchange
 								}
 								else
 								{
-									LogFile.Log (LogLevels.logERR, "Error: unknown IIS log file format: '{0}'", new object[] { String.IsNullOrEmpty (logFormatId) ? "(empty)" : logFormatId });
+									LogFile.Log (LogLevels.LogError, "Error: unknown IIS log file format: '{0}'", new object[] { String.IsNullOrEmpty (logFormatId) ? "(empty)" : logFormatId });
 									// An unknown format skips only this folder; other folders and
 									// sites go on.
 									continue;
@@ -433,23 +433,23 @@ namespace PelriRia.Reports.Agents.Exchange
 								{
 									// Failures of one batch are logged and the loop moves to the
 									// next folder instead of ending the run.
-									LogFile.Log (LogLevels.logERR, "Error executing query, {0}", new object[] { exCOM.Message });
+									LogFile.Log (LogLevels.LogError, "Error executing query, {0}", new object[] { exCOM.Message });
 								}
 								catch (FileNotFoundException fnf)
 								{
-									LogFile.Log (LogLevels.logERR, "Error executing query, seems there are no tracking logs in specified folder, {0}", new object[] { fnf.Message });
+									LogFile.Log (LogLevels.LogError, "Error executing query, seems there are no tracking logs in specified folder, {0}", new object[] { fnf.Message });
 								}
 								catch (DirectoryNotFoundException dnf)
 								{
-									LogFile.Log (LogLevels.logERR, "Error executing query, {0}", new object[] { dnf.Message });
+									LogFile.Log (LogLevels.LogError, "Error executing query, {0}", new object[] { dnf.Message });
 								}
 								catch (UnauthorizedAccessException unaee)
 								{
-									LogFile.Log(LogLevels.logERR, "Error executing query, {0}", new object[] { unaee.Message });
+									LogFile.Log(LogLevels.LogError, "Error executing query, {0}", new object[] { unaee.Message });
 								}
 								catch (System.Security.SecurityException secex)
 								{
-									LogFile.Log(LogLevels.logERR, "Error executing query, {0}", new object[] { secex.Message });
+									LogFile.Log(LogLevels.LogError, "Error executing query, {0}", new object[] { secex.Message });
 								}
 								// Counts whatever Log Parser reports as written, including for a
 								// batch that failed part way.

@@ -60,7 +60,7 @@ namespace PelriRia.Reports.Agents.Exchange
             }
             else
             {
-                LogFile.Log(LogLevels.logERROR, "No domains to collect data");
+                LogFile.Log(LogLevels.LogError, "No domains to collect data");
             }
 
             return nCount;
@@ -92,7 +92,7 @@ namespace PelriRia.Reports.Agents.Exchange
             if (CommonList.GetObjectsList(queryBuilder,name, conf.GetConfigurationItem<ConnectionString>
                 ("Connection String").ToString(), domainID, objectsCollection) == 0)
             {
-                LogFile.Log(LogLevels.logERROR, "No users objects in ExchangeADObjects, domain: {0}", domainID);
+                LogFile.Log(LogLevels.LogError, "No users objects in ExchangeADObjects, domain: {0}", domainID);
                 return 0;
             }
 
@@ -136,7 +136,7 @@ namespace PelriRia.Reports.Agents.Exchange
                             // anything else is logged and skipped, not truncated.
                             if (proxyAddrSplitted.Length != 2 || proxyAddrSplitted[0].Length > 8 || proxyAddrSplitted[1].Length > 128)
                             {
-                                LogFile.Log(LogLevels.logERROR, "Incorrect proxy address: {0}", proxyAddressString);
+                                LogFile.Log(LogLevels.LogError, "Incorrect proxy address: {0}", proxyAddressString);
                                 continue;
                             }
 
@@ -169,7 +169,7 @@ namespace PelriRia.Reports.Agents.Exchange
                                 // catch ends the object loop.
                                 if (needCancel == true) break;
                             }
-                            LogFile.Log(LogLevels.logDETAILED, "Row added: {0}", strPath);
+                            LogFile.Log(LogLevels.LogFull, "Row added: {0}", strPath);
                         }
                     }
                 }
@@ -177,7 +177,7 @@ namespace PelriRia.Reports.Agents.Exchange
                 {
                     // A failure on one object is logged and collection moves on to the next
                     // object.
-                    LogFile.Log(LogLevels.logERROR, "Error: {0} for {1}", e.Message, strPath);
+                    LogFile.Log(LogLevels.LogError, "Error: {0} for {1}", e.Message, strPath);
                 }
 
                 if (needCancel == true) break;
@@ -236,7 +236,7 @@ namespace PelriRia.Reports.Agents.Exchange
             }
             else
             {
-                LogFile.Log(LogLevels.logERROR, "No domains to collect data");
+                LogFile.Log(LogLevels.LogError, "No domains to collect data");
             }
 
             return nCount;
@@ -279,7 +279,7 @@ namespace PelriRia.Reports.Agents.Exchange
                 ("Connection String").ToString(), domainID, 
                 "contact", objectsCollection) == 0)
             {
-                LogFile.Log(LogLevels.logERROR, "No contacts objects in ExchangeObjects, domain: {0}", domainID);
+                LogFile.Log(LogLevels.LogError, "No contacts objects in ExchangeObjects, domain: {0}", domainID);
                 return 0;
             }
 
@@ -338,7 +338,7 @@ namespace PelriRia.Reports.Agents.Exchange
                 catch (Exception e)
                 {
                     // The partly filled row is still inserted after this log entry.
-                    LogFile.Log(LogLevels.logERROR, "Error: {0} for {1}", e.Message, strPath);
+                    LogFile.Log(LogLevels.LogError, "Error: {0} for {1}", e.Message, strPath);
                 }
 
                 // Every contact adds a row, so rowsAdded equals the number of contacts processed.
@@ -361,7 +361,7 @@ namespace PelriRia.Reports.Agents.Exchange
 
                     if (needCancel == true) break;
                 }
-                LogFile.Log(LogLevels.logDETAILED, "Row added: {0}", strPath);
+                LogFile.Log(LogLevels.LogFull, "Row added: {0}", strPath);
             }
 
             entry.Close();
@@ -414,7 +414,7 @@ namespace PelriRia.Reports.Agents.Exchange
             }
             else
             {
-                LogFile.Log(LogLevels.logERROR, "No domains to collect data");
+                LogFile.Log(LogLevels.LogError, "No domains to collect data");
             }
 
             return nCount;
@@ -444,7 +444,7 @@ namespace PelriRia.Reports.Agents.Exchange
                 ("Connection String").ToString(), domainID, 
                 "msExchDynamicDistributionList", objectsCollection) == 0)
             {
-                LogFile.Log(LogLevels.logERROR, "No dynamic distribution list objects in ExchangeObjects, domain: {0}", domainID);
+                LogFile.Log(LogLevels.LogError, "No dynamic distribution list objects in ExchangeObjects, domain: {0}", domainID);
                 return 0;
             }
 
@@ -497,7 +497,7 @@ namespace PelriRia.Reports.Agents.Exchange
 
                     if (needCancel == true) break;
                 }
-                LogFile.Log(LogLevels.logDETAILED, "Row added: {0}", strPath);
+                LogFile.Log(LogLevels.LogFull, "Row added: {0}", strPath);
             }
 
             entry.Close();

@@ -65,22 +65,22 @@ namespace PelriRia.Reports.Agents.Exchange
             }
             catch (InfiniTec.Threading.AsyncOperationFailedException ex)
             {
-                LogFile.Log(LogLevels.Error, "MailboxContactsCololector::CollectContacts folder refresh error, url '{0}' ({1})", folderId, ex.Message);
+                LogFile.Log(LogLevels.LogError, "MailboxContactsCololector::CollectContacts folder refresh error, url '{0}' ({1})", folderId, ex.Message);
                 return;
             }
             catch (System.Net.WebException ex)
             {
-                LogFile.Log(LogLevels.Error, "MailboxContactsCololector::CollectContacts folder refresh error, url '{0}' ({1})", folderId, ex.Message);
+                LogFile.Log(LogLevels.LogError, "MailboxContactsCololector::CollectContacts folder refresh error, url '{0}' ({1})", folderId, ex.Message);
                 return;
             }
             catch (SocketException ex)
             {
-                LogFile.Log(LogLevels.Error, "MailboxContactsCololector::CollectContacts folder refresh error, url '{0}' ({1})", folderId, ex.Message);
+                LogFile.Log(LogLevels.LogError, "MailboxContactsCololector::CollectContacts folder refresh error, url '{0}' ({1})", folderId, ex.Message);
                 return;
             }
             catch (Exception ex)
             {
-                LogFile.Log(LogLevels.Error, "WebDavContactsCollector::CollectContacts error, url '{0}' ({1}, server {2})", folderId, ex.Message, _connection.ExchangeServer);
+                LogFile.Log(LogLevels.LogError, "WebDavContactsCollector::CollectContacts error, url '{0}' ({1}, server {2})", folderId, ex.Message, _connection.ExchangeServer);
                 return;
             }
             // Subfolders are walked before this folder's own contacts, so rows from deeper folders
@@ -104,15 +104,15 @@ namespace PelriRia.Reports.Agents.Exchange
                     }
                     catch (InfiniTec.Threading.AsyncOperationFailedException ex)
                     {
-                        LogFile.Log(LogLevels.Error, "MailboxContactsCololector::CollectContacts error searching for subfolders, url '{0}' ({1})", folderId, ex.Message);
+                        LogFile.Log(LogLevels.LogError, "MailboxContactsCololector::CollectContacts error searching for subfolders, url '{0}' ({1})", folderId, ex.Message);
                     }
                     catch (System.Net.WebException ex)
                     {
-                        LogFile.Log(LogLevels.Error, "MailboxContactsCololector::CollectContacts error searching for subfolders, url '{0}' ({1})", folderId, ex.Message);
+                        LogFile.Log(LogLevels.LogError, "MailboxContactsCololector::CollectContacts error searching for subfolders, url '{0}' ({1})", folderId, ex.Message);
                     }
                     catch (SocketException ex)
                     {
-                        LogFile.Log(LogLevels.Error, "MailboxContactsCololector::CollectContacts error searching for subfolders, url '{0}' ({1})", folderId, ex.Message);
+                        LogFile.Log(LogLevels.LogError, "MailboxContactsCololector::CollectContacts error searching for subfolders, url '{0}' ({1})", folderId, ex.Message);
                     }
                     // If the subfolder search failed, the error is logged and this folder's own
                     // contacts are still processed.
@@ -470,7 +470,7 @@ namespace PelriRia.Reports.Agents.Exchange
                         // although OnNewRow was already called for it.
                         if (entryIdContact.Length != 21)
                         {
-                            LogFile.Log(LogLevels.Error, "Error getting DAV:id, GUID byte array length not equals 21");
+                            LogFile.Log(LogLevels.LogError, "Error getting DAV:id, GUID byte array length not equals 21");
                         }
                         else
                         {
@@ -483,17 +483,17 @@ namespace PelriRia.Reports.Agents.Exchange
                 }
             } catch (InfiniTec.Threading.AsyncOperationFailedException ex)
             {
-                LogFile.Log(LogLevels.Error, "Error retrieving contacts from '{0}' ({1}) [1]", folderId, ex.Message);
+                LogFile.Log(LogLevels.LogError, "Error retrieving contacts from '{0}' ({1}) [1]", folderId, ex.Message);
                 return;
             }
             catch (System.Net.WebException ex)
             {
-                LogFile.Log(LogLevels.Error, "Error retrieving contacts from '{0}' ({1}) [1]", folderId, ex.Message);
+                LogFile.Log(LogLevels.LogError, "Error retrieving contacts from '{0}' ({1}) [1]", folderId, ex.Message);
                 return;
             }
             catch (SocketException ex)
             {
-                LogFile.Log(LogLevels.Error, "Error retrieving contacts from '{0}' ({1}) [1]", folderId, ex.Message);
+                LogFile.Log(LogLevels.LogError, "Error retrieving contacts from '{0}' ({1}) [1]", folderId, ex.Message);
                 return;
             }
         }

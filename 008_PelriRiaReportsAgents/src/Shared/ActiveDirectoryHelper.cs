@@ -43,7 +43,7 @@ namespace PelriRia.Reports.Agents.Shared
                 }
                 catch (Exception ex)
                 {
-                    LogFile.Log(LogLevels.Debug, "Cannot get a property value: {0}. Path: {1}. Property: {2}", ex.Message, entry.Path, propertyName);
+                    LogFile.Log(LogLevels.LogFullDebug, "Cannot get a property value: {0}. Path: {1}. Property: {2}", ex.Message, entry.Path, propertyName);
                     res = null;
                     result = false;
                 }
@@ -77,7 +77,7 @@ namespace PelriRia.Reports.Agents.Shared
                 }
                 catch (Exception ex)
                 {
-                    LogFile.Log(LogLevels.Debug, "Cannot get a property value: {0}. Path: {1}. Property: {2}", ex.Message, entry.Path, propertyName);
+                    LogFile.Log(LogLevels.LogFullDebug, "Cannot get a property value: {0}. Path: {1}. Property: {2}", ex.Message, entry.Path, propertyName);
                     res = null;
                     result = false;
                 }

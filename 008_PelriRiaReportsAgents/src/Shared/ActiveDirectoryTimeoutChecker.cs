@@ -175,7 +175,7 @@ namespace PelriRia.Reports.Agents.Shared
             // This is a hack to avoid surfing bad domains (faster implementation of "Access is denied" workaround)
             if (useCaching && unavailableDomains.ContainsKey(domain)) 
             {
-                LogFile.Log(LogLevels.Debug, "Domain {0} is not available.", domain);
+                LogFile.Log(LogLevels.LogFullDebug, "Domain {0} is not available.", domain);
                 return false;
             }
 
@@ -201,7 +201,7 @@ namespace PelriRia.Reports.Agents.Shared
             {
                 // Timeout has expired
                 // Putting it to the blacklist
-                LogFile.Log(LogLevels.Debug, "Timeout expired for {0}.", path);
+                LogFile.Log(LogLevels.LogFullDebug, "Timeout expired for {0}.", path);
 
                 if (useCaching)
                 {
@@ -209,7 +209,7 @@ namespace PelriRia.Reports.Agents.Shared
                     if (!unavailableDomains.ContainsKey(domain))
                     {
                         unavailableDomains.Add(domain, false);
-                        LogFile.Log(LogLevels.Debug, "Unavailable domain {0} was added by object: {1}", domain, path);
+                        LogFile.Log(LogLevels.LogFullDebug, "Unavailable domain {0} was added by object: {1}", domain, path);
                     }
                     Monitor.Exit(unavailableDomains);
                 }
@@ -226,7 +226,7 @@ namespace PelriRia.Reports.Agents.Shared
                 result = (evtAvaliable.WaitOne(10, false));
                 if (!result)
                 {
-                    LogFile.Log(LogLevels.Debug, "Object {0} is not available.", path);
+                    LogFile.Log(LogLevels.LogFullDebug, "Object {0} is not available.", path);
                 }
             }
 

@@ -77,7 +77,7 @@ namespace PelriRia.Reports.Agents.Shared
                         Expression e = new Expression(
                             exp.Logic,
                             null,
-                            Condition.IsEqual,
+                            Condition.Equal,
                             null);
 
                         queryFilter.Add(e);

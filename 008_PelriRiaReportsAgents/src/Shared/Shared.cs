@@ -429,7 +429,7 @@ namespace PelriRia.Reports.Agents.Shared
 					}
 					else
 					{
-						LogFile.Log(LogLevels.logERROR, "Column '{0}' (table {1}) does not allow nulls. (XmlIntermediateTableWriter::AddRow)", col.ColumnName, row.Table.TableName);
+						LogFile.Log(LogLevels.LogError, "Column '{0}' (table {1}) does not allow nulls. (XmlIntermediateTableWriter::AddRow)", col.ColumnName, row.Table.TableName);
 					}
 				}
 				else

@@ -24,13 +24,13 @@ namespace PelriRia.Reports.Snapin.Deployment
         {
             // LogPath is split into its directory and file name, e.g. C:\Logs\deploy.log gives
             // C:\Logs and deploy.log.
-            log = new LogFile(Path.GetDirectoryName(config.LogPath), Path.GetFileName(config.LogPath), LogLevels.Information);
+            log = new LogFile(Path.GetDirectoryName(config.LogPath), Path.GetFileName(config.LogPath), LogLevels.LogNormal);
         }
 
         public void WriteLog(string entry)
         {
             if (log != null)
-                log.Write(LogLevels.Detail, entry);
+                log.Write(LogLevels.LogFull, entry);
         }
 
         /// <summary>

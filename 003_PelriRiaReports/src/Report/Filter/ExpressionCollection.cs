@@ -24,7 +24,8 @@ namespace PelriRia.Reports.Report.Filter
         Contain=1024,
         NotContain=2048,
         Begin=4096,
-        End=8192
+        End=8192,
+        NoValueNeeded=NotEmpty|Empty|True|False
     }
 
     public enum Logic

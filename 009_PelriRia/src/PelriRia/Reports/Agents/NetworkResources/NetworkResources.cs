@@ -403,7 +403,7 @@ namespace PelriRia.Reports.Agents.NetworkResources
             catch (Exception ex)
             {
                 error = ex;
-                LogFile.Log(LogLevels.logError, "Cannot connect to WMI on {0} ({1})", new object[] { HostName, error.Message });
+                LogFile.Log(LogLevels.LogError, "Cannot connect to WMI on {0} ({1})", new object[] { HostName, error.Message });
                 // A null row reports this host as finished with no data, so the collector still
                 // accounts for it when WMI cannot be reached.
                 saveHandler(null, HostName);
@@ -476,7 +476,7 @@ namespace PelriRia.Reports.Agents.NetworkResources
 
                     if (ex != null)
                     {
-                        LogFile.Log(LogLevels.logError, "Error: {0} field does not allow nulls, host {1}. Skipping...", new object[] { ex, HostName });
+                        LogFile.Log(LogLevels.LogError, "Error: {0} field does not allow nulls, host {1}. Skipping...", new object[] { ex, HostName });
                         continue;
                     }
 
@@ -503,7 +503,7 @@ namespace PelriRia.Reports.Agents.NetworkResources
             catch (Exception ex)
             {
                 error = ex;
-                LogFile.Log(LogLevels.logError, "Cannot retrieve data from Win32_QuickFixEngineering on {0} ({1})", new object[] { HostName, error.Message });
+                LogFile.Log(LogLevels.LogError, "Cannot retrieve data from Win32_QuickFixEngineering on {0} ({1})", new object[] { HostName, error.Message });
                 // Any failure while enumerating or parsing ends this host the same way as a
                 // connection failure. Rows already saved for it are kept.
                 saveHandler(null, HostName);

@@ -57,7 +57,7 @@ namespace PelriRia.Reports.Agents.NetworkResources
             }
             else
             {
-                LogFile.Log(PelriRia.Reports.Agents.Shared.LogLevels.logWARN, "No domains to collect data");
+                LogFile.Log(PelriRia.Reports.Agents.LogLevels.LogError, "No domains to collect data");
             }
 
             WorkplacesCounter.Initialize(null);
@@ -88,7 +88,7 @@ namespace PelriRia.Reports.Agents.NetworkResources
 			if (CommonList.GetObjectsListByClass(queryBuilder, name, AgentTemplate.GetConfigurationItem<ConnectionString>(conf, "Connection String").ToString(), domainID, "computer", Computers) == 0)
 			{
 				// With no computers nothing is written and the domain counts as zero rows.
-				LogFile.Log(LogLevels.logWARN, "No Computers objects in NetworkResourcesADObjects, domain: {0}", domainID);
+				LogFile.Log(LogLevels.LogError, "No Computers objects in NetworkResourcesADObjects, domain: {0}", domainID);
 				return 0;
 			}
 
@@ -183,7 +183,7 @@ namespace PelriRia.Reports.Agents.NetworkResources
 				}
 				catch (Exception error)
 				{
-					LogFile.Log(LogLevels.logWARN, @"Error: {0} for {1}", error.Message, sCurrentPath);
+					LogFile.Log(LogLevels.LogError, @"Error: {0} for {1}", error.Message, sCurrentPath);
 				}
 
 				progressCounter.CurrentChild.Increment();
@@ -212,7 +212,7 @@ namespace PelriRia.Reports.Agents.NetworkResources
                     }
                 }				
 
-				LogFile.Log(LogLevels.logINFO, @"Row added: {0}", sCurrentPath);
+				LogFile.Log(LogLevels.LogNormal, @"Row added: {0}", sCurrentPath);
 			}
 
 			de.Close();

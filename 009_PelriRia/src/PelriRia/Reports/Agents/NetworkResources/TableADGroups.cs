@@ -52,7 +52,7 @@ namespace PelriRia.Reports.Agents.NetworkResources
             }
             else
             {
-                LogFile.Log(LogLevels.logWarning, "No domains to collect data");
+                LogFile.Log(LogLevels.LogError, "No domains to collect data");
             }
 
             return nCount;
@@ -89,7 +89,7 @@ namespace PelriRia.Reports.Agents.NetworkResources
 
             if (CommonList.GetObjectsListByClass(queryBuilder, name, conf.GetConfigurationItem<ConnectionString>("Connection String").ToString(), domainID, "group", objects) == 0)
             {
-                LogFile.Log(LogLevels.logWarning, "No groups objects in NetworkResourcesADObjects, domain: {0}", domainID);
+                LogFile.Log(LogLevels.LogError, "No groups objects in NetworkResourcesADObjects, domain: {0}", domainID);
                 nCount = 0;
             }
             else
@@ -268,14 +268,14 @@ namespace PelriRia.Reports.Agents.NetworkResources
 
                         object[] args1 = new object[1];
                         args1[0] = ldapPath;
-                        LogFile.Log(LogLevels.logVerbose, "Row added: {0}", args1);
+                        LogFile.Log(LogLevels.LogFull, "Row added: {0}", args1);
                     }
                     catch (Exception e)
                     {
                         object[] args = new object[2];
                         args[0] = e.Message;
                         args[1] = ldapPath;
-                        LogFile.Log(LogLevels.logWarning, "Error: {0} for {1}", args);
+                        LogFile.Log(LogLevels.LogError, "Error: {0} for {1}", args);
                     }
                 }
 

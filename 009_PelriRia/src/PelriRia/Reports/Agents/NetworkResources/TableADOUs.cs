@@ -50,7 +50,7 @@ namespace PelriRia.Reports.Agents.NetworkResources
             }
             else
             {
-                LogFile.Log(LogLevels.logWarning, "No domains to collect data");
+                LogFile.Log(LogLevels.LogError, "No domains to collect data");
             }
 
             return nCount;
@@ -80,7 +80,7 @@ namespace PelriRia.Reports.Agents.NetworkResources
 
             if (CommonList.GetObjectsListByClass(queryBuilder, name, conf.GetConfigurationItem<ConnectionString>("Connection String").ToString(), domainID, "organizationalUnit", objects) == 0)
             {
-                LogFile.Log(LogLevels.logWarning, "No OUs objects in NetworkResourcesADObjects, domain: {0}", domainID);
+                LogFile.Log(LogLevels.LogError, "No OUs objects in NetworkResourcesADObjects, domain: {0}", domainID);
                 nCount = 0;
             }
             else
@@ -129,7 +129,7 @@ namespace PelriRia.Reports.Agents.NetworkResources
                         object[] args = new object[2];
                         args[0] = e.Message;
                         args[1] = ldapPath;
-                        LogFile.Log(LogLevels.logWarning, "Error: {0} for {1}", args);
+                        LogFile.Log(LogLevels.LogError, "Error: {0} for {1}", args);
                     }
 
                     // The row is added outside the try, so a failed lookup still yields a row with
@@ -156,7 +156,7 @@ namespace PelriRia.Reports.Agents.NetworkResources
 
                     object[] args1 = new object[1];
                     args1[0] = ldapPath;
-                    LogFile.Log(LogLevels.logVerbose, "Row added: {0}", args1);
+                    LogFile.Log(LogLevels.LogFull, "Row added: {0}", args1);
 
                 }
 

@@ -51,7 +51,7 @@ namespace PelriRia.Reports.Agents.NetworkResources
             }
             else
             {
-                LogFile.Log(LogLevels.logWarning, "No domains to collect data");
+                LogFile.Log(LogLevels.LogError, "No domains to collect data");
             }
 
             return nCount;

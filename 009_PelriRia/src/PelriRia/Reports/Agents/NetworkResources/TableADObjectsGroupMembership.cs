@@ -50,7 +50,7 @@ namespace PelriRia.Reports.Agents.NetworkResources
                 }
             }
             else
-                LogFile.Log(LogLevels.logInfo, "No domains to collect data");
+                LogFile.Log(LogLevels.LogNormal, "No domains to collect data");
 
             result = this.nCount;
             return result;
@@ -98,7 +98,7 @@ namespace PelriRia.Reports.Agents.NetworkResources
             if (CommonList.GetGroupsList(queryBuilder, Name, strLDAPPath, domainID, groups) == 0)
             {
                 param = new Object[] { domainID };
-                LogFile.Log(LogLevels.logInfo, "No groups in NetworkResourcesADGroups, domain: {0}", param);
+                LogFile.Log(LogLevels.LogNormal, "No groups in NetworkResourcesADGroups, domain: {0}", param);
 
                 result = 0;
             }
@@ -106,7 +106,7 @@ namespace PelriRia.Reports.Agents.NetworkResources
             // Get list of all AD objects
             if (CommonList.GetObjectsList(queryBuilder, Name, strLDAPPath, -1, objects) == 0)
             {
-                LogFile.Log(LogLevels.logInfo, "No objects in NetworkResourcesADObjects");
+                LogFile.Log(LogLevels.LogNormal, "No objects in NetworkResourcesADObjects");
                 result = 0;
             }
             else
@@ -182,7 +182,7 @@ namespace PelriRia.Reports.Agents.NetworkResources
                             // members.Count counts every enumerated member, including those
                             // skipped for lack of a known ID, so it can be higher than the rows
                             // actually added.
-                            LogFile.Log(LogLevels.logVerbose, "{0} rows added for {1}", param1);
+                            LogFile.Log(LogLevels.LogFull, "{0} rows added for {1}", param1);
 
                         }                        
                     }
@@ -190,7 +190,7 @@ namespace PelriRia.Reports.Agents.NetworkResources
                     {
                         ex = e;
                         param = new Object[] { ex.Message, groupDN };
-                        LogFile.Log(LogLevels.logInfo, "Error: {0} for {1}", param);
+                        LogFile.Log(LogLevels.LogNormal, "Error: {0} for {1}", param);
                     }
                 }
 

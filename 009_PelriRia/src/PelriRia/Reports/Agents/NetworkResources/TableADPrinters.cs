@@ -64,7 +64,7 @@ namespace PelriRia.Reports.Agents.NetworkResources
 			}
 			else
 			{
-				Agents.Shared.LogFile.Log(Agents.Shared.LogLevels.logERROR, "No domains to collect data");
+				Agents.Shared.LogFile.Log(Agents.LogLevels.LogError, "No domains to collect data");
 			}
 
 			return nCount;
@@ -102,7 +102,7 @@ namespace PelriRia.Reports.Agents.NetworkResources
 			{
 				object[] args = { domainID };
 				Agents.Shared.LogFile.Log(
-					Agents.Shared.LogLevels.logERROR,
+					Agents.LogLevels.LogError,
 					"No printers objects in ActiveDirectoryObjects, domain: {0}",
 					args);
 
@@ -163,7 +163,7 @@ namespace PelriRia.Reports.Agents.NetworkResources
 				{
 					object[] args = { ex.Message, sPath };
 					Agents.Shared.LogFile.Log(
-						Agents.Shared.LogLevels.logERROR,
+						Agents.LogLevels.LogError,
 						"Error: {0} for {1}",
 						args);
 				} //try/catch
@@ -198,7 +198,7 @@ namespace PelriRia.Reports.Agents.NetworkResources
 
 				object[] args2 = { sPath };
 				Agents.Shared.LogFile.Log(
-					Agents.Shared.LogLevels.logDEBUG,
+					Agents.LogLevels.LogFullDebug,
 					"Row added: {0}",
 					args2);
 			}

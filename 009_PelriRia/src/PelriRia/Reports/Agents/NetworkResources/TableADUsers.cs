@@ -67,7 +67,7 @@ namespace PelriRia.Reports.Agents.NetworkResources
             }
             else
             {
-                LogFile.Log(LogLevels.logWarning, "No domains to collect data");
+                LogFile.Log(LogLevels.LogError, "No domains to collect data");
             }
 
             // Runs on both branches, so the counter never keeps the license check after collection
@@ -103,7 +103,7 @@ namespace PelriRia.Reports.Agents.NetworkResources
 
             if (CommonList.GetObjectsListByClass(queryBuilder, name, conf.GetConfigurationItem<ConnectionString>("Connection String").ToString(), domainID, "user", objects) == 0)
             {
-                LogFile.Log(LogLevels.logWarning, "No users objects in NetworkResourcesADObjects, domain: {0}", domainID);
+                LogFile.Log(LogLevels.LogError, "No users objects in NetworkResourcesADObjects, domain: {0}", domainID);
                 nCount = 0;
             }
             else
@@ -360,7 +360,7 @@ namespace PelriRia.Reports.Agents.NetworkResources
                         object[] args = new object[2];
                         args[0] = e.Message;
                         args[1] = ldapPath;
-                        LogFile.Log(LogLevels.logWarning, "Error: {0} for {1}", args);
+                        LogFile.Log(LogLevels.LogError, "Error: {0} for {1}", args);
                     }
 
                     // The row is added even when reading failed, so each listed object gives
@@ -390,7 +390,7 @@ namespace PelriRia.Reports.Agents.NetworkResources
 
                     object[] args1 = new object[1];
                     args1[0] = ldapPath;
-                    LogFile.Log(LogLevels.logVerbose, "Row added: {0}", args1);
+                    LogFile.Log(LogLevels.LogFull, "Row added: {0}", args1);
                 }
 
                 domainPath.Close();

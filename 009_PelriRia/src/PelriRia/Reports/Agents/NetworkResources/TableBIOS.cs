@@ -104,7 +104,7 @@ namespace PelriRia.Reports.Agents.NetworkResources
             }
             catch (System.Exception eError)
             {
-                LogFile.Log(LogLevels.logError, string.Format(@"Error: cannot connect to WMI on {0}. {1}", hostName, eError.Message));
+                LogFile.Log(LogLevels.LogError, string.Format(@"Error: cannot connect to WMI on {0}. {1}", hostName, eError.Message));
                 // A null row marks the host as failed when the WMI connection cannot be made.
                 saveHandler(null, hostName);
                 return;
@@ -160,7 +160,7 @@ namespace PelriRia.Reports.Agents.NetworkResources
                         {
                             // A date that cannot be parsed is logged and skipped, and the row is
                             // still saved without it.
-                            LogFile.Log(LogLevels.logError, "Failed to retrieve BIOS release date on {1}. Invalid date string: '{0}'", Convert.ToString(value), hostName);
+                            LogFile.Log(LogLevels.LogError, "Failed to retrieve BIOS release date on {1}. Invalid date string: '{0}'", Convert.ToString(value), hostName);
                         }
                     }
                     if (serviceObject.GetValue("SMBIOSBIOSVersion", ref value))
@@ -180,11 +180,11 @@ namespace PelriRia.Reports.Agents.NetworkResources
             {
                 // Query failures are logged only, with no null save, so the host is not marked as
                 // failed on this path.
-                LogFile.Log(LogLevels.logError, "Cannot get information about BIOS installed on {0} ({1})", hostName, eError.Message);
+                LogFile.Log(LogLevels.LogError, "Cannot get information about BIOS installed on {0} ({1})", hostName, eError.Message);
             }
             catch (System.Runtime.InteropServices.COMException eError)
             {
-                LogFile.Log(LogLevels.logError, "Cannot get information about BIOS installed on {0} ({1})", hostName, eError.Message);
+                LogFile.Log(LogLevels.LogError, "Cannot get information about BIOS installed on {0} ({1})", hostName, eError.Message);
             }
         }
 

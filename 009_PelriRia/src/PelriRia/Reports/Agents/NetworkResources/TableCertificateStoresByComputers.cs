@@ -29,9 +29,9 @@ namespace PelriRia.Reports.Agents.NetworkResources
 			: base(filter)
 		{
 			FilterColumns = new Dictionary<string, ColumnDescription>();
-			FilterColumns.Add("NetworkResourcesADDomains.DomainName", new ColumnDescription(Res.fcNetworkResourcesADDomainsDomainName, Res.fcNetworkResourcesADDomainsDomainNameDesc, typeof(string), Suggest.Url));
+			FilterColumns.Add("NetworkResourcesADDomains.DomainName", new ColumnDescription(Res.fcNetworkResourcesADDomainsDomainName, Res.fcNetworkResourcesADDomainsDomainNameDesc, typeof(string), Suggest.DomainDNSName));
 			FilterColumns.Add("NetworkResourcesADOUs.Name", new ColumnDescription(Res.fcNetworkResourcesADOUsName, Res.fcNetworkResourcesADOUsNameDesc, typeof(string)));
-			FilterColumns.Add("NetworkResourcesADOUs_ADObjects.CanonicalName", new ColumnDescription(Res.fcNetworkResourcesADOUs_ADObjectsCanonicalName, Res.fcNetworkResourcesADOUs_ADObjectsCanonicalNameDesc, typeof(string), Suggest.ConcatenatedStringWithPathSeparator));
+			FilterColumns.Add("NetworkResourcesADOUs_ADObjects.CanonicalName", new ColumnDescription(Res.fcNetworkResourcesADOUs_ADObjectsCanonicalName, Res.fcNetworkResourcesADOUs_ADObjectsCanonicalNameDesc, typeof(string), Suggest.OUCanonicalName));
 			FilterColumns.Add("NetworkResourcesADObjects.CommonName", new ColumnDescription(Res.fcNetworkResourcesADObjectsCommonName, Res.fcNetworkResourcesADObjectsCommonNameDesc, typeof(string)));
 		}
 
@@ -125,7 +125,7 @@ namespace PelriRia.Reports.Agents.NetworkResources
 			{
 				// Any enumeration failure is logged and the machine is skipped with no rows, so
 				// one unreachable computer does not stop the others.
-				LogFile.Log(LogLevels.logERROR, "Error in EnumStores on {0}: {1}", param.machineName, ex.Message);
+				LogFile.Log(LogLevels.LogError, "Error in EnumStores on {0}: {1}", param.machineName, ex.Message);
 				return;
 			}
 
@@ -261,7 +261,7 @@ namespace PelriRia.Reports.Agents.NetworkResources
 			}
 			catch (Exception ex)
 			{
-				LogFile.Log(LogLevels.logERROR, "Cannot open certificate storage {0}: {1}", param.storePath, ex.Message);
+				LogFile.Log(LogLevels.LogError, "Cannot open certificate storage {0}: {1}", param.storePath, ex.Message);
 				return;
 			}
 
@@ -321,7 +321,7 @@ namespace PelriRia.Reports.Agents.NetworkResources
 			}
 			catch (Exception ex)
 			{
-				LogFile.Log(LogLevels.logERROR, "Error in EnumStores on {0}: {1}", param.machineName, ex.Message);
+				LogFile.Log(LogLevels.LogError, "Error in EnumStores on {0}: {1}", param.machineName, ex.Message);
 				return;
 			}
 
@@ -339,7 +339,7 @@ namespace PelriRia.Reports.Agents.NetworkResources
 			// stores were found.
 			if (0 == CommonList.GetServicesList(queryBuilder, this.name, param.conf.GetConfigurationItem<ConnectionString>("Connection String").ToString(), dicServices, param.machineID))
 			{
-				LogFile.Log(LogLevels.logERROR, "No Services in NetworkResourcesServices for computer {0}", param.machineName);
+				LogFile.Log(LogLevels.LogError, "No Services in NetworkResourcesServices for computer {0}", param.machineName);
 				return;
 			}
 			// Process Data
@@ -470,7 +470,7 @@ namespace PelriRia.Reports.Agents.NetworkResources
 			}
 			catch (Exception ex)
 			{
-				LogFile.Log(LogLevels.logERROR, "Cannot open certificate storage {0}: {1}", param.storePath, ex.Message);
+				LogFile.Log(LogLevels.LogError, "Cannot open certificate storage {0}: {1}", param.storePath, ex.Message);
 				return;
 			}
 
@@ -530,7 +530,7 @@ namespace PelriRia.Reports.Agents.NetworkResources
 			}
 			catch (Exception ex)
 			{
-				LogFile.Log(LogLevels.logERROR, "Error in EnumStores on {0}: {1}", param.machineName, ex.Message);
+				LogFile.Log(LogLevels.LogError, "Error in EnumStores on {0}: {1}", param.machineName, ex.Message);
 				return;
 			}
 
@@ -545,7 +545,7 @@ namespace PelriRia.Reports.Agents.NetworkResources
 			dicUsers = new Dictionary<string, int>(StringComparer.CurrentCultureIgnoreCase);
 			if (0 == CommonList.GetUsersAccountsList(queryBuilder, this.name, param.conf.GetConfigurationItem<ConnectionString>("Connection String").ToString(), dicUsers))
 			{
-				LogFile.Log(LogLevels.logERROR, "No Users in NetworkResourcesADUsers for computer {0}", param.machineName);
+				LogFile.Log(LogLevels.LogError, "No Users in NetworkResourcesADUsers for computer {0}", param.machineName);
 				return;
 			}
 			// Process Data
@@ -674,7 +674,7 @@ namespace PelriRia.Reports.Agents.NetworkResources
 			}
 			catch (Exception ex)
 			{
-				LogFile.Log(LogLevels.logERROR, "Cannot open certificate storage {0}: {1}", param.storePath, ex.Message);
+				LogFile.Log(LogLevels.LogError, "Cannot open certificate storage {0}: {1}", param.storePath, ex.Message);
 				return;
 			}
 

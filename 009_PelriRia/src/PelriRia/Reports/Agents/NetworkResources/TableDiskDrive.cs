@@ -479,7 +479,7 @@ namespace PelriRia.Reports.Agents.NetworkResources
 			catch (Exception e)
 			{
 				wmiConnectException = e;
-				LogFile.Log(LogLevels.Error, String.Format("Error: cannot connect to WMI on {0}. {1}", hostName, wmiConnectException.Message));
+				LogFile.Log(LogLevels.LogError, String.Format("Error: cannot connect to WMI on {0}. {1}", hostName, wmiConnectException.Message));
 				// A null row only signals the host to saveHandler. In the loops below, a true
 				// return stops the current query.
 				saveHandler(null, hostName);
@@ -601,7 +601,7 @@ namespace PelriRia.Reports.Agents.NetworkResources
 						string nullField = AllTables.NetworkResourcesLocalUserAccountRow.MustNotBeNullTester(row);
 						if (nullField != null)
 						{
-							LogFile.Log(LogLevels.Error, "Error: {0} field does not allow nulls, host {1}, account '{2}', Win32_UserAccount. Skipping...", nullField, hostName, userName);
+							LogFile.Log(LogLevels.LogError, "Error: {0} field does not allow nulls, host {1}, account '{2}', Win32_UserAccount. Skipping...", nullField, hostName, userName);
 							continue;
 						}
 
@@ -617,11 +617,11 @@ namespace PelriRia.Reports.Agents.NetworkResources
 				{
 					// WMI errors are logged and swallowed, so a failure here does not stop system
 					// accounts or groups from being collected.
-					LogFile.Log(LogLevels.Error, "Cannot get information about user accounts on {0} ({1})", hostName, me.Message);
+					LogFile.Log(LogLevels.LogError, "Cannot get information about user accounts on {0} ({1})", hostName, me.Message);
 				}
 				catch (COMException ce)
 				{
-					LogFile.Log(LogLevels.Error, "Cannot get information about user accounts on {0} ({1})", hostName, ce.Message);
+					LogFile.Log(LogLevels.LogError, "Cannot get information about user accounts on {0} ({1})", hostName, ce.Message);
 				}
 			}
 			#endregion
@@ -677,7 +677,7 @@ namespace PelriRia.Reports.Agents.NetworkResources
 					string nullField = AllTables.NetworkResourcesLocalUserAccountRow.MustNotBeNullTester(row);
 					if (nullField != null)
 					{
-						LogFile.Log(LogLevels.Error, "Error: {0} field does not allow nulls, host {1}, Win32_SystemAccount. Skipping...", nullField, hostName);
+						LogFile.Log(LogLevels.LogError, "Error: {0} field does not allow nulls, host {1}, Win32_SystemAccount. Skipping...", nullField, hostName);
 						continue;
 					}
 
@@ -689,11 +689,11 @@ namespace PelriRia.Reports.Agents.NetworkResources
 			}
 			catch (ManagementException me)
 			{
-				LogFile.Log(LogLevels.Error, "Cannot get information about system accounts on {0} ({1})", hostName, me.Message);
+				LogFile.Log(LogLevels.LogError, "Cannot get information about system accounts on {0} ({1})", hostName, me.Message);
 			}
 			catch (COMException ce)
 			{
-				LogFile.Log(LogLevels.Error, "Cannot get information about system accounts on {0} ({1})", hostName, ce.Message);
+				LogFile.Log(LogLevels.LogError, "Cannot get information about system accounts on {0} ({1})", hostName, ce.Message);
 			}
 			#endregion
 			//...System accounts
@@ -756,7 +756,7 @@ namespace PelriRia.Reports.Agents.NetworkResources
 						string nullField = AllTables.NetworkResourcesLocalUserGroupRow.MustNotBeNullTester(group);
 						if (nullField != null)
 						{
-							LogFile.Log(LogLevels.Error, "Error: {0} field does not allow nulls, host {1}, account '{2}'. Skipping...", nullField, hostName, sDomain + "\\" + sGroupName);
+							LogFile.Log(LogLevels.LogError, "Error: {0} field does not allow nulls, host {1}, account '{2}'. Skipping...", nullField, hostName, sDomain + "\\" + sGroupName);
 							continue;
 						}
 
@@ -768,11 +768,11 @@ namespace PelriRia.Reports.Agents.NetworkResources
 				}
 				catch (ManagementException me)
 				{
-					LogFile.Log(LogLevels.Error, "Cannot get information about user accounts on {0} ({1})", hostName, me.Message);
+					LogFile.Log(LogLevels.LogError, "Cannot get information about user accounts on {0} ({1})", hostName, me.Message);
 				}
 				catch (COMException ce)
 				{
-					LogFile.Log(LogLevels.Error, "Cannot get information about user accounts on {0} ({1})", hostName, ce.Message);
+					LogFile.Log(LogLevels.LogError, "Cannot get information about user accounts on {0} ({1})", hostName, ce.Message);
 				}
 			}
 			#endregion

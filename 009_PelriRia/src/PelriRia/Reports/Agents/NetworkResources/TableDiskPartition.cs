@@ -108,7 +108,7 @@ namespace PelriRia.Reports.Agents.NetworkResources
             catch (AgentException ex)
             {
                 netex = (AgentException)ex;
-                LogFile.Log(LogLevels.Error, netex.Message);
+                LogFile.Log(LogLevels.LogError, netex.Message);
             }
 
             // Progress is reported before the rows here, once for each disk.

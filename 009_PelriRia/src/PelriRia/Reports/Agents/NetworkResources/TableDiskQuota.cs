@@ -156,14 +156,14 @@ namespace PelriRia.Reports.Agents.NetworkResources
             }
             catch (ManagementException e)
             {
-                LogFile.Log(LogLevels.logERROR, "Cannot connect to WMI on {0} ({1})", hostName, e.Message);
+                LogFile.Log(LogLevels.LogError, "Cannot connect to WMI on {0} ({1})", hostName, e.Message);
                 // A null row still advances progress for a host that produced no data.
                 saveHandler(null, hostName);
                 return;
             }
             catch (Exception e)
             {
-                LogFile.Log(LogLevels.logERROR, "Cannot connect to WMI on {0} ({1})", hostName, e.Message);
+                LogFile.Log(LogLevels.LogError, "Cannot connect to WMI on {0} ({1})", hostName, e.Message);
                 saveHandler(null, hostName);
                 return;
             }
@@ -366,7 +366,7 @@ namespace PelriRia.Reports.Agents.NetworkResources
                         // than saved.
                         if (sInvalidationReasonMessage != null)
                         {
-                            LogFile.Log(LogLevels.logERROR, @"Error: {0} field does not allow nulls, host {1}, disk letter '{2}', user '{3}'. Skipping...", sInvalidationReasonMessage, hostName, diskLetter, domain);
+                            LogFile.Log(LogLevels.LogError, @"Error: {0} field does not allow nulls, host {1}, disk letter '{2}', user '{3}'. Skipping...", sInvalidationReasonMessage, hostName, diskLetter, domain);
                             continue;
                         }
 
@@ -382,7 +382,7 @@ namespace PelriRia.Reports.Agents.NetworkResources
                     }
                     catch (Exception e)
                     {
-                        LogFile.Log(LogLevels.logERROR, "Error processing data from Win32_DiskQuota on {0} ({1})", hostName, e.Message);
+                        LogFile.Log(LogLevels.LogError, "Error processing data from Win32_DiskQuota on {0} ({1})", hostName, e.Message);
                         saveHandler(null, hostName);
                         // One failing entry ends the whole host, and entries after it are not
                         // collected.
@@ -392,7 +392,7 @@ namespace PelriRia.Reports.Agents.NetworkResources
             }
             catch (Exception e)
             {
-                LogFile.Log(LogLevels.logERROR, "Cannot get data from WMI on {0} ({1})", hostName, e.Message);
+                LogFile.Log(LogLevels.LogError, "Cannot get data from WMI on {0} ({1})", hostName, e.Message);
                 saveHandler(null, hostName);
             }
         }

@@ -145,14 +145,14 @@ namespace PelriRia.Reports.Agents.NetworkResources
             }
             catch (ManagementException e)
             {
-                LogFile.Log(LogLevels.logERROR, "Cannot connect to WMI on {0} ({1})", hostName, e.Message);
+                LogFile.Log(LogLevels.LogError, "Cannot connect to WMI on {0} ({1})", hostName, e.Message);
                 // A null row still advances progress for a host that produced no data.
                 saveHandler(null, hostName);
                 return;
             }
             catch (Exception e)
             {
-                LogFile.Log(LogLevels.logERROR, "Cannot connect to WMI on {0} ({1})", hostName, e.Message);
+                LogFile.Log(LogLevels.LogError, "Cannot connect to WMI on {0} ({1})", hostName, e.Message);
                 saveHandler(null, hostName);
                 return;
             }
@@ -261,7 +261,7 @@ namespace PelriRia.Reports.Agents.NetworkResources
                     // if it hasn't, we can't add the data row
                     if (quotaID == -1)
                     {
-                        LogFile.Log(LogLevels.logERROR, "Error: cannot find '{0}' - '{1}' record in the data table", username, diskLetter);
+                        LogFile.Log(LogLevels.LogError, "Error: cannot find '{0}' - '{1}' record in the data table", username, diskLetter);
                         continue;
                     }
 
@@ -319,7 +319,7 @@ namespace PelriRia.Reports.Agents.NetworkResources
                     }
                     catch (Exception e)
                     {
-                        LogFile.Log(LogLevels.logERROR, "Error processing data from Win32_DiskQuotaStatus on {0} ({1})", hostName, e.Message);
+                        LogFile.Log(LogLevels.LogError, "Error processing data from Win32_DiskQuotaStatus on {0} ({1})", hostName, e.Message);
                         saveHandler(null, hostName);
                         return;
                     }
@@ -329,7 +329,7 @@ namespace PelriRia.Reports.Agents.NetworkResources
             {
                 // Unlike the other failure paths, this one logs without calling saveHandler(null,
                 // ...).
-                LogFile.Log(LogLevels.logERROR, "Cannot retrieve data from Win32_DiskQuota on {0} ({1})", hostName, e.Message);
+                LogFile.Log(LogLevels.LogError, "Cannot retrieve data from Win32_DiskQuota on {0} ({1})", hostName, e.Message);
             }
         }
     }

@@ -105,12 +105,12 @@ namespace PelriRia.Reports.Agents.NetworkResources
                     }
                     catch (SocketException ex)
                     {
-                        LogFile.Log(LogLevels.logUsual, "Cannot get DNS name for {0}, {1}", curIPAddress, ex.Message);
+                        LogFile.Log(LogLevels.LogNormal, "Cannot get DNS name for {0}, {1}", curIPAddress, ex.Message);
                         continue;
                     }
                     catch (TimeoutException e)
                     {
-                        LogFile.Log(LogLevels.logUsual, "Cannot get DNS name for {0}, {1}", curIPAddress, e.Message);
+                        LogFile.Log(LogLevels.LogNormal, "Cannot get DNS name for {0}, {1}", curIPAddress, e.Message);
                         continue;
                     }
 
@@ -132,7 +132,7 @@ namespace PelriRia.Reports.Agents.NetworkResources
                     dataTable.AddNetworkResourcesDnsHostNamesRow(currentRow);
                     ++totalCount;
 
-                    LogFile.Log(LogLevels.logVerbose, "Row added: {0}", tmpHostInfo.HostName);
+                    LogFile.Log(LogLevels.LogFull, "Row added: {0}", tmpHostInfo.HostName);
 
                     // Writes every nSQLPageSize rows; for example with 500, at 500, 1000 and so
                     // on.

@@ -40,7 +40,7 @@ namespace PelriRia.Reports.Agents.NetworkResources
             catch (Exception ex)
             {
                 lastException = ex;
-                LogFile.Log(LogLevels.logERROR, string.Format("Error: cannot connect to WMI on {0}. {1}", __ComputerName, lastException.Message));
+                LogFile.Log(LogLevels.LogError, string.Format("Error: cannot connect to WMI on {0}. {1}", __ComputerName, lastException.Message));
                 // A null row tells the save handler this computer produced nothing, so it can
                 // count it as finished.
                 saveHandler(null, __ComputerName);
@@ -195,7 +195,7 @@ namespace PelriRia.Reports.Agents.NetworkResources
                 args[0] = __ComputerName;
                 args[1] = ex.Message;
                 lastException = ex;
-                LogFile.Log(LogLevels.logERROR, "Cannot get information about computer work time {0} ({1})", args);
+                LogFile.Log(LogLevels.LogError, "Cannot get information about computer work time {0} ({1})", args);
                 // Query failures in WMI are logged and reported as done with no data; rows already
                 // passed to the save handler before the failure stay saved.
                 saveHandler(null, __ComputerName);
@@ -207,7 +207,7 @@ namespace PelriRia.Reports.Agents.NetworkResources
                 args1[0] = __ComputerName;
                 args1[1] = ex.Message;
                 lastException = ex;
-				LogFile.Log(LogLevels.logERROR, "Cannot get information about computer work time {0} ({1})", args1);
+				LogFile.Log(LogLevels.LogError, "Cannot get information about computer work time {0} ({1})", args1);
             }
         }
 

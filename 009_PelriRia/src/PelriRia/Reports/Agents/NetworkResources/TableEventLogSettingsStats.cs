@@ -127,7 +127,7 @@ namespace PelriRia.Reports.Agents.NetworkResources
             catch (Exception ex)
             {
                 string[] args = { hostName, ex.Message };
-                LogFile.Log(LogLevels.logERROR, "WMI: cannot connect to {0} ({1})", args);
+                LogFile.Log(LogLevels.LogError, "WMI: cannot connect to {0} ({1})", args);
                 
                 saveHandler(null, hostName);
                 return;
@@ -193,7 +193,7 @@ namespace PelriRia.Reports.Agents.NetworkResources
                     catch (System.Management.ManagementException ex)
                     {
                         object[] args = { hostName, eventLogName, ex.Message };
-                        LogFile.Log(LogLevels.logERROR, "Cannot retrieve event log settings data ({0} - {1}, {2})", args);
+                        LogFile.Log(LogLevels.LogError, "Cannot retrieve event log settings data ({0} - {1}, {2})", args);
                         continue;
                     }
 
@@ -219,7 +219,7 @@ namespace PelriRia.Reports.Agents.NetworkResources
                         {
                             bReadManagedEventLogs = false;
                             object[] args = { hostName, eventLogName, ex.Message };
-                            LogFile.Log(LogLevels.logERROR, "Cannot retrieve managed event log instance on '{0}', event log name '{1}', {2}", args);
+                            LogFile.Log(LogLevels.LogError, "Cannot retrieve managed event log instance on '{0}', event log name '{1}', {2}", args);
                         }
                     }
 
@@ -235,7 +235,7 @@ namespace PelriRia.Reports.Agents.NetworkResources
                     catch (System.Management.ManagementException ex)
                     {
                         object[] args = { hostName, eventLogName, ex.Message };
-                        LogFile.Log(LogLevels.logERROR, "Cannot get warnings count  ({0} - {1}, {2})", args);
+                        LogFile.Log(LogLevels.LogError, "Cannot get warnings count  ({0} - {1}, {2})", args);
                     }
 
                     try
@@ -247,7 +247,7 @@ namespace PelriRia.Reports.Agents.NetworkResources
                     catch (System.Management.ManagementException ex)
                     {
                         object[] args = { hostName, eventLogName, ex.Message };
-                        LogFile.Log(LogLevels.logERROR, "Cannot get errors count ({0} - {1}, {2})", args);
+                        LogFile.Log(LogLevels.LogError, "Cannot get errors count ({0} - {1}, {2})", args);
                     }
 
                     // Rows with a required field still null would fail on insert, so they are
@@ -256,7 +256,7 @@ namespace PelriRia.Reports.Agents.NetworkResources
                     if (invalidFieldName != null)
                     {
                         object[] args = { invalidFieldName, param.HostName, eventLogName };
-                        LogFile.Log(LogLevels.logERROR, "Error: {0} field does not allow nulls, hostname '{1}', eventlog '{2}' . Skipping...", args);
+                        LogFile.Log(LogLevels.LogError, "Error: {0} field does not allow nulls, hostname '{1}', eventlog '{2}' . Skipping...", args);
                         continue;
                     }
 

@@ -117,7 +117,7 @@ namespace PelriRia.Reports.Agents.NetworkResources
             }
             catch (Exception ex)
             {
-                LogFile.Log(LogLevels.logERROR, string.Format("Error: cannot connect to WMI on {0}. {1}", hostname, ex.Message));
+                LogFile.Log(LogLevels.LogError, string.Format("Error: cannot connect to WMI on {0}. {1}", hostname, ex.Message));
                 // Reporting a null row with the host name lets the collector account for this host
                 // even though nothing was collected.
                 saveHandler(null, hostname);
@@ -204,11 +204,11 @@ namespace PelriRia.Reports.Agents.NetworkResources
             }
             catch (ManagementException ex)
             {
-                LogFile.Log(LogLevels.logERROR, "Cannot get information about video controllers installed on {0} ({1})", hostname, ex.Message);
+                LogFile.Log(LogLevels.LogError, "Cannot get information about video controllers installed on {0} ({1})", hostname, ex.Message);
             }
             catch (COMException ex)
             {
-                LogFile.Log(LogLevels.logERROR, "Cannot get information about video controllers on {0} ({1})", hostname, ex.Message);
+                LogFile.Log(LogLevels.LogError, "Cannot get information about video controllers on {0} ({1})", hostname, ex.Message);
             }
 
             XmlIntermediateTableWriter diskDriveTableWriter = new XmlIntermediateTableWriter();
@@ -340,11 +340,11 @@ namespace PelriRia.Reports.Agents.NetworkResources
             }
             catch (ManagementException ex)
             {
-                LogFile.Log(LogLevels.logERROR, "WMI: cannot get data from Win32_DiskDrive table on {0}, ({1})", hostname, ex.Message);
+                LogFile.Log(LogLevels.LogError, "WMI: cannot get data from Win32_DiskDrive table on {0}, ({1})", hostname, ex.Message);
             }
             catch (COMException ex)
             {
-                LogFile.Log(LogLevels.logERROR, "WMI: cannot get data from Win32_DiskDrive table on {0}, ({1})", hostname, ex.Message);
+                LogFile.Log(LogLevels.LogError, "WMI: cannot get data from Win32_DiskDrive table on {0}, ({1})", hostname, ex.Message);
             }
 
             // Cache sizes are collected before the processor query so they can fill gaps in every
@@ -416,11 +416,11 @@ namespace PelriRia.Reports.Agents.NetworkResources
             }
             catch (ManagementException ex)
             {
-                LogFile.Log(LogLevels.logERROR, "Cannot get information about cache memory installed on {0} ({1})", hostname, ex.Message);
+                LogFile.Log(LogLevels.LogError, "Cannot get information about cache memory installed on {0} ({1})", hostname, ex.Message);
             }
             catch (COMException ex)
             {
-                LogFile.Log(LogLevels.logERROR, "Cannot get information about cache memory installed on {0} ({1})", hostname, ex.Message);
+                LogFile.Log(LogLevels.LogError, "Cannot get information about cache memory installed on {0} ({1})", hostname, ex.Message);
             }
 
             XmlIntermediateTableWriter processorTableWriter = new XmlIntermediateTableWriter();
@@ -589,11 +589,11 @@ namespace PelriRia.Reports.Agents.NetworkResources
             }
             catch (ManagementException ex)
             {
-                LogFile.Log(LogLevels.logERROR, "Cannot get information about processors installed on {0} ({1})", hostname, ex.Message);
+                LogFile.Log(LogLevels.LogError, "Cannot get information about processors installed on {0} ({1})", hostname, ex.Message);
             }
             catch (COMException ex)
             {
-                LogFile.Log(LogLevels.logERROR, "Cannot get information about processors installed on {0} ({1})", hostname, ex.Message);
+                LogFile.Log(LogLevels.LogError, "Cannot get information about processors installed on {0} ({1})", hostname, ex.Message);
             }
 
             XmlIntermediateTableWriter physicalMemoryTableWriter = new XmlIntermediateTableWriter();
@@ -670,12 +670,12 @@ namespace PelriRia.Reports.Agents.NetworkResources
             }
             catch (ManagementException ex)
             {
-                LogFile.Log(LogLevels.logERROR, "Cannot get information about physical memory installed on {0} ({1})", hostname, ex.Message);
+                LogFile.Log(LogLevels.LogError, "Cannot get information about physical memory installed on {0} ({1})", hostname, ex.Message);
                 saveHandler(null, hostname);
             }
             catch (COMException ex)
             {
-                LogFile.Log(LogLevels.logERROR, "Cannot get information about physical memory installed on {0} ({1})", hostname, ex.Message);
+                LogFile.Log(LogLevels.LogError, "Cannot get information about physical memory installed on {0} ({1})", hostname, ex.Message);
             }
 
             XmlIntermediateTableWriter soundDeviceTableWriter = new XmlIntermediateTableWriter();
@@ -714,11 +714,11 @@ namespace PelriRia.Reports.Agents.NetworkResources
             }
             catch (ManagementException ex)
             {
-                LogFile.Log(LogLevels.logERROR, "Cannot get information about sound devices installed on {0} ({1})", hostname, ex.Message);
+                LogFile.Log(LogLevels.LogError, "Cannot get information about sound devices installed on {0} ({1})", hostname, ex.Message);
             }
             catch (COMException ex)
             {
-                LogFile.Log(LogLevels.logERROR, "Cannot get information about sound devices installed on {0} ({1})", hostname, ex.Message);
+                LogFile.Log(LogLevels.LogError, "Cannot get information about sound devices installed on {0} ({1})", hostname, ex.Message);
             }
 
             DeviceClass monitorDeviceClass = null;
@@ -747,7 +747,7 @@ namespace PelriRia.Reports.Agents.NetworkResources
             }
             catch (Exception ex)
             {
-                LogFile.Log(LogLevels.logERROR, "Device manager error on {0}: {1}", param.HostName, ex.Message);
+                LogFile.Log(LogLevels.LogError, "Device manager error on {0}: {1}", param.HostName, ex.Message);
             }
 
             XmlIntermediateTableWriter monitorTableWriter = new XmlIntermediateTableWriter();
@@ -795,11 +795,11 @@ namespace PelriRia.Reports.Agents.NetworkResources
                     }
                     catch (ManagementException ex)
                     {
-                        LogFile.Log(LogLevels.logERROR, "Cannot get information about monitors installed on {0} ({1})", hostname, ex.Message);
+                        LogFile.Log(LogLevels.LogError, "Cannot get information about monitors installed on {0} ({1})", hostname, ex.Message);
                     }
                     catch (COMException ex)
                     {
-                        LogFile.Log(LogLevels.logERROR, "Cannot get information about monitors installed on {0} ({1})", hostname, ex.Message);
+                        LogFile.Log(LogLevels.LogError, "Cannot get information about monitors installed on {0} ({1})", hostname, ex.Message);
                     }
 
                     monitorTableWriter.AddRow(monitor);
@@ -852,11 +852,11 @@ namespace PelriRia.Reports.Agents.NetworkResources
                 }
                 catch (ManagementException ex)
                 {
-                    LogFile.Log(LogLevels.logERROR, "Cannot get information about monitors installed on {0} ({1})", hostname, ex.Message);
+                    LogFile.Log(LogLevels.LogError, "Cannot get information about monitors installed on {0} ({1})", hostname, ex.Message);
                 }
                 catch (COMException ex)
                 {
-                    LogFile.Log(LogLevels.logERROR, "Cannot get information about monitors installed on {0} ({1})", hostname, ex.Message);
+                    LogFile.Log(LogLevels.LogError, "Cannot get information about monitors installed on {0} ({1})", hostname, ex.Message);
                 }
             }
 
@@ -902,11 +902,11 @@ namespace PelriRia.Reports.Agents.NetworkResources
             }
             catch (ManagementException ex)
             {
-                LogFile.Log(LogLevels.logERROR, "Cannot get information about CDROM drives installed on {0} ({1})", hostname, ex.Message);
+                LogFile.Log(LogLevels.LogError, "Cannot get information about CDROM drives installed on {0} ({1})", hostname, ex.Message);
             }
             catch (COMException ex)
             {
-                LogFile.Log(LogLevels.logERROR, "Cannot get information about CDROM drives installed on {0} ({1})", hostname, ex.Message);
+                LogFile.Log(LogLevels.LogError, "Cannot get information about CDROM drives installed on {0} ({1})", hostname, ex.Message);
             }
 
             XmlIntermediateTableWriter pointingDeviceTableWriter = new XmlIntermediateTableWriter();
@@ -964,12 +964,12 @@ namespace PelriRia.Reports.Agents.NetworkResources
             }
             catch (ManagementException ex)
             {
-                LogFile.Log(LogLevels.logERROR, "Cannot get information about pointing devices installed on {0} ({1})", hostname, ex.Message);
+                LogFile.Log(LogLevels.LogError, "Cannot get information about pointing devices installed on {0} ({1})", hostname, ex.Message);
                 saveHandler(null, hostname);
             }
             catch (COMException ex)
             {
-                LogFile.Log(LogLevels.logERROR, "Cannot get information about pointing devices on {0} ({1})", hostname, ex.Message);
+                LogFile.Log(LogLevels.LogError, "Cannot get information about pointing devices on {0} ({1})", hostname, ex.Message);
             }
 
             // Maps each adapter DeviceID to its Win32_NetworkAdapterConfiguration Index. It must
@@ -1031,7 +1031,7 @@ namespace PelriRia.Reports.Agents.NetworkResources
                     // and skipped.
                     if (!int.TryParse(wmiSetting.Substring(propOffset), out deviceIndex))
                     {
-                        LogFile.Log(LogLevels.logERROR, "[WARNING] Cannot parse network adapter index: {0}", wmiSetting);
+                        LogFile.Log(LogLevels.LogError, "[WARNING] Cannot parse network adapter index: {0}", wmiSetting);
                         continue;
                     }
 
@@ -1039,7 +1039,7 @@ namespace PelriRia.Reports.Agents.NetworkResources
                     // are logged and ignored, so Add never throws on a repeated key.
                     if (networkAdapterIndexSetting.ContainsKey(_deviceId))
                     {
-                        LogFile.Log(LogLevels.logERROR, "[ERROR] Network adapter '{0}' on {1} has more than one configurations!", _deviceId, hostname);
+                        LogFile.Log(LogLevels.LogError, "[ERROR] Network adapter '{0}' on {1} has more than one configurations!", _deviceId, hostname);
                         continue;
                     }
 
@@ -1048,11 +1048,11 @@ namespace PelriRia.Reports.Agents.NetworkResources
             }
             catch (ManagementException ex)
             {
-                LogFile.Log(LogLevels.logERROR, "Cannot get information about network adapter settings on {0} via WMI ({1})", hostname, ex.Message);
+                LogFile.Log(LogLevels.LogError, "Cannot get information about network adapter settings on {0} via WMI ({1})", hostname, ex.Message);
             }
             catch (COMException ex)
             {
-                LogFile.Log(LogLevels.logERROR, "Cannot get information about network adapter settings on {0} ({1}) [WMI]", hostname, ex.Message);
+                LogFile.Log(LogLevels.LogError, "Cannot get information about network adapter settings on {0} ({1}) [WMI]", hostname, ex.Message);
             }
 
             DeviceClass networkAdapterDeviceClass = null;
@@ -1079,7 +1079,7 @@ namespace PelriRia.Reports.Agents.NetworkResources
             }
             catch (Exception ex)
             {
-                LogFile.Log(LogLevels.logERROR, "Device manager error on {0}: {1}", param.HostName, ex.Message);
+                LogFile.Log(LogLevels.LogError, "Device manager error on {0}: {1}", param.HostName, ex.Message);
             }
 
             XmlIntermediateTableWriter networkAdapterTableWriter = new XmlIntermediateTableWriter();
@@ -1335,11 +1335,11 @@ namespace PelriRia.Reports.Agents.NetworkResources
                         }
                         catch (ManagementException ex)
                         {
-                            LogFile.Log(LogLevels.logERROR, "WMI: cannot get data from Win32_NetworkAdapterConfiguration table on {0}, ({1})", hostname, ex.Message);
+                            LogFile.Log(LogLevels.LogError, "WMI: cannot get data from Win32_NetworkAdapterConfiguration table on {0}, ({1})", hostname, ex.Message);
                         }
                         catch (COMException ex)
                         {
-                            LogFile.Log(LogLevels.logERROR, "WMI: cannot get data from Win32_NetworkAdapterConfiguration table on {0}, ({1})", hostname, ex.Message);
+                            LogFile.Log(LogLevels.LogError, "WMI: cannot get data from Win32_NetworkAdapterConfiguration table on {0}, ({1})", hostname, ex.Message);
                         }
                     }
 
@@ -1348,11 +1348,11 @@ namespace PelriRia.Reports.Agents.NetworkResources
             }
             catch (ManagementException ex)
             {
-                LogFile.Log(LogLevels.logERROR, "WMI: cannot get data from Win32_NetworkAdapter table on {0}, ({1})", hostname, ex.Message);
+                LogFile.Log(LogLevels.LogError, "WMI: cannot get data from Win32_NetworkAdapter table on {0}, ({1})", hostname, ex.Message);
             }
             catch (COMException ex)
             {
-                LogFile.Log(LogLevels.logERROR, "WMI: cannot get data from Win32_NetworkAdapter table on {0}, ({1})", hostname, ex.Message);
+                LogFile.Log(LogLevels.LogError, "WMI: cannot get data from Win32_NetworkAdapter table on {0}, ({1})", hostname, ex.Message);
             }
 
             AllTables.NetworkResourcesHardwareXmlRow row;

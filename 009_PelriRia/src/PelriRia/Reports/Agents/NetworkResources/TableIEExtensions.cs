@@ -206,15 +206,15 @@ namespace PelriRia.Reports.Agents.NetworkResources
 			        }
 			        catch (UnauthorizedAccessException ex)
 			        {
-			            LogFile.Log(PelriRia.Reports.Agents.Shared.LogLevels.it, "Cannot open subkey {0} on {1}, ({2})", RegPath, hostName, ex.Message);
+			            LogFile.Log(PelriRia.Reports.Agents.LogLevels.LogNormal, "Cannot open subkey {0} on {1}, ({2})", RegPath, hostName, ex.Message);
 			        }
 			        catch (SecurityException ex)
 			        {
-			            LogFile.Log(PelriRia.Reports.Agents.Shared.LogLevels.it, "Cannot open subkey {0} on {1}, ({2})", RegPath, hostName, ex.Message);
+			            LogFile.Log(PelriRia.Reports.Agents.LogLevels.LogNormal, "Cannot open subkey {0} on {1}, ({2})", RegPath, hostName, ex.Message);
 			        }
 			        catch (Exception ex)
 			        {
-			            LogFile.Log(PelriRia.Reports.Agents.Shared.LogLevels.it, "Cannot open subkey {0} on {1}, ({2})", RegPath, hostName, ex.Message);
+			            LogFile.Log(PelriRia.Reports.Agents.LogLevels.LogNormal, "Cannot open subkey {0} on {1}, ({2})", RegPath, hostName, ex.Message);
 			        }
 			    }
 
@@ -280,15 +280,15 @@ namespace PelriRia.Reports.Agents.NetworkResources
 			        }
 			        catch (UnauthorizedAccessException ex)
 			        {
-			            LogFile.Log(PelriRia.Reports.Agents.Shared.LogLevels.it, "Cannot open subkey {0} on {1}, ({2})", extensionsKey, hostName, ex.Message);
+			            LogFile.Log(PelriRia.Reports.Agents.LogLevels.LogNormal, "Cannot open subkey {0} on {1}, ({2})", extensionsKey, hostName, ex.Message);
 			        }
 			        catch (SecurityException ex)
 			        {
-			            LogFile.Log(PelriRia.Reports.Agents.Shared.LogLevels.it, "Cannot open subkey {0} on {1}, ({2})", extensionsKey, hostName, ex.Message);
+			            LogFile.Log(PelriRia.Reports.Agents.LogLevels.LogNormal, "Cannot open subkey {0} on {1}, ({2})", extensionsKey, hostName, ex.Message);
 			        }
 			        catch (Exception ex)
 			        {
-			            LogFile.Log(PelriRia.Reports.Agents.Shared.LogLevels.it, "Cannot open subkey {0} on {1}, ({2})", extensionsKey, hostName, ex.Message);
+			            LogFile.Log(PelriRia.Reports.Agents.LogLevels.LogNormal, "Cannot open subkey {0} on {1}, ({2})", extensionsKey, hostName, ex.Message);
 			        }
 			    }
 
@@ -353,15 +353,15 @@ namespace PelriRia.Reports.Agents.NetworkResources
 			        }
 			        catch (UnauthorizedAccessException ex)
 			        {
-			            LogFile.Log(PelriRia.Reports.Agents.Shared.LogLevels.it, "Cannot open subkey {0} on {1}, ({2})", extensionsKey, hostName, ex.Message);
+			            LogFile.Log(PelriRia.Reports.Agents.LogLevels.LogNormal, "Cannot open subkey {0} on {1}, ({2})", extensionsKey, hostName, ex.Message);
 			        }
 			        catch (SecurityException ex)
 			        {
-			            LogFile.Log(PelriRia.Reports.Agents.Shared.LogLevels.it, "Cannot open subkey {0} on {1}, ({2})", extensionsKey, hostName, ex.Message);
+			            LogFile.Log(PelriRia.Reports.Agents.LogLevels.LogNormal, "Cannot open subkey {0} on {1}, ({2})", extensionsKey, hostName, ex.Message);
 			        }
 			        catch (Exception ex)
 			        {
-			            LogFile.Log(PelriRia.Reports.Agents.Shared.LogLevels.it, "Cannot open subkey {0} on {1}, ({2})", extensionsKey, hostName, ex.Message);
+			            LogFile.Log(PelriRia.Reports.Agents.LogLevels.LogNormal, "Cannot open subkey {0} on {1}, ({2})", extensionsKey, hostName, ex.Message);
                     }
                 }
 
@@ -421,34 +421,34 @@ namespace PelriRia.Reports.Agents.NetworkResources
 			        }
 			        catch (UnauthorizedAccessException ex)
 			        {
-			            LogFile.Log(PelriRia.Reports.Agents.Shared.LogLevels.it, "Cannot open subkey {0} on {1}, ({2})", extensionsKey, hostName, ex.Message);
+			            LogFile.Log(PelriRia.Reports.Agents.LogLevels.LogNormal, "Cannot open subkey {0} on {1}, ({2})", extensionsKey, hostName, ex.Message);
 			        }
 			        catch (SecurityException ex)
 			        {
-			            LogFile.Log(PelriRia.Reports.Agents.Shared.LogLevels.it, "Cannot open subkey {0} on {1}, ({2})", extensionsKey, hostName, ex.Message);
+			            LogFile.Log(PelriRia.Reports.Agents.LogLevels.LogNormal, "Cannot open subkey {0} on {1}, ({2})", extensionsKey, hostName, ex.Message);
 			        }
 			        catch (Exception ex)
 			        {
-			            LogFile.Log(PelriRia.Reports.Agents.Shared.LogLevels.it, "Cannot open subkey {0} on {1}, ({2})", extensionsKey, hostName, ex.Message);
+			            LogFile.Log(PelriRia.Reports.Agents.LogLevels.LogNormal, "Cannot open subkey {0} on {1}, ({2})", extensionsKey, hostName, ex.Message);
 			        }
 
 			    }
 			}
 			catch (IOException ex)
 			{
-                LogFile.Log(PelriRia.Reports.Agents.Shared.LogLevels.it, "Cannot connect to {0}, ({1})", hostName, ex.Message);
+                LogFile.Log(PelriRia.Reports.Agents.LogLevels.LogNormal, "Cannot connect to {0}, ({1})", hostName, ex.Message);
 			}
 			catch (UnauthorizedAccessException ex)
 			{
-				LogFile.Log(PelriRia.Reports.Agents.Shared.LogLevels.it, "Cannot connect to {0}, ({1})", hostName, ex.Message);
+				LogFile.Log(PelriRia.Reports.Agents.LogLevels.LogNormal, "Cannot connect to {0}, ({1})", hostName, ex.Message);
 			}
 			catch (SecurityException ex)
 			{
-				LogFile.Log(PelriRia.Reports.Agents.Shared.LogLevels.it, "Cannot connect to {0}, ({1})", hostName, ex.Message);
+				LogFile.Log(PelriRia.Reports.Agents.LogLevels.LogNormal, "Cannot connect to {0}, ({1})", hostName, ex.Message);
 			}
 			catch (Exception ex)
 			{
-				LogFile.Log(PelriRia.Reports.Agents.Shared.LogLevels.it, "Cannot connect to {0}, ({1})", hostName, ex.Message);
+				LogFile.Log(PelriRia.Reports.Agents.LogLevels.LogNormal, "Cannot connect to {0}, ({1})", hostName, ex.Message);
 			}
 			// A null row is always sent last, even after a failure, so the collector can tell that
 			// this host is finished.

@@ -136,10 +136,10 @@ namespace PelriRia.Reports.Agents.NetworkResources
                 {
                   key = conn.OpenSubKey(sid + @"\Software\Microsoft\Windows\CurrentVersion\Internet Settings");
                 }
-                catch (System.IO.IOException ex) { LogFile.Log(LogLevels.logERROR, "Cannot connect to the registry on {0}, ({1})", hostName, ex.Message); }
-                catch (UnauthorizedAccessException ex) { LogFile.Log(LogLevels.logERROR, "Cannot connect to the registry on {0}, ({1})", hostName, ex.Message); }
-                catch (System.Security.SecurityException ex) { LogFile.Log(LogLevels.logERROR, "Cannot connect to the registry on {0}, ({1})", hostName, ex.Message); }
-                catch (System.ComponentModel.Win32Exception ex) { LogFile.Log(LogLevels.logERROR, "Cannot connect to the registry on {0}, ({1})", hostName, ex.Message); }
+                catch (System.IO.IOException ex) { LogFile.Log(LogLevels.LogError, "Cannot connect to the registry on {0}, ({1})", hostName, ex.Message); }
+                catch (UnauthorizedAccessException ex) { LogFile.Log(LogLevels.LogError, "Cannot connect to the registry on {0}, ({1})", hostName, ex.Message); }
+                catch (System.Security.SecurityException ex) { LogFile.Log(LogLevels.LogError, "Cannot connect to the registry on {0}, ({1})", hostName, ex.Message); }
+                catch (System.ComponentModel.Win32Exception ex) { LogFile.Log(LogLevels.LogError, "Cannot connect to the registry on {0}, ({1})", hostName, ex.Message); }
 
                 // A profile whose hive cannot be opened is skipped; the other profiles are still
                 // read.
@@ -220,7 +220,7 @@ namespace PelriRia.Reports.Agents.NetworkResources
                 {
                   wpadKey = conn.OpenSubKey(subKey);
                 }
-                catch (Exception ex) { LogFile.Log(LogLevels.logERROR, "Cannot connect to the registry on {0}, ({1})", hostName, ex.Message); }
+                catch (Exception ex) { LogFile.Log(LogLevels.LogError, "Cannot connect to the registry on {0}, ({1})", hostName, ex.Message); }
 
                 if (wpadKey != null)
                 {
@@ -246,10 +246,10 @@ namespace PelriRia.Reports.Agents.NetworkResources
               }// while(reader.Read())
             }// using (SqlConnection sqlConn = new SqlConnection(param.connectionString))
         }// try
-        catch (System.IO.IOException ex) { LogFile.Log(LogLevels.logERROR, "Cannot connect to {0}, ({1})", hostName, ex.Message); }
-        catch (UnauthorizedAccessException ex) { LogFile.Log(LogLevels.logERROR, "Cannot connect to {0}, ({1})", hostName, ex.Message); }
-        catch (System.Security.SecurityException ex) { LogFile.Log(LogLevels.logERROR, "Cannot connect to {0}, ({1})", hostName, ex.Message); }
-        catch (Exception ex) { LogFile.Log(LogLevels.logERROR, "Cannot connect to {0}, ({1})", hostName, ex.Message); }
+        catch (System.IO.IOException ex) { LogFile.Log(LogLevels.LogError, "Cannot connect to {0}, ({1})", hostName, ex.Message); }
+        catch (UnauthorizedAccessException ex) { LogFile.Log(LogLevels.LogError, "Cannot connect to {0}, ({1})", hostName, ex.Message); }
+        catch (System.Security.SecurityException ex) { LogFile.Log(LogLevels.LogError, "Cannot connect to {0}, ({1})", hostName, ex.Message); }
+        catch (Exception ex) { LogFile.Log(LogLevels.LogError, "Cannot connect to {0}, ({1})", hostName, ex.Message); }
 
         // Also runs after a caught exception, so a failure still marks the computer as finished.
         saveHandler(null, hostName);

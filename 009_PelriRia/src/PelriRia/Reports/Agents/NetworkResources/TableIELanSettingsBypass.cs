@@ -160,10 +160,10 @@ namespace PelriRia.Reports.Agents.NetworkResources
           }
         }// using(RegistryAccess.RegConnection conn = new RegistryAccess.RegConnection())
       }// try
-      catch (System.IO.IOException ex) { LogFile.Log(LogLevels.logERROR, "Cannot connect to {0}, ({1})", hostName, ex.Message); }
-      catch (UnauthorizedAccessException ex) { LogFile.Log(LogLevels.logERROR, "Cannot connect to {0}, ({1})", hostName, ex.Message); }
-      catch (System.Security.SecurityException ex) { LogFile.Log(LogLevels.logERROR, "Cannot connect to {0}, ({1})", hostName, ex.Message); }
-      catch (Exception ex) { LogFile.Log(LogLevels.logERROR, "Cannot connect to {0}, ({1})", hostName, ex.Message); }
+      catch (System.IO.IOException ex) { LogFile.Log(LogLevels.LogError, "Cannot connect to {0}, ({1})", hostName, ex.Message); }
+      catch (UnauthorizedAccessException ex) { LogFile.Log(LogLevels.LogError, "Cannot connect to {0}, ({1})", hostName, ex.Message); }
+      catch (System.Security.SecurityException ex) { LogFile.Log(LogLevels.LogError, "Cannot connect to {0}, ({1})", hostName, ex.Message); }
+      catch (Exception ex) { LogFile.Log(LogLevels.LogError, "Cannot connect to {0}, ({1})", hostName, ex.Message); }
 
       saveHandler(null, hostName);
     }

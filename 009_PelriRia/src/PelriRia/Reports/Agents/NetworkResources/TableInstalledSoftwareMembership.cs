@@ -94,15 +94,15 @@ namespace PelriRia.Reports.Agents.NetworkResources
                 }
                 catch (System.IO.IOException error)
                 {
-                    LogFile.Log(LogLevels.logWARN, "Cannot open remote registry key HKLM on {0}, {1}", computerName, error.Message);
+                    LogFile.Log(LogLevels.LogError, "Cannot open remote registry key HKLM on {0}, {1}", computerName, error.Message);
                 }
                 catch (System.UnauthorizedAccessException error)
                 {
-                    LogFile.Log(LogLevels.logWARN, "Cannot open remote registry key HKLM on {0}, unauthorized, {1}", computerName, error.Message);
+                    LogFile.Log(LogLevels.LogError, "Cannot open remote registry key HKLM on {0}, unauthorized, {1}", computerName, error.Message);
                 }
                 catch (Exception error)
                 {
-                    LogFile.Log(LogLevels.logWARN, "Cannot open remote registry key HKLM on {0}, {1}", computerName, error.Message);
+                    LogFile.Log(LogLevels.LogError, "Cannot open remote registry key HKLM on {0}, {1}", computerName, error.Message);
                 }
 
                 // Open failures are only logged, so this check is what ends work for hosts that
@@ -120,11 +120,11 @@ namespace PelriRia.Reports.Agents.NetworkResources
                 }
                 catch (System.Security.SecurityException error)
                 {
-                    LogFile.Log(LogLevels.logWARN, "Cannot get information about installed programs on {0}, {1}", computerName, error.Message);
+                    LogFile.Log(LogLevels.LogError, "Cannot get information about installed programs on {0}, {1}", computerName, error.Message);
                 }
                 catch (Exception error)
                 {
-                    LogFile.Log(LogLevels.logWARN, "Cannot get information about installed programs on {0}, {1}", computerName, error.Message);
+                    LogFile.Log(LogLevels.LogError, "Cannot get information about installed programs on {0}, {1}", computerName, error.Message);
                 }
 
                 if (SoftwareKeys == null)

@@ -120,7 +120,7 @@ namespace PelriRia.Reports.Agents.NetworkResources
 				catch ( Exception ex )
 				{
 					objException = ex;
-					LogFile.Log( LogLevels.logERROR, string.Format( "Error: cannot connect to WMI on {0}. {1}", strHostName, objException.Message ) );
+					LogFile.Log( LogLevels.LogError, string.Format( "Error: cannot connect to WMI on {0}. {1}", strHostName, objException.Message ) );
 					// A null row with the host name signals the collector that this computer
 					// produced nothing, so it still counts toward progress.
 					saveHandler( null, strHostName );
@@ -355,11 +355,11 @@ namespace PelriRia.Reports.Agents.NetworkResources
 				}
 				catch ( ManagementException ex )
 				{
-					LogFile.Log( LogLevels.logERROR, "Cannot get information about user group membership on {0} ({1})", strHostName, ex.Message );
+					LogFile.Log( LogLevels.LogError, "Cannot get information about user group membership on {0} ({1})", strHostName, ex.Message );
 				}
 				catch ( COMException ex )
 				{
-					LogFile.Log( LogLevels.logERROR, "Cannot get information about user group membership on {0} ({1})", strHostName, ex.Message );
+					LogFile.Log( LogLevels.LogError, "Cannot get information about user group membership on {0} ({1})", strHostName, ex.Message );
 				}
 				objConnection.Close();
 			}

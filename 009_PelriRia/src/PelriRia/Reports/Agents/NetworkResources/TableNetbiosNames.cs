@@ -112,7 +112,7 @@ namespace PelriRia.Reports.Agents.NetworkResources
                         // queued; the rest of the reader is dropped.
                         if (!IsValidLicenseNumber(currentCount))
                         {
-                            LogFile.Log(LogLevels.logError, "The license number limit is reached ({0})", currentCount);
+                            LogFile.Log(LogLevels.LogError, "The license number limit is reached ({0})", currentCount);
                             break;
                         }
 
@@ -199,7 +199,7 @@ namespace PelriRia.Reports.Agents.NetworkResources
             if (String.IsNullOrEmpty(ipaddr) || (ipaddr == hostName))
             {
                 ipaddr = null;
-                LogFile.Log(LogLevels.logVerbose, "Cannot get IP address of '{0}'", hostName);
+                LogFile.Log(LogLevels.LogFull, "Cannot get IP address of '{0}'", hostName);
 
                 // A null row passes only the name to the collector, so the host is counted without
                 // data.
@@ -238,7 +238,7 @@ namespace PelriRia.Reports.Agents.NetworkResources
                 }
                 else
                 {
-                    LogFile.Log(LogLevels.logVerbose, "[ERROR] AD object ID is NULL for {0}", hostName);
+                    LogFile.Log(LogLevels.LogFull, "[ERROR] AD object ID is NULL for {0}", hostName);
                     // Returns without calling saveHandler, so this host is neither saved nor
                     // reported to the collector.
                     return;

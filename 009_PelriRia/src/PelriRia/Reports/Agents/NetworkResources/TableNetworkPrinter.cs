@@ -68,7 +68,7 @@ namespace PelriRia.Reports.Agents.NetworkResources
 			// nothing is collected and 0 is returned.
 			if (pd == null || ptss == null)
 			{
-				LogFile.Log(LogLevels.logERROR, "Unable load collect settings or printer descriptions");
+				LogFile.Log(LogLevels.LogError, "Unable load collect settings or printer descriptions");
 				// failed to load description or settings
 				// collect is not possible
 				// operation can't be continued
@@ -126,7 +126,7 @@ namespace PelriRia.Reports.Agents.NetworkResources
 				if (false == this.TryParseIPFromPortName(portName, out ip))
 				{
 					object[] args = { portName };
-					LogFile.Log(LogLevels.logERROR, "IP address not parsed from porName {0}", args);
+					LogFile.Log(LogLevels.LogError, "IP address not parsed from porName {0}", args);
 					continue;
 				}
 
@@ -287,19 +287,19 @@ namespace PelriRia.Reports.Agents.NetworkResources
 			if (e.LogLevel == PrinterDataCollector.ProgressEventArgs.ProgressLogLevel.Info)
 			{
 				object[] args = { e.PrinterIP, e.Source, e.ProgressMessage };
-				LogFile.Log(LogLevels.logINFORMATION, "Progress: PrinterIP: {0} Source: {1} Message: {2}", args);
+				LogFile.Log(LogLevels.LogNormal, "Progress: PrinterIP: {0} Source: {1} Message: {2}", args);
 			}
 			else
 			{
 				object[] args = { e.PrinterIP, e.Source, e.ProgressMessage };
-				LogFile.Log(LogLevels.logDEBUG, "Progress: PrinterIP: {0} Source: {1} Message: {2}", args);
+				LogFile.Log(LogLevels.LogFullDebug, "Progress: PrinterIP: {0} Source: {1} Message: {2}", args);
 			}
 		}
 
 		private void PrinterDataCollectorErrorCallback(object sender, PrinterDataCollector.ErrorEventArgs e)
 		{
 			object[] args = { e.PrinterIP, e.Source, e.Error.Message };
-			LogFile.Log(LogLevels.logERROR, "Error: PrinterIP: {0} Source: {1} Message: {2}", args);
+			LogFile.Log(LogLevels.LogError, "Error: PrinterIP: {0} Source: {1} Message: {2}", args);
 		}
 
 		private PrinterDescriptions GetDescriptions()
@@ -309,12 +309,12 @@ namespace PelriRia.Reports.Agents.NetworkResources
 			if (File.Exists(c_descriptionsFileName) == false)
 			{
 				object[] args = { c_descriptionsFileName };
-				LogFile.Log(LogLevels.logERROR, "{0} not found", args);
+				LogFile.Log(LogLevels.LogError, "{0} not found", args);
 				return null;
 			}
 
 			object[] args3 = { c_descriptionsFileName };
-			LogFile.Log(LogLevels.logINFORMATION, "Loading printer descriptions from {0}", args3);
+			LogFile.Log(LogLevels.LogNormal, "Loading printer descriptions from {0}", args3);
 
 			// The base file is a relative path, resolved against the current working directory.
 			pd = PrinterDescriptions.Deserialize(c_descriptionsFileName);
@@ -325,7 +325,7 @@ namespace PelriRia.Reports.Agents.NetworkResources
 			if (File.Exists(local))
 			{
 				object[] args4 = { local };
-				LogFile.Log(LogLevels.logINFORMATION, "Merging printer descriptions from {0}", args4);
+				LogFile.Log(LogLevels.LogNormal, "Merging printer descriptions from {0}", args4);
 				pd.Merge(local);
 			}
 
@@ -339,12 +339,12 @@ namespace PelriRia.Reports.Agents.NetworkResources
 			if (File.Exists(c_settingsFileName) == false)
 			{
 				object[] args = { c_settingsFileName };
-				LogFile.Log(LogLevels.logERROR, "{0} not found", args);
+				LogFile.Log(LogLevels.LogError, "{0} not found", args);
 				return null;
 			}
 
 			object[] args3 = { c_settingsFileName };
-			LogFile.Log(LogLevels.logINFORMATION, "Loading printer collection settings from {0}", args3);
+			LogFile.Log(LogLevels.LogNormal, "Loading printer collection settings from {0}", args3);
 
 			ss = PrinterCollectionSettings.Deserialize(c_settingsFileName, c_settingsProfileName);
 
@@ -353,7 +353,7 @@ namespace PelriRia.Reports.Agents.NetworkResources
 			if (File.Exists(local))
 			{
 				object[] args4 = { local };
-				LogFile.Log(LogLevels.logINFORMATION, "Overriding printer collection settings from {0}", args4);
+				LogFile.Log(LogLevels.LogNormal, "Overriding printer collection settings from {0}", args4);
 				ss.Override(local, c_settingsProfileName);
 			}
 

@@ -103,7 +103,7 @@ namespace PelriRia.Reports.Agents.NetworkResources
             catch (ManagementException err)
             {
                 me = err;
-                LogFile.Log(LogLevels.logError, string.Format("Error: cannot connect to WMI on {0}. {1} {2}", netbiosName, me.Message, me.ErrorInformation));
+                LogFile.Log(LogLevels.LogError, string.Format("Error: cannot connect to WMI on {0}. {1} {2}", netbiosName, me.Message, me.ErrorInformation));
                 // A null row reports the host as finished without data, so progress still advances
                 // when the connection fails.
                 saveHandler(null, netbiosName);
@@ -112,7 +112,7 @@ namespace PelriRia.Reports.Agents.NetworkResources
             catch (Exception err)
             {
                 ex = err;
-                LogFile.Log(LogLevels.logError, string.Format("Error: cannot connect to WMI on {0}. {1}", netbiosName, ex.Message));
+                LogFile.Log(LogLevels.LogError, string.Format("Error: cannot connect to WMI on {0}. {1}", netbiosName, ex.Message));
                 saveHandler(null, netbiosName);
                 return;
             }
@@ -165,12 +165,12 @@ namespace PelriRia.Reports.Agents.NetworkResources
             catch (ManagementException e)
             {
                 object[] args = { netbiosName, e.Message };
-                LogFile.Log(LogLevels.logError, "Cannot get information about system slots installed on {0} ({1})", args);
+                LogFile.Log(LogLevels.LogError, "Cannot get information about system slots installed on {0} ({1})", args);
             }
             catch (COMException e)
             {
                 object[] args = { netbiosName, e.Message };
-                LogFile.Log(LogLevels.logError, "Cannot get information about system slots installed on {0} ({1})", args);
+                LogFile.Log(LogLevels.LogError, "Cannot get information about system slots installed on {0} ({1})", args);
 
             }
         }
@@ -275,7 +275,7 @@ namespace PelriRia.Reports.Agents.NetworkResources
             catch (ManagementException err)
             {
                 me = err;
-                LogFile.Log(LogLevels.logError, string.Format("Error: cannot connect to WMI on {0}. {1} {2}", netbiosName, me.Message, me.ErrorInformation));
+                LogFile.Log(LogLevels.LogError, string.Format("Error: cannot connect to WMI on {0}. {1} {2}", netbiosName, me.Message, me.ErrorInformation));
                 // A null row reports the host as finished without data, so progress still advances
                 // when the connection fails.
                 saveHandler(null, netbiosName);
@@ -284,7 +284,7 @@ namespace PelriRia.Reports.Agents.NetworkResources
             catch (Exception err)
             {
                 ex = err;
-                LogFile.Log(LogLevels.logError, string.Format("Error: cannot connect to WMI on {0}. {1}", netbiosName, ex.Message));
+                LogFile.Log(LogLevels.LogError, string.Format("Error: cannot connect to WMI on {0}. {1}", netbiosName, ex.Message));
                 saveHandler(null, netbiosName);
                 return;
             }
@@ -404,7 +404,7 @@ namespace PelriRia.Reports.Agents.NetworkResources
             catch (ManagementException e)
             {
                 object[] args = { netbiosName, e.Message };
-                LogFile.Log(LogLevels.logError, "Cannot get information about StartupCommands on {0} ({1})", args);
+                LogFile.Log(LogLevels.LogError, "Cannot get information about StartupCommands on {0} ({1})", args);
                 // Unlike the slot collector, a query failure here also reports the host as done; a
                 // COM failure below does not.
                 saveHandler(null, netbiosName);
@@ -413,7 +413,7 @@ namespace PelriRia.Reports.Agents.NetworkResources
             {
                 object[] args = { netbiosName, e.Message };
 
-                LogFile.Log(LogLevels.logError, "Cannot get information about StartupCommands on {0} ({1})", args);
+                LogFile.Log(LogLevels.LogError, "Cannot get information about StartupCommands on {0} ({1})", args);
 
             }
         }
@@ -537,7 +537,7 @@ namespace PelriRia.Reports.Agents.NetworkResources
                             args = new object[2];
                             args[0] = objVal.ToString();
                             args[1] = ex.Message;
-                            LogFile.Log(LogLevels.logError, "Cannot get 'ManagedBy' information for domain {0}: {1}", args);
+                            LogFile.Log(LogLevels.LogError, "Cannot get 'ManagedBy' information for domain {0}: {1}", args);
                         }
                     }
                 }
@@ -592,7 +592,7 @@ namespace PelriRia.Reports.Agents.NetworkResources
                             row.DomainLevel = 1;
                             args = new object[1];
                             args[0] = ex.Message;
-                            LogFile.Log(LogLevels.logError, "Cannon get forest mode: {0}", args);
+                            LogFile.Log(LogLevels.LogError, "Cannon get forest mode: {0}", args);
                         }
 
                         try
@@ -626,7 +626,7 @@ namespace PelriRia.Reports.Agents.NetworkResources
                             args = new object[2];
                             args[0] = objVal.ToString();
                             args[1] = ex.Message;
-                            LogFile.Log(LogLevels.logError, "Cannon get domain mode for domain {0}: {1}", args);
+                            LogFile.Log(LogLevels.LogError, "Cannon get domain mode for domain {0}: {1}", args);
                         }
                     }
                 }
@@ -637,7 +637,7 @@ namespace PelriRia.Reports.Agents.NetworkResources
             {
                 args = new object[1];
                 args[0] = e.Message;
-                LogFile.Log(LogLevels.logError, "Error get domain entry: {0}", args);
+                LogFile.Log(LogLevels.LogError, "Error get domain entry: {0}", args);
             }
 
             try
@@ -648,7 +648,7 @@ namespace PelriRia.Reports.Agents.NetworkResources
             {
                 args = new object[1];
                 args[0] = e.Message;
-                LogFile.Log(LogLevels.logError, "Cannot save data for domain entry: {0}", args);
+                LogFile.Log(LogLevels.LogError, "Cannot save data for domain entry: {0}", args);
             }
         }
 
@@ -689,7 +689,7 @@ namespace PelriRia.Reports.Agents.NetworkResources
             // logging that no domains were found.
             if (0 == partitions.Count)
             {
-                LogFile.Log(LogLevels.logError, "No domains found");
+                LogFile.Log(LogLevels.LogError, "No domains found");
             }
 
             foreach (string prt_path in partitions)

@@ -147,19 +147,19 @@ namespace PelriRia.Reports.Agents.NetworkResources
                 }
                 catch (IOException err)
                 {
-                    LogFile.Log(LogLevels.critical, "Cannot open remote registry key HKU on {0}, {1}", _hostname, err.Message);
+                    LogFile.Log(LogLevels.LogError, "Cannot open remote registry key HKU on {0}, {1}", _hostname, err.Message);
                     saveHandler(null, _hostname);
                     return;
                 }
                 catch (UnauthorizedAccessException uaerr)
                 {
-                    LogFile.Log(LogLevels.critical, "Cannot open remote registry key HKU on {0}, unauthorized, {1}", _hostname, uaerr.Message);
+                    LogFile.Log(LogLevels.LogError, "Cannot open remote registry key HKU on {0}, unauthorized, {1}", _hostname, uaerr.Message);
                     saveHandler(null, _hostname);
                     return;
                 }
                 catch (Exception ex)
                 {
-                    LogFile.Log(LogLevels.critical, "Cannot open remote registry key HKU on {0}, {1}", _hostname, ex.Message);
+                    LogFile.Log(LogLevels.LogError, "Cannot open remote registry key HKU on {0}, {1}", _hostname, ex.Message);
                     saveHandler(null, _hostname);
                     return;
                 }
@@ -251,21 +251,21 @@ namespace PelriRia.Reports.Agents.NetworkResources
                         }
                         catch (IOException err)
                         {
-                            LogFile.Log(LogLevels.critical, @"Cannot open remote registry key \\{0}\HKU\{1}, {2}", _hostname, _subkeyName, err.Message);
+                            LogFile.Log(LogLevels.LogError, @"Cannot open remote registry key \\{0}\HKU\{1}, {2}", _hostname, _subkeyName, err.Message);
                             if (saveHandler(null, _hostname))
                                 break;
                             continue;
                         }
                         catch (UnauthorizedAccessException uaerr)
                         {
-                            LogFile.Log(LogLevels.critical, @"Cannot open remote registry key \\{0}\HKU\{1}, {2}", _hostname, _subkeyName, uaerr.Message);
+                            LogFile.Log(LogLevels.LogError, @"Cannot open remote registry key \\{0}\HKU\{1}, {2}", _hostname, _subkeyName, uaerr.Message);
                             if (saveHandler(null, _hostname))
                                 break;
                             continue;
                         }
                         catch (Exception ex)
                         {
-                            LogFile.Log(LogLevels.critical, @"Cannot open remote registry key \\{0}\HKU\{1}, {2}", _hostname, _subkeyName, ex.Message);
+                            LogFile.Log(LogLevels.LogError, @"Cannot open remote registry key \\{0}\HKU\{1}, {2}", _hostname, _subkeyName, ex.Message);
                             if (saveHandler(null, _hostname))
                                 break;
                             continue;

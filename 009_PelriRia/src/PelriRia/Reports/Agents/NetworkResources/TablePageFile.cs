@@ -98,7 +98,7 @@ namespace PelriRia.Reports.Agents.NetworkResources
             }
             catch (System.Exception eError)
             {
-                LogFile.Log(LogLevels.logError, string.Format(@"Error: cannot connect to WMI on {0}. {1}", hostName, eError.Message));
+                LogFile.Log(LogLevels.LogError, string.Format(@"Error: cannot connect to WMI on {0}. {1}", hostName, eError.Message));
                 // A null row marks the host as failed when WMI cannot be reached.
                 saveHandler(null, hostName);
                 return;
@@ -176,14 +176,14 @@ namespace PelriRia.Reports.Agents.NetworkResources
             }
             catch (System.Management.ManagementException eError)
             {
-                LogFile.Log(LogLevels.logError, "Cannot get information about page file on {0} ({1})", hostName, eError.Message);
+                LogFile.Log(LogLevels.LogError, "Cannot get information about page file on {0} ({1})", hostName, eError.Message);
                 // A ManagementException marks the host as failed, whereas a COMException below is
                 // logged only.
                 saveHandler(null, hostName);
             }
             catch (System.Runtime.InteropServices.COMException eError)
             {
-                LogFile.Log(LogLevels.logError, "Cannot get information about page file on {0} ({1})", hostName, eError.Message);
+                LogFile.Log(LogLevels.LogError, "Cannot get information about page file on {0} ({1})", hostName, eError.Message);
             }
         }
 

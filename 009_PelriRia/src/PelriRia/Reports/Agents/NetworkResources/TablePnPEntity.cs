@@ -151,7 +151,7 @@ namespace PelriRia.Reports.Agents.NetworkResources
             }
             catch (Exception ex)
             {
-                LogFile.Log(LogLevels.logERROR, String.Format("Error: cannot connect to WMI on {0}. {1}", hostname, ex.Message));
+                LogFile.Log(LogLevels.LogError, String.Format("Error: cannot connect to WMI on {0}. {1}", hostname, ex.Message));
                 // When the WMI connection fails, the host is still reported to the save callback
                 // with a null row. This lets the collector account for the host without writing
                 // data.
@@ -242,14 +242,14 @@ namespace PelriRia.Reports.Agents.NetworkResources
                 object[] logMessageArgs = new object[2];
                 logMessageArgs[0] = hostname;
                 logMessageArgs[1] = e.Message;
-                LogFile.Log(LogLevels.logERROR, "Cannot get information about PnPEntity installed on {0} ({1})", logMessageArgs);
+                LogFile.Log(LogLevels.LogError, "Cannot get information about PnPEntity installed on {0} ({1})", logMessageArgs);
             }
             catch (System.Runtime.InteropServices.COMException e)
             {
                 object[] logMessageArgs = new object[2];
                 logMessageArgs[0] = hostname;
                 logMessageArgs[1] = e.Message;
-                LogFile.Log(LogLevels.logERROR, "Cannot get information about PnPEntity installed on {0} ({1})", logMessageArgs);
+                LogFile.Log(LogLevels.LogError, "Cannot get information about PnPEntity installed on {0} ({1})", logMessageArgs);
             }
         }
     }

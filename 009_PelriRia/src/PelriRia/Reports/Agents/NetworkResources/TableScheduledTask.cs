@@ -120,17 +120,17 @@ namespace PelriRia.Reports.Agents.NetworkResources
 			}
 			catch (COMException e)
 			{
-				LogFile.Log(LogLevels.logERROR, "Cannot connect to Task Scheduler on {0}, {1}", new string[] { HostName, e.Message });
+				LogFile.Log(LogLevels.LogError, "Cannot connect to Task Scheduler on {0}, {1}", new string[] { HostName, e.Message });
 				return;
 			}
 			catch (UnauthorizedAccessException e)
 			{
-				LogFile.Log(LogLevels.logERROR, "Cannot connect to Task Scheduler on {0}, {1}", new string[] { HostName, e.Message });
+				LogFile.Log(LogLevels.LogError, "Cannot connect to Task Scheduler on {0}, {1}", new string[] { HostName, e.Message });
 				return;
 			}
 			catch (FileNotFoundException e)
 			{
-				LogFile.Log(LogLevels.logERROR, "Cannot connect to Task Scheduler on {0}, {1}", new string[] { HostName, e.Message });
+				LogFile.Log(LogLevels.LogError, "Cannot connect to Task Scheduler on {0}, {1}", new string[] { HostName, e.Message });
 				return;
 			}
 
@@ -325,17 +325,17 @@ namespace PelriRia.Reports.Agents.NetworkResources
 				{
 					// Only this exception skips the single task; other failures reach the
 					// folder-level handlers and end the folder's task loop.
-					LogFile.Log(LogLevels.logERROR, "Error retrieving task from '{0}', task '{1}\\{2}', unauthorized access exception, {3}", new string[] { param.HostName, folder.Path, taskName, e.Message });
+					LogFile.Log(LogLevels.LogError, "Error retrieving task from '{0}', task '{1}\\{2}', unauthorized access exception, {3}", new string[] { param.HostName, folder.Path, taskName, e.Message });
 				}
 			}
 			}
 			catch (UnauthorizedAccessException e)
 			{
-				LogFile.Log(LogLevels.logERROR, "Error retrieving tasks from '{0}', folder '{1}', unauthorized access exception, {2}", new string[] { param.HostName, folder.Path, e.Message });
+				LogFile.Log(LogLevels.LogError, "Error retrieving tasks from '{0}', folder '{1}', unauthorized access exception, {2}", new string[] { param.HostName, folder.Path, e.Message });
 			}
 			catch (COMException e)
 			{
-				LogFile.Log(LogLevels.logERROR, "Error retrieving tasks from '{0}', folder '{1}', {2}", new string[] { param.HostName, folder.Path, e.Message });
+				LogFile.Log(LogLevels.LogError, "Error retrieving tasks from '{0}', folder '{1}', {2}", new string[] { param.HostName, folder.Path, e.Message });
 			}
 
 			// Subfolders are read only when the scheduler version is above 1.1.
@@ -350,7 +350,7 @@ namespace PelriRia.Reports.Agents.NetworkResources
 			}
 			catch (COMException e)
 			{
-				LogFile.Log(LogLevels.logERROR, "Error retrieving subfolders, hostname '{0}', folder '{1}', {2}", new string[] { param.HostName, folder.Path, e.Message });
+				LogFile.Log(LogLevels.LogError, "Error retrieving subfolders, hostname '{0}', folder '{1}', {2}", new string[] { param.HostName, folder.Path, e.Message });
 			}
 			}
 

@@ -114,7 +114,7 @@ namespace PelriRia.Reports.Agents.NetworkResources
             }
             catch (ManagementException ex)
             {
-                LogFile.Log(LogLevels.logERROR, string.Format("Error: cannot connect to WMI on {0}. {1} {2}", hostName, ex.Message, ex.ErrorInformation));
+                LogFile.Log(LogLevels.LogError, string.Format("Error: cannot connect to WMI on {0}. {1} {2}", hostName, ex.Message, ex.ErrorInformation));
                 // A failed connection still reports the host as done with a null row so progress
                 // and thread accounting stay consistent.
                 saveHandler(null, hostName);
@@ -122,7 +122,7 @@ namespace PelriRia.Reports.Agents.NetworkResources
             }
             catch (Exception ex)
             {
-                LogFile.Log(LogLevels.logERROR, string.Format("Error: cannot connect to WMI on {0}. {1}", hostName, ex.Message));
+                LogFile.Log(LogLevels.LogError, string.Format("Error: cannot connect to WMI on {0}. {1}", hostName, ex.Message));
                 saveHandler(null, hostName);
                 return;
             }
@@ -184,11 +184,11 @@ namespace PelriRia.Reports.Agents.NetworkResources
             {
                 // A failure here is logged and the host continues with the other product kinds;
                 // rows already added before the error stay in the XML.
-                LogFile.Log(LogLevels.logERROR, "Cannot get information about installed antivirus on {0} ({1})", hostName, ex.Message);
+                LogFile.Log(LogLevels.LogError, "Cannot get information about installed antivirus on {0} ({1})", hostName, ex.Message);
             }
             catch (COMException ex)
             {
-                LogFile.Log(LogLevels.logERROR, "Cannot get information about installed antivirus on {0} ({1})", hostName, ex.Message);
+                LogFile.Log(LogLevels.LogError, "Cannot get information about installed antivirus on {0} ({1})", hostName, ex.Message);
             }
 
 
@@ -238,11 +238,11 @@ namespace PelriRia.Reports.Agents.NetworkResources
             }
             catch (ManagementException ex)
             {
-                LogFile.Log(LogLevels.logERROR, "Cannot get information about installed firewall on {0} ({1})", hostName, ex.Message);
+                LogFile.Log(LogLevels.LogError, "Cannot get information about installed firewall on {0} ({1})", hostName, ex.Message);
             }
             catch (COMException ex)
             {
-                LogFile.Log(LogLevels.logERROR, "Cannot get information about installed firewall on {0} ({1})", hostName, ex.Message);
+                LogFile.Log(LogLevels.LogError, "Cannot get information about installed firewall on {0} ({1})", hostName, ex.Message);
             }
 
             // InstalledAntiSpyware - optional
@@ -298,11 +298,11 @@ namespace PelriRia.Reports.Agents.NetworkResources
             }
             catch (ManagementException ex)
             {
-                LogFile.Log(LogLevels.logERROR, "Cannot get information about installed antispyware on {0} ({1})", hostName, ex.Message);
+                LogFile.Log(LogLevels.LogError, "Cannot get information about installed antispyware on {0} ({1})", hostName, ex.Message);
             }
             catch (COMException ex)
             {
-                LogFile.Log(LogLevels.logERROR, "Cannot get information about installed antispyware on {0} ({1})", hostName, ex.Message);
+                LogFile.Log(LogLevels.LogError, "Cannot get information about installed antispyware on {0} ({1})", hostName, ex.Message);
             }
 
             // Creating a row touches the shared table's schema state, so it is serialized across

@@ -136,7 +136,7 @@ namespace PelriRia.Reports.Agents.NetworkResources
                 }
                 catch(Exception exc)
                 {
-                    LogFile.Log(LogLevels.logERROR, String.Format("Error: cannot connect to WMI on {0}. {1}", new object[] { strHostName, exc.Message }));
+                    LogFile.Log(LogLevels.LogError, String.Format("Error: cannot connect to WMI on {0}. {1}", new object[] { strHostName, exc.Message }));
                     // A null row tells the collector this host failed while still counting it.
                     saveHandler(null, strHostName);
                     return;
@@ -195,11 +195,11 @@ namespace PelriRia.Reports.Agents.NetworkResources
                 {
                     // WMI and COM query errors are logged and end only this host; other exceptions
                     // reach the collector.
-                    LogFile.Log(LogLevels.logERROR, "Cannot get information about ServerFeature installed on {0} ({1})", new object[] { strHostName, exc.Message });
+                    LogFile.Log(LogLevels.LogError, "Cannot get information about ServerFeature installed on {0} ({1})", new object[] { strHostName, exc.Message });
                 }
                 catch (System.Runtime.InteropServices.COMException exc)
                 {
-                    LogFile.Log(LogLevels.logERROR, "Cannot get information about ServerFeature installed on {0} ({1})", new object[] { strHostName, exc.Message });
+                    LogFile.Log(LogLevels.LogError, "Cannot get information about ServerFeature installed on {0} ({1})", new object[] { strHostName, exc.Message });
                 }
             }
             catch

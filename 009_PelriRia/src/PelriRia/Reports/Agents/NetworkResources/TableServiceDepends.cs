@@ -117,7 +117,7 @@ namespace PelriRia.Reports.Agents.NetworkResources
                 }
                 catch (System.IO.IOException ex)
                 {
-                    LogFile.Log(LogLevels.logVerbose, ex.Message);
+                    LogFile.Log(LogLevels.LogFull, ex.Message);
                     // Any failure to open the registry reports the host with no data, so it still
                     // counts toward progress.
                     saveHandler(null, HostName);
@@ -125,13 +125,13 @@ namespace PelriRia.Reports.Agents.NetworkResources
                 }
                 catch (System.UnauthorizedAccessException ex)
                 {
-                    LogFile.Log(LogLevels.logVerbose, ex.Message);
+                    LogFile.Log(LogLevels.LogFull, ex.Message);
                     saveHandler(null, HostName);
                     return;
                 }
                 catch (Exception ex)
                 {
-                    LogFile.Log(LogLevels.logVerbose, ex.Message);
+                    LogFile.Log(LogLevels.LogFull, ex.Message);
                     saveHandler(null, HostName);
                     return;
                 }
@@ -176,14 +176,14 @@ namespace PelriRia.Reports.Agents.NetworkResources
                         }
                         catch (System.Security.SecurityException ex)
                         {
-                            LogFile.Log(LogLevels.logVerbose, ex.Message);
+                            LogFile.Log(LogLevels.LogFull, ex.Message);
                             // A failure to open one service key stops all remaining services on
                             // this host, since it is taken as a host-wide access problem.
                             break;
                         }
                         catch (Exception ex)
                         {
-                            LogFile.Log(LogLevels.logVerbose, ex.Message);
+                            LogFile.Log(LogLevels.LogFull, ex.Message);
                             break;
                         }
 

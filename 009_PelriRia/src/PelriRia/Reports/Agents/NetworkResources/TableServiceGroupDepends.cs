@@ -106,19 +106,19 @@ namespace PelriRia.Reports.Agents.NetworkResources
                 }
                 catch (System.IO.IOException eError)
                 {
-                    LogFile.Log(LogLevels.logError, eError.Message);
+                    LogFile.Log(LogLevels.LogError, eError.Message);
                     saveHandler(null, hostName);
                     return;
                 }
                 catch (System.UnauthorizedAccessException eError)
                 {
-                    LogFile.Log(LogLevels.logError, eError.Message);
+                    LogFile.Log(LogLevels.LogError, eError.Message);
                     saveHandler(null, hostName);
                     return;
                 }
                 catch (Exception eError)
                 {
-                    LogFile.Log(LogLevels.logError, "{0} [1]", eError.Message);
+                    LogFile.Log(LogLevels.LogError, "{0} [1]", eError.Message);
                     saveHandler(null, hostName);
                     return;
                 }
@@ -152,14 +152,14 @@ namespace PelriRia.Reports.Agents.NetworkResources
                             }
                             catch (System.Security.SecurityException eError)
                             {
-                                LogFile.Log(LogLevels.logError, eError.Message);
+                                LogFile.Log(LogLevels.LogError, eError.Message);
                                 // A subkey that cannot be opened ends the scan of the remaining
                                 // services of this host, not just this one.
                                 break;
                             }
                             catch (Exception eError)
                             {
-                                LogFile.Log(LogLevels.logError, "{0} [2]", eError.Message);
+                                LogFile.Log(LogLevels.LogError, "{0} [2]", eError.Message);
                                 break;
                             }
 

@@ -470,7 +470,7 @@ internal class  TableNetworkProtocol: Table
         catch(Exception _ex) 
         {
             ex = _ex;
-            LogFile.Log(LogLevels.logERROR, String.Format("Error: cannot connect to WMI on {0}. {1}", strComputerName, ex.Message));
+            LogFile.Log(LogLevels.LogError, String.Format("Error: cannot connect to WMI on {0}. {1}", strComputerName, ex.Message));
             
             // Signals the host as done even when WMI cannot be reached, so the collector is not
             // left waiting for it.
@@ -514,7 +514,7 @@ internal class  TableNetworkProtocol: Table
         catch (System.Management.ManagementException ex_wbem) 
         {
             System.Diagnostics.Debug.WriteLine(ex_wbem.Message);
-            LogFile.Log(LogLevels.logERROR, "Cannot get information about pointing devices installed on {0} ({1})", strComputerName, ex_wbem.Message);
+            LogFile.Log(LogLevels.LogError, "Cannot get information about pointing devices installed on {0} ({1})", strComputerName, ex_wbem.Message);
             
             // This null save is followed by another one after the catch, so a WMI failure sends
             // the end marker twice.
@@ -523,7 +523,7 @@ internal class  TableNetworkProtocol: Table
         catch (System.Runtime.InteropServices.COMException ex_com)
         {
             System.Diagnostics.Debug.WriteLine(ex_com.Message);
-            LogFile.Log(LogLevels.logERROR, "Cannot get information about pointing devices installed on {0} ({1})", strComputerName, ex_com.Message);
+            LogFile.Log(LogLevels.LogError, "Cannot get information about pointing devices installed on {0} ({1})", strComputerName, ex_com.Message);
         }
 
         // The end-of-host marker that is sent on every path that reaches this point.
@@ -848,7 +848,7 @@ internal class  TableShareDfsLink: Table
                 catch (Exception _ex)
                 {
                     ex = _ex;
-                    LogFile.Log(LogLevels.logERROR, String.Format("Error: cannot connect to WMI on {0}. {1}", strComputerName, ex.Message));
+                    LogFile.Log(LogLevels.LogError, String.Format("Error: cannot connect to WMI on {0}. {1}", strComputerName, ex.Message));
                     // Returns straight away and skips the final end-of-host save.
                     return;
                 }

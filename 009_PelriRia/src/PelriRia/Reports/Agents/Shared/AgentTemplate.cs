@@ -414,7 +414,7 @@ namespace PelriRia.Reports.Agents.Shared
 		public bool IsValidLicenseNumber(int n)
 		{
 			bool valid;
-			if (this.currentLicensingInfo.Mode != LicenseMode.Valid)
+			if (this.currentLicensingInfo.Mode != LicenseMode.EnterpriseLicense)
 			{
 				Debug.Write(string.Concat(string.Concat("[PelriRia Reports] Error: invalid licensing mode (", this.currentLicensingInfo.Mode.ToString()), ")"));
 				valid = false;
@@ -512,12 +512,12 @@ namespace PelriRia.Reports.Agents.Shared
 					string enumKind = enumsResource.GetString(entry.Key);
 					if (enumKind != null)
 					{
-						entry.Value.Flags = entry.Value.Flags | DesignerFlags.IsEnum;
-						entry.Value.Flags = entry.Value.Flags & ~DesignerFlags.IsFlag;
+						entry.Value.Flags = entry.Value.Flags | DesignerFlags.Enumerable;
+						entry.Value.Flags = entry.Value.Flags & ~DesignerFlags.Flags;
 						if (string.Compare(enumKind, "Flag", StringComparison.OrdinalIgnoreCase) == 0)
 						{
-							entry.Value.Flags = entry.Value.Flags | DesignerFlags.IsFlag;
-							entry.Value.Flags = entry.Value.Flags & ~DesignerFlags.IsEnum;
+							entry.Value.Flags = entry.Value.Flags | DesignerFlags.Flags;
+							entry.Value.Flags = entry.Value.Flags & ~DesignerFlags.Enumerable;
 						}
 						entry.Value.Values = new Hashtable();
 						ResourceSet resourceSet = enumsResource.GetResourceSet(CultureInfo.CurrentUICulture, true, true);
@@ -629,12 +629,12 @@ namespace PelriRia.Reports.Agents.Shared
 			string query = sqlQuery;
 			if (Globals.SchedulerCurrentLogFilePrefix != null)
 			{
-				LogFile.Open(Globals.SchedulerCurrentLogFileFolder, Globals.SchedulerCurrentLogFilePrefix, LogLevels.logVerbose);
+				LogFile.Open(Globals.SchedulerCurrentLogFileFolder, Globals.SchedulerCurrentLogFilePrefix, LogLevels.LogFull);
 			}
 			else
 			{
 				FolderPath logFolder = AgentTemplate.GetConfigurationItem<FolderPath>(conf, "Log folder");
-				LogFile.Open(((BaseProperty)logFolder).ToString(), "Engine", LogLevels.logVerbose);
+				LogFile.Open(((BaseProperty)logFolder).ToString(), "Engine", LogLevels.LogFull);
 			}
 			ProgressEventArgs progressArgs = new ProgressEventArgs("");
 			progressArgs.Progress = 1;
@@ -646,7 +646,7 @@ namespace PelriRia.Reports.Agents.Shared
 			this.currentLicensingInfo = licensingInfo;
 			// Failed validation only stops collection outside design mode and only once LastCheck
 			// is more than 30 days old.
-			if (!this.ValidateLicenseInfo(this.currentLicensingInfo) && collectMode != CollectMode.DesignMode)
+			if (!this.ValidateLicenseInfo(this.currentLicensingInfo) && collectMode != CollectMode.CollectWithoutSaving)
 			{
 				DateTime now = DateTime.Now;
 				TimeSpan gracePeriod = new TimeSpan(30, 0, 0, 0);
@@ -745,7 +745,7 @@ namespace PelriRia.Reports.Agents.Shared
 			Table.ResetUpdateStates(ref this.tables, false);
 			if (passCount >= 999)
 			{
-				LogFile.Log(LogLevels.logNormal, "[Dependencies Manager] Warning: dead loop detected (1)");
+				LogFile.Log(LogLevels.LogNormal, "[Dependencies Manager] Warning: dead loop detected (1)");
 				Debug.Write("[Dependencies Manager] Warning: dead loop detected (1)");
 			}
 			passCount = 0;
@@ -787,7 +787,7 @@ namespace PelriRia.Reports.Agents.Shared
 			Table.ResetUpdateStates(ref this.tables, false);
 			if (passCount >= 999)
 			{
-				LogFile.Log(LogLevels.logNormal, "[Dependencies Manager] Warning: dead loop detected (2)");
+				LogFile.Log(LogLevels.LogNormal, "[Dependencies Manager] Warning: dead loop detected (2)");
 				Debug.Write("[Dependencies Manager] Warning: dead loop detected (2)");
 			}
 			string orderedTables = "";
@@ -806,7 +806,7 @@ namespace PelriRia.Reports.Agents.Shared
 				}
 			}
 			object[] orderedArgs = new object[] { orderedTables };
-			LogFile.Log(LogLevels.logNormal, "Ordered tables list:{0}", orderedArgs);
+			LogFile.Log(LogLevels.LogNormal, "Ordered tables list:{0}", orderedArgs);
 			UpdateNeedManager updateNeedManager = new UpdateNeedManager(connectionString);
 			updateNeedManager.Calculate(ref this.tables, collectMode);
 			CheckLicenseStr checkLicenseStr = new CheckLicenseStr(this.IsValidLicenseItem);
@@ -844,12 +844,12 @@ namespace PelriRia.Reports.Agents.Shared
 						continue;
 					}
 					object[] skipArgs = new object[] { table.name };
-					LogFile.Log(LogLevels.logNormal, "[sysmsg] Skipping data table: \"{0}\"", skipArgs);
+					LogFile.Log(LogLevels.LogNormal, "[sysmsg] Skipping data table: \"{0}\"", skipArgs);
 				}
 				else
 				{
 					object[] processArgs = new object[] { table.name };
-					LogFile.Log(LogLevels.logNormal, "[sysmsg] Processing data table: \"{0}\"", processArgs);
+					LogFile.Log(LogLevels.LogNormal, "[sysmsg] Processing data table: \"{0}\"", processArgs);
 					databaseProgress.SetTable(table.name);
 					int waitCount = 0;
 					int otherCollectors = databaseProgress.Report(0, string.Concat(Agents.Properties.Resources.StrProgressInitializing, " ", table.name));
@@ -873,13 +873,13 @@ namespace PelriRia.Reports.Agents.Shared
 						otherCollectors = databaseProgress.Report(0, string.Concat(Agents.Properties.Resources.StrProgressInitializing, " ", table.name));
 						if (waitCount > 66)
 						{
-							LogFile.Log(LogLevels.logNormal, "Simulatenous collection dead loop deteced!");
+							LogFile.Log(LogLevels.LogNormal, "Simulatenous collection dead loop deteced!");
 							break;
 						}
 					}
 					if (progressArgs.Cancel)
 					{
-						LogFile.Log(LogLevels.logNormal, "Canceled");
+						LogFile.Log(LogLevels.LogNormal, "Canceled");
 						break;
 					}
 					else
@@ -903,10 +903,10 @@ namespace PelriRia.Reports.Agents.Shared
 						// Each table logs to its own file named after the table; the engine or
 						// scheduler log is reopened after collection.
 						LogFile.Close();
-						LogLevels logLevel = LogLevels.logVerbose;
+						LogLevels logLevel = LogLevels.LogFull;
 						FolderPath folderPath = AgentTemplate.GetConfigurationItem<FolderPath>(conf, "Log folder");
 						LogFile.Open(((BaseProperty)folderPath).ToString(), table.name, logLevel);
-						LogFile.Log(LogLevels.logVerbose, null);
+						LogFile.Log(LogLevels.LogFull, null);
 						string version = null;
 						Assembly executingAssembly = Assembly.GetExecutingAssembly();
 						version = executingAssembly.GetName().Version.ToString();
@@ -916,7 +916,7 @@ namespace PelriRia.Reports.Agents.Shared
 							version = customAttributes[0].Version;
 						}
 						object[] versionArgs = new object[] { version };
-						LogFile.Log(LogLevels.logVerbose, "Data collection started [version {0}]", versionArgs);
+						LogFile.Log(LogLevels.LogFull, "Data collection started [version {0}]", versionArgs);
 						int rowCount = 0;
 						DateTime startTime = DateTime.UtcNow;
 						try
@@ -926,12 +926,12 @@ namespace PelriRia.Reports.Agents.Shared
 						catch (ComponentNotFoundAgentException componentNotFoundException)
 						{
 							object[] messageArgs = new object[] { componentNotFoundException.Message };
-							LogFile.Log(LogLevels.logNormal, "[sysmsg] Collect data failed: {0}", messageArgs);
+							LogFile.Log(LogLevels.LogNormal, "[sysmsg] Collect data failed: {0}", messageArgs);
 						}
 						catch (Exception exception)
 						{
 							object[] errorArgs = new object[] { exception.GetType().FullName, exception.Message, exception.StackTrace };
-							LogFile.Log(LogLevels.logNormal, "[sysmsg] Collect data failed: {0}, {1}, Stack: {2}", errorArgs);
+							LogFile.Log(LogLevels.LogNormal, "[sysmsg] Collect data failed: {0}, {1}, Stack: {2}", errorArgs);
 							errorCount++;
 							// Component-not-found failures are logged without counting. Other
 							// failures are counted, and the sixth one is rethrown, which leaves
@@ -942,26 +942,26 @@ namespace PelriRia.Reports.Agents.Shared
 							}
 						}
 						object[] rowsArgs = new object[] { rowCount, table.name, (int)(DateTime.UtcNow - startTime).TotalSeconds };
-						LogFile.Log(LogLevels.logNormal, "{0} rows collected in {1} [{2} s.]", rowsArgs);
+						LogFile.Log(LogLevels.LogNormal, "{0} rows collected in {1} [{2} s.]", rowsArgs);
 						LogFile.Close();
 						if (Globals.SchedulerCurrentLogFilePrefix != null)
 						{
-							LogFile.Open(Globals.SchedulerCurrentLogFileFolder, Globals.SchedulerCurrentLogFilePrefix, LogLevels.logVerbose);
+							LogFile.Open(Globals.SchedulerCurrentLogFileFolder, Globals.SchedulerCurrentLogFilePrefix, LogLevels.LogFull);
 						}
 						else
 						{
 							FolderPath engineLogFolder = AgentTemplate.GetConfigurationItem<FolderPath>(conf, "Log folder");
-							LogFile.Open(((BaseProperty)engineLogFolder).ToString(), "Engine", LogLevels.logVerbose);
+							LogFile.Open(((BaseProperty)engineLogFolder).ToString(), "Engine", LogLevels.LogFull);
 						}
 						table.progressEvent -= tableProgressHandler;
 						progressArgs.Progress = collectProgressRange * weightDone / weightOfSteps;
 						progressArgs.Description = string.Format("{0} rows collected in {1}", rowCount, table.name);
 						this.raise_Progress(this, progressArgs);
 						object[] finishedArgs = new object[] { rowCount };
-						LogFile.Log(LogLevels.logNormal, "[sysmsg] Finished ({0} rows collected)", finishedArgs);
+						LogFile.Log(LogLevels.LogNormal, "[sysmsg] Finished ({0} rows collected)", finishedArgs);
 						if (progressArgs.Cancel)
 						{
-							LogFile.Log(LogLevels.logNormal, "Canceled");
+							LogFile.Log(LogLevels.LogNormal, "Canceled");
 							break;
 						}
 					}

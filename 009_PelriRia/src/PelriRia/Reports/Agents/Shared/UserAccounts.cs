@@ -387,7 +387,7 @@ namespace PelriRia.Reports.Agents.NetworkResources
 			}
 			catch (System.Exception exception)
 			{
-				LogFile.Log(LogLevels.logERROR, "Error in UserAccounts::TranslateUsernameToSid: {0}. Domain: {1}, account {2}", exception.Message, DomainName, Username);
+				LogFile.Log(LogLevels.LogError, "Error in UserAccounts::TranslateUsernameToSid: {0}. Domain: {1}, account {2}", exception.Message, DomainName, Username);
 				return null;
 			}
 		}
@@ -402,7 +402,7 @@ namespace PelriRia.Reports.Agents.NetworkResources
 			}
 			catch (System.Exception exception)
 			{
-				LogFile.Log(LogLevels.logERROR, "Error in UserAccounts::TranslateUsernameToSid({1}): {0}", exception.Message, Username);
+				LogFile.Log(LogLevels.LogError, "Error in UserAccounts::TranslateUsernameToSid({1}): {0}", exception.Message, Username);
 				return null;
 			}
 		}
