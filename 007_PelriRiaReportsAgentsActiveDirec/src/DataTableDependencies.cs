@@ -3,7 +3,7 @@ using System.Collections.Generic;
 using System.Data;
 using Microsoft.Win32;
 using PelriRia.Reports.Agents.Shared;
-using PelriRia.Reports.Agents.ActiveDirectory.AllTables;
+using static PelriRia.Reports.Agents.ActiveDirectory.AllTables;
 
 namespace PelriRia.Reports.Agents.ActiveDirectory
 {

@@ -4,7 +4,7 @@ using System.Collections.Generic;
 using System.DirectoryServices;
 using System.Globalization;
 using System.Text;
-using PelriRia.Reports.Agents.ActiveDirectory.AllTables;
+using static PelriRia.Reports.Agents.ActiveDirectory.AllTables;
 using PelriRia.Reports.Agents.Shared;
 
 namespace PelriRia.Reports.Agents.ActiveDirectory

@@ -1,0 +1,200 @@
+#pragma warning disable 1591
+
+namespace PelriRia.Reports.Agents.ActiveDirectory {
+    
+    
+    public partial class AllTables {
+        
+        /// <summary>
+        ///Represents the strongly named DataTable class.
+        ///</summary>
+        [global::System.Serializable()]
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        public partial class ActiveDirectoryContactsProxyAddressesDataTable : global::System.Data.DataTable, global::System.Collections.IEnumerable {
+            private global::System.Data.DataColumn columnID;
+            
+            private global::System.Data.DataColumn columnDateStamp;
+            
+            private global::System.Data.DataColumn columnContactID;
+            
+            private global::System.Data.DataColumn columnProxyAddress;
+            
+            public event ActiveDirectoryContactsProxyAddressesRowChangeEventHandler ActiveDirectoryContactsProxyAddressesRowChanging;
+            
+            public event ActiveDirectoryContactsProxyAddressesRowChangeEventHandler ActiveDirectoryContactsProxyAddressesRowChanged;
+            
+            public event ActiveDirectoryContactsProxyAddressesRowChangeEventHandler ActiveDirectoryContactsProxyAddressesRowDeleting;
+            
+            public event ActiveDirectoryContactsProxyAddressesRowChangeEventHandler ActiveDirectoryContactsProxyAddressesRowDeleted;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public ActiveDirectoryContactsProxyAddressesDataTable() {
+                this.TableName = "ActiveDirectoryContactsProxyAddresses";
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal ActiveDirectoryContactsProxyAddressesDataTable(global::System.Data.DataTable table) {
+                this.TableName = table.TableName;
+                if ((table.CaseSensitive != table.DataSet.CaseSensitive)) {
+                    this.CaseSensitive = table.CaseSensitive;
+                }
+                if ((table.Locale.ToString() != table.DataSet.Locale.ToString())) {
+                    this.Locale = table.Locale;
+                }
+                if ((table.Namespace != table.DataSet.Namespace)) {
+                    this.Namespace = table.Namespace;
+                }
+                this.Prefix = table.Prefix;
+                this.MinimumCapacity = table.MinimumCapacity;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn IDColumn {
+                get {
+                    return this.columnID;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn DateStampColumn {
+                get {
+                    return this.columnDateStamp;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ContactIDColumn {
+                get {
+                    return this.columnContactID;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ProxyAddressColumn {
+                get {
+                    return this.columnProxyAddress;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void AddActiveDirectoryContactsProxyAddressesRow(ActiveDirectoryContactsProxyAddressesRow row) {
+                this.Rows.Add(row);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public virtual global::System.Collections.IEnumerator GetEnumerator() {
+                return this.Rows.GetEnumerator();
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal void InitVars() {
+                this.columnID = base.Columns["ID"];
+                this.columnDateStamp = base.Columns["DateStamp"];
+                this.columnContactID = base.Columns["ContactID"];
+                this.columnProxyAddress = base.Columns["ProxyAddress"];
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            private void InitClass() {
+                this.columnID = new global::System.Data.DataColumn("ID", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnID);
+                this.columnDateStamp = new global::System.Data.DataColumn("DateStamp", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnDateStamp);
+                this.columnContactID = new global::System.Data.DataColumn("ContactID", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnContactID);
+                this.columnProxyAddress = new global::System.Data.DataColumn("ProxyAddress", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnProxyAddress);
+                this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
+                                this.columnID}, true));
+                this.columnID.AutoIncrement = true;
+                this.columnID.AllowDBNull = false;
+                this.columnID.ReadOnly = true;
+                this.columnID.Unique = true;
+                this.columnDateStamp.AllowDBNull = false;
+                this.columnContactID.AllowDBNull = false;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public ActiveDirectoryContactsProxyAddressesRow NewActiveDirectoryContactsProxyAddressesRow() {
+                return ((ActiveDirectoryContactsProxyAddressesRow)(this.NewRow()));
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
+                return new ActiveDirectoryContactsProxyAddressesRow(builder);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Type GetRowType() {
+                return typeof(ActiveDirectoryContactsProxyAddressesRow);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowChanged(e);
+                if ((this.ActiveDirectoryContactsProxyAddressesRowChanged != null)) {
+                    this.ActiveDirectoryContactsProxyAddressesRowChanged(this, new ActiveDirectoryContactsProxyAddressesRowChangeEvent(((ActiveDirectoryContactsProxyAddressesRow)(e.Row)), e.Action));
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowChanging(e);
+                if ((this.ActiveDirectoryContactsProxyAddressesRowChanging != null)) {
+                    this.ActiveDirectoryContactsProxyAddressesRowChanging(this, new ActiveDirectoryContactsProxyAddressesRowChangeEvent(((ActiveDirectoryContactsProxyAddressesRow)(e.Row)), e.Action));
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowDeleted(e);
+                if ((this.ActiveDirectoryContactsProxyAddressesRowDeleted != null)) {
+                    this.ActiveDirectoryContactsProxyAddressesRowDeleted(this, new ActiveDirectoryContactsProxyAddressesRowChangeEvent(((ActiveDirectoryContactsProxyAddressesRow)(e.Row)), e.Action));
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowDeleting(e);
+                if ((this.ActiveDirectoryContactsProxyAddressesRowDeleting != null)) {
+                    this.ActiveDirectoryContactsProxyAddressesRowDeleting(this, new ActiveDirectoryContactsProxyAddressesRowChangeEvent(((ActiveDirectoryContactsProxyAddressesRow)(e.Row)), e.Action));
+                }
+            }
+        }
+        
+        /// <summary>
+        ///Row event argument class
+        ///</summary>
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        public class ActiveDirectoryContactsProxyAddressesRowChangeEvent : global::System.EventArgs {
+            private ActiveDirectoryContactsProxyAddressesRow eventRow;
+            
+            private global::System.Data.DataRowAction eventAction;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public ActiveDirectoryContactsProxyAddressesRowChangeEvent(ActiveDirectoryContactsProxyAddressesRow row, global::System.Data.DataRowAction action) {
+                this.eventRow = row;
+                this.eventAction = action;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public ActiveDirectoryContactsProxyAddressesRow Row {
+                get {
+                    return this.eventRow;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataRowAction Action {
+                get {
+                    return this.eventAction;
+                }
+            }
+        }
+    }
+}
+
+#pragma warning restore 1591

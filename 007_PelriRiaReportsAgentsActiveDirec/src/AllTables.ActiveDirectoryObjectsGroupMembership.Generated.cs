@@ -1,0 +1,201 @@
+#pragma warning disable 1591
+
+namespace PelriRia.Reports.Agents.ActiveDirectory {
+    
+    
+    public partial class AllTables {
+        
+        /// <summary>
+        ///Represents the strongly named DataTable class.
+        ///</summary>
+        [global::System.Serializable()]
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        public partial class ActiveDirectoryObjectsGroupMembershipDataTable : global::System.Data.DataTable, global::System.Collections.IEnumerable {
+            private global::System.Data.DataColumn columnID;
+            
+            private global::System.Data.DataColumn columnDateStamp;
+            
+            private global::System.Data.DataColumn columnGroupID;
+            
+            private global::System.Data.DataColumn columnMemberObjectID;
+            
+            public event ActiveDirectoryObjectsGroupMembershipRowChangeEventHandler ActiveDirectoryObjectsGroupMembershipRowChanging;
+            
+            public event ActiveDirectoryObjectsGroupMembershipRowChangeEventHandler ActiveDirectoryObjectsGroupMembershipRowChanged;
+            
+            public event ActiveDirectoryObjectsGroupMembershipRowChangeEventHandler ActiveDirectoryObjectsGroupMembershipRowDeleting;
+            
+            public event ActiveDirectoryObjectsGroupMembershipRowChangeEventHandler ActiveDirectoryObjectsGroupMembershipRowDeleted;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public ActiveDirectoryObjectsGroupMembershipDataTable() {
+                this.TableName = "ActiveDirectoryObjectsGroupMembership";
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal ActiveDirectoryObjectsGroupMembershipDataTable(global::System.Data.DataTable table) {
+                this.TableName = table.TableName;
+                if ((table.CaseSensitive != table.DataSet.CaseSensitive)) {
+                    this.CaseSensitive = table.CaseSensitive;
+                }
+                if ((table.Locale.ToString() != table.DataSet.Locale.ToString())) {
+                    this.Locale = table.Locale;
+                }
+                if ((table.Namespace != table.DataSet.Namespace)) {
+                    this.Namespace = table.Namespace;
+                }
+                this.Prefix = table.Prefix;
+                this.MinimumCapacity = table.MinimumCapacity;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn IDColumn {
+                get {
+                    return this.columnID;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn DateStampColumn {
+                get {
+                    return this.columnDateStamp;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn GroupIDColumn {
+                get {
+                    return this.columnGroupID;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn MemberObjectIDColumn {
+                get {
+                    return this.columnMemberObjectID;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void AddActiveDirectoryObjectsGroupMembershipRow(ActiveDirectoryObjectsGroupMembershipRow row) {
+                this.Rows.Add(row);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public virtual global::System.Collections.IEnumerator GetEnumerator() {
+                return this.Rows.GetEnumerator();
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal void InitVars() {
+                this.columnID = base.Columns["ID"];
+                this.columnDateStamp = base.Columns["DateStamp"];
+                this.columnGroupID = base.Columns["GroupID"];
+                this.columnMemberObjectID = base.Columns["MemberObjectID"];
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            private void InitClass() {
+                this.columnID = new global::System.Data.DataColumn("ID", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnID);
+                this.columnDateStamp = new global::System.Data.DataColumn("DateStamp", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnDateStamp);
+                this.columnGroupID = new global::System.Data.DataColumn("GroupID", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnGroupID);
+                this.columnMemberObjectID = new global::System.Data.DataColumn("MemberObjectID", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnMemberObjectID);
+                this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
+                                this.columnID}, true));
+                this.columnID.AutoIncrement = true;
+                this.columnID.AllowDBNull = false;
+                this.columnID.ReadOnly = true;
+                this.columnID.Unique = true;
+                this.columnDateStamp.AllowDBNull = false;
+                this.columnGroupID.AllowDBNull = false;
+                this.columnMemberObjectID.AllowDBNull = false;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public ActiveDirectoryObjectsGroupMembershipRow NewActiveDirectoryObjectsGroupMembershipRow() {
+                return ((ActiveDirectoryObjectsGroupMembershipRow)(this.NewRow()));
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
+                return new ActiveDirectoryObjectsGroupMembershipRow(builder);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Type GetRowType() {
+                return typeof(ActiveDirectoryObjectsGroupMembershipRow);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowChanged(e);
+                if ((this.ActiveDirectoryObjectsGroupMembershipRowChanged != null)) {
+                    this.ActiveDirectoryObjectsGroupMembershipRowChanged(this, new ActiveDirectoryObjectsGroupMembershipRowChangeEvent(((ActiveDirectoryObjectsGroupMembershipRow)(e.Row)), e.Action));
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowChanging(e);
+                if ((this.ActiveDirectoryObjectsGroupMembershipRowChanging != null)) {
+                    this.ActiveDirectoryObjectsGroupMembershipRowChanging(this, new ActiveDirectoryObjectsGroupMembershipRowChangeEvent(((ActiveDirectoryObjectsGroupMembershipRow)(e.Row)), e.Action));
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowDeleted(e);
+                if ((this.ActiveDirectoryObjectsGroupMembershipRowDeleted != null)) {
+                    this.ActiveDirectoryObjectsGroupMembershipRowDeleted(this, new ActiveDirectoryObjectsGroupMembershipRowChangeEvent(((ActiveDirectoryObjectsGroupMembershipRow)(e.Row)), e.Action));
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowDeleting(e);
+                if ((this.ActiveDirectoryObjectsGroupMembershipRowDeleting != null)) {
+                    this.ActiveDirectoryObjectsGroupMembershipRowDeleting(this, new ActiveDirectoryObjectsGroupMembershipRowChangeEvent(((ActiveDirectoryObjectsGroupMembershipRow)(e.Row)), e.Action));
+                }
+            }
+        }
+        
+        /// <summary>
+        ///Row event argument class
+        ///</summary>
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        public class ActiveDirectoryObjectsGroupMembershipRowChangeEvent : global::System.EventArgs {
+            private ActiveDirectoryObjectsGroupMembershipRow eventRow;
+            
+            private global::System.Data.DataRowAction eventAction;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public ActiveDirectoryObjectsGroupMembershipRowChangeEvent(ActiveDirectoryObjectsGroupMembershipRow row, global::System.Data.DataRowAction action) {
+                this.eventRow = row;
+                this.eventAction = action;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public ActiveDirectoryObjectsGroupMembershipRow Row {
+                get {
+                    return this.eventRow;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataRowAction Action {
+                get {
+                    return this.eventAction;
+                }
+            }
+        }
+    }
+}
+
+#pragma warning restore 1591

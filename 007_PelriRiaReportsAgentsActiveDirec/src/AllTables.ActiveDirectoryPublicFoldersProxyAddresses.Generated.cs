@@ -1,0 +1,200 @@
+#pragma warning disable 1591
+
+namespace PelriRia.Reports.Agents.ActiveDirectory {
+    
+    
+    public partial class AllTables {
+        
+        /// <summary>
+        ///Represents the strongly named DataTable class.
+        ///</summary>
+        [global::System.Serializable()]
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        public partial class ActiveDirectoryPublicFoldersProxyAddressesDataTable : global::System.Data.DataTable, global::System.Collections.IEnumerable {
+            private global::System.Data.DataColumn columnID;
+            
+            private global::System.Data.DataColumn columnDateStamp;
+            
+            private global::System.Data.DataColumn columnPublicFolderID;
+            
+            private global::System.Data.DataColumn columnProxyAddress;
+            
+            public event ActiveDirectoryPublicFoldersProxyAddressesRowChangeEventHandler ActiveDirectoryPublicFoldersProxyAddressesRowChanging;
+            
+            public event ActiveDirectoryPublicFoldersProxyAddressesRowChangeEventHandler ActiveDirectoryPublicFoldersProxyAddressesRowChanged;
+            
+            public event ActiveDirectoryPublicFoldersProxyAddressesRowChangeEventHandler ActiveDirectoryPublicFoldersProxyAddressesRowDeleting;
+            
+            public event ActiveDirectoryPublicFoldersProxyAddressesRowChangeEventHandler ActiveDirectoryPublicFoldersProxyAddressesRowDeleted;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public ActiveDirectoryPublicFoldersProxyAddressesDataTable() {
+                this.TableName = "ActiveDirectoryPublicFoldersProxyAddresses";
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal ActiveDirectoryPublicFoldersProxyAddressesDataTable(global::System.Data.DataTable table) {
+                this.TableName = table.TableName;
+                if ((table.CaseSensitive != table.DataSet.CaseSensitive)) {
+                    this.CaseSensitive = table.CaseSensitive;
+                }
+                if ((table.Locale.ToString() != table.DataSet.Locale.ToString())) {
+                    this.Locale = table.Locale;
+                }
+                if ((table.Namespace != table.DataSet.Namespace)) {
+                    this.Namespace = table.Namespace;
+                }
+                this.Prefix = table.Prefix;
+                this.MinimumCapacity = table.MinimumCapacity;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn IDColumn {
+                get {
+                    return this.columnID;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn DateStampColumn {
+                get {
+                    return this.columnDateStamp;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn PublicFolderIDColumn {
+                get {
+                    return this.columnPublicFolderID;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ProxyAddressColumn {
+                get {
+                    return this.columnProxyAddress;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void AddActiveDirectoryPublicFoldersProxyAddressesRow(ActiveDirectoryPublicFoldersProxyAddressesRow row) {
+                this.Rows.Add(row);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public virtual global::System.Collections.IEnumerator GetEnumerator() {
+                return this.Rows.GetEnumerator();
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal void InitVars() {
+                this.columnID = base.Columns["ID"];
+                this.columnDateStamp = base.Columns["DateStamp"];
+                this.columnPublicFolderID = base.Columns["PublicFolderID"];
+                this.columnProxyAddress = base.Columns["ProxyAddress"];
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            private void InitClass() {
+                this.columnID = new global::System.Data.DataColumn("ID", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnID);
+                this.columnDateStamp = new global::System.Data.DataColumn("DateStamp", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnDateStamp);
+                this.columnPublicFolderID = new global::System.Data.DataColumn("PublicFolderID", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnPublicFolderID);
+                this.columnProxyAddress = new global::System.Data.DataColumn("ProxyAddress", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnProxyAddress);
+                this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
+                                this.columnID}, true));
+                this.columnID.AutoIncrement = true;
+                this.columnID.AllowDBNull = false;
+                this.columnID.ReadOnly = true;
+                this.columnID.Unique = true;
+                this.columnDateStamp.AllowDBNull = false;
+                this.columnPublicFolderID.AllowDBNull = false;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public ActiveDirectoryPublicFoldersProxyAddressesRow NewActiveDirectoryPublicFoldersProxyAddressesRow() {
+                return ((ActiveDirectoryPublicFoldersProxyAddressesRow)(this.NewRow()));
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
+                return new ActiveDirectoryPublicFoldersProxyAddressesRow(builder);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Type GetRowType() {
+                return typeof(ActiveDirectoryPublicFoldersProxyAddressesRow);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowChanged(e);
+                if ((this.ActiveDirectoryPublicFoldersProxyAddressesRowChanged != null)) {
+                    this.ActiveDirectoryPublicFoldersProxyAddressesRowChanged(this, new ActiveDirectoryPublicFoldersProxyAddressesRowChangeEvent(((ActiveDirectoryPublicFoldersProxyAddressesRow)(e.Row)), e.Action));
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowChanging(e);
+                if ((this.ActiveDirectoryPublicFoldersProxyAddressesRowChanging != null)) {
+                    this.ActiveDirectoryPublicFoldersProxyAddressesRowChanging(this, new ActiveDirectoryPublicFoldersProxyAddressesRowChangeEvent(((ActiveDirectoryPublicFoldersProxyAddressesRow)(e.Row)), e.Action));
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowDeleted(e);
+                if ((this.ActiveDirectoryPublicFoldersProxyAddressesRowDeleted != null)) {
+                    this.ActiveDirectoryPublicFoldersProxyAddressesRowDeleted(this, new ActiveDirectoryPublicFoldersProxyAddressesRowChangeEvent(((ActiveDirectoryPublicFoldersProxyAddressesRow)(e.Row)), e.Action));
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowDeleting(e);
+                if ((this.ActiveDirectoryPublicFoldersProxyAddressesRowDeleting != null)) {
+                    this.ActiveDirectoryPublicFoldersProxyAddressesRowDeleting(this, new ActiveDirectoryPublicFoldersProxyAddressesRowChangeEvent(((ActiveDirectoryPublicFoldersProxyAddressesRow)(e.Row)), e.Action));
+                }
+            }
+        }
+        
+        /// <summary>
+        ///Row event argument class
+        ///</summary>
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        public class ActiveDirectoryPublicFoldersProxyAddressesRowChangeEvent : global::System.EventArgs {
+            private ActiveDirectoryPublicFoldersProxyAddressesRow eventRow;
+            
+            private global::System.Data.DataRowAction eventAction;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public ActiveDirectoryPublicFoldersProxyAddressesRowChangeEvent(ActiveDirectoryPublicFoldersProxyAddressesRow row, global::System.Data.DataRowAction action) {
+                this.eventRow = row;
+                this.eventAction = action;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public ActiveDirectoryPublicFoldersProxyAddressesRow Row {
+                get {
+                    return this.eventRow;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataRowAction Action {
+                get {
+                    return this.eventAction;
+                }
+            }
+        }
+    }
+}
+
+#pragma warning restore 1591
