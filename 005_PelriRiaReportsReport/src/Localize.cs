@@ -7,7 +7,6 @@ using System.Xml.Serialization;
 using System.ComponentModel;
 using System.Data;
 
-using CHELPER = PelriRia.Reports.Controls.ControlHelper;
 
 namespace PelriRia.Reports.Report
 {

@@ -2,8 +2,6 @@ using System.Reflection.Emit;
 using System.Xml.Serialization;
 using DevExpress.XtraReports.UI;
 using DevExpress.XtraCharts;
-using ReportSchema;
-using ReportSchema.Base;
 using System.Xml.Schema;
 
 namespace PelriRia.Reports.Report

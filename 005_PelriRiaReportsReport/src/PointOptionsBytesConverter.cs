@@ -21,7 +21,7 @@ namespace PelriRia.Reports.Report
 		{
 			// Per-value formatting applies only to Bytes; empty arrays and other formats go to the
 			// base converter. Assign must run first, since controlTag is read unchecked.
-			if (controlTag.Formating != ControlFormating.None && values.Length > 0
+			if (controlTag.Formating != ControlFormating.Default && values.Length > 0
 				&& controlTag.Formating == ControlFormating.Bytes)
 			{
 				int size = values.Length;

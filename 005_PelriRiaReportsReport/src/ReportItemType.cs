@@ -1,6 +1,4 @@
 using System.Xml.Serialization;
-using ReportSchema;
-using ReportSchema.Base;
 
 namespace PelriRia.Reports.Report
 {

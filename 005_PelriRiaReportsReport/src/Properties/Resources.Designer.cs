@@ -438,7 +438,7 @@ namespace PelriRia.Reports.Report.Properties {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to PelriRia Reports scheme files (*.msvx)|*.msvx|All files (*.*)|*.*.
+        ///   Looks up a localized string similar to PelriRia Reports scheme files (*.mprx)|*.mprx|All files (*.*)|*.*.
         /// </summary>
         internal static string VisualSchemesMask {
             get {
