@@ -95,12 +95,11 @@ namespace PelriRia.Reports.Agents.Shared {
 			if (packFile.Length == 1) {
 				// file exists
 				string pureFileName = Path.GetFileName(packFile[0]);
-				// The file name is cut at character 16 up to the next dot; for a name like
-				// "PelriRia.Reports.Snmp.Description.dll" that yields bname "Snmp" and packname
-				// "PelriRia.Reports.Snmp". A name with no dot after position 16 makes IndexOf
-				// return -1 and Substring throw.
-				string bname = pureFileName.Substring (16, pureFileName.IndexOf ('.', 16) - 16);
-				string packname = pureFileName.Substring (0, pureFileName.IndexOf ('.', 16));
+				// The file name is cut after "PelriRia.Reports." (17 characters) up to the next dot;
+				// for a name like "PelriRia.Reports.Snmp.Description.dll" that yields bname "Snmp"
+				// and packname "PelriRia.Reports.Snmp".
+				string bname = pureFileName.Substring (17, pureFileName.IndexOf ('.', 17) - 17);
+				string packname = pureFileName.Substring (0, pureFileName.IndexOf ('.', 17));
 				Debug.WriteLine ("PelriRia Reports: loading description from " + packFile[0]);
 				Assembly assembly = Assembly.LoadFrom (packFile[0]);
 				string[] resNames = assembly.GetManifestResourceNames ();

@@ -52,6 +52,14 @@ namespace PelriRia.Reports.Agents.Shared
             return result;
         }
 
+        public static bool GetAdProperty<T>(DirectoryEntry entry, string propertyName, out T res)
+        {
+            object value = null;
+            bool result = GetAdProperty(entry, propertyName, ref value);
+            res = result ? (T)value : default(T);
+            return result;
+        }
+
         /// <summary>
         /// Same contract as GetAdProperty, but reads through InvokeGet, which goes to the
         /// underlying ADSI object instead of the property cache.

@@ -37,9 +37,47 @@ namespace PelriRia.Reports.Agents.Shared
                 return false;
             }
         }
+
+        /// <summary>
+        /// Adds the distinguished names the group lists in its member attribute.
+        /// </summary>
+        static bool SearchMembersByLdap(string groupDN, List<string> members)
+        {
+            try
+            {
+                DirectoryEntry de = new DirectoryEntry(groupDN);
+                foreach (object member in de.Properties["member"])
+                    members.Add(member.ToString());
+                de.Close();
+                return true;
+            }
+            catch (Exception)
+            {
+                return false;
+            }
+        }
+
+        /// <summary>
+        /// Adds the distinguished names of the domain's objects whose primary group has this
+        /// relative identifier.
+        /// </summary>
+        static bool SearchMembersByPrimaryId(int rid, string domainDN, List<string> members)
+        {
+            try
+            {
+                DirectorySearcher searcher = new DirectorySearcher(new DirectoryEntry("LDAP://" + domainDN),
+                    "(primaryGroupID=" + rid + ")", new string[] { "distinguishedName" }, SearchScope.Subtree);
+                using (SearchResultCollection results = searcher.FindAll())
+                {
+                    foreach (SearchResult result in results)
+                        members.Add(result.Properties["distinguishedName"][0].ToString());
+                }
+                return true;
+            }
+            catch (Exception)
+            {
+                return false;
+            }
+        }
     }
-
-
-    public delegate bool CheckLicenseStr(string item);
-    public delegate bool CheckLicenseNum(int n);
 }

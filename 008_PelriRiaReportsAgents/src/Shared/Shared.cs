@@ -496,7 +496,7 @@ namespace PelriRia.Reports.Agents.Shared
 					// with an AgentException.
 					if (false == _tbl.Columns.Contains(colName))
 					{
-						throw new Shared.AgentException(string.Format("XmlIntermediateTableReader::Read, table '{0}' has no column '{1}'.", _tbl.TableName, colName));
+						throw new AgentException(string.Format("XmlIntermediateTableReader::Read, table '{0}' has no column '{1}'.", _tbl.TableName, colName));
 					}
 
 					// A column marked IsNull is left at its default value in the new row. Its
