@@ -149,9 +149,9 @@ namespace PelriRia.Reports.Controls
 			allowedConditions.Add(typeof(int), conditionNumber);
 			allowedConditions.Add(typeof(bool), conditionBool);
 			allowedConditions.Add(typeof(DateTime), conditionDateTime);
-			// Enum is not a field type here. It is looked up for fields flagged EnumType.
+			// Enum is not a field type here. It is looked up for fields flagged Flags.
 			allowedConditions.Add(typeof(Enum), conditionEnum);
-			// The char list is also used for fields flagged FixedValues.
+			// The char list is also used for fields flagged Enumerable.
 			allowedConditions.Add(typeof(char), conditionChar);
 
 			allowedConditions.Add(typeof(byte), conditionNumber);
@@ -217,7 +217,7 @@ namespace PelriRia.Reports.Controls
 			{
 				FieldValue field = FindField((string)row.Cells[columnField.Index].Value);
 
-				if (field.Values != null && field.Values.Count > 0 && field.Type == typeof(string) && ((int)field.Flags & (int)ColumnInformationFlags.FixedValues) == 0)
+				if (field.Values != null && field.Values.Count > 0 && field.Type == typeof(string) && ((int)field.Flags & (int)DesignerFlags.Enumerable) == 0)
 				{
 					DataGridViewEditableComboBoxCell cell = (DataGridViewEditableComboBoxCell)row.Cells[columnValue.Index];
 					cell.Items.Clear();
@@ -290,7 +290,7 @@ namespace PelriRia.Reports.Controls
 					continue;
 
 				field = new FieldValue(column.Key, column.Value);
-				if (((int)column.Value.Flags & (int)ColumnInformationFlags.HasFilteredValues) != 0)
+				if (((int)column.Value.Flags & (int)DesignerFlags.SqlFilter) != 0)
 				{
 					if (!viewFilter)
 						field.DisplayName = "* " + field.DisplayName;
@@ -343,7 +343,7 @@ namespace PelriRia.Reports.Controls
 
 		private FieldValue FindField(string fieldId)
 		{
-			foreach (FieldValue value in columnField.Items)
+			foreach (FieldValue value in (List<FieldValue>)columnField.DataSource)
 				if (value.Id == fieldId)
 					return value;
 
@@ -370,8 +370,8 @@ namespace PelriRia.Reports.Controls
 		{
 			DataGridViewRow row = gridFilter.Rows[gridFilter.Rows.Add()];
 			// Requires at least one field and one condition in the lists.
-			row.Cells[columnField.Index].Value = (columnField.Items[0] as FieldValue).Id;
-			row.Cells[columnCondition.Index].Value = (columnCondition.Items[0] as EnumValue).Value;
+			row.Cells[columnField.Index].Value = ((List<FieldValue>)columnField.DataSource)[0].Id;
+			row.Cells[columnCondition.Index].Value = allConditions[0].Value;
 
 			// The first row has no logic operator. Its logic cell is locked and blank, and
 			// selection starts on the field column.
@@ -382,7 +382,7 @@ namespace PelriRia.Reports.Controls
 			}
 			else
 			{
-				row.Cells[columnLogic.Index].Value = (columnLogic.Items[0] as EnumValue).Value;
+				row.Cells[columnLogic.Index].Value = allLogic[0].Value;
 				row.Cells[0].Selected = true;
 			}
 		}
@@ -568,9 +568,9 @@ namespace PelriRia.Reports.Controls
 					// Cleared before the condition DataSource changes, so the old condition is not
 					// checked against the new list.
 					conditionCell.Value = null;
-					if (((int)field.Flags & (int)ColumnInformationFlags.EnumType) != 0)
+					if (((int)field.Flags & (int)DesignerFlags.Flags) != 0)
 						conditionCell.DataSource = allowedConditions[typeof(Enum)];
-					else if (((int)field.Flags & (int)ColumnInformationFlags.FixedValues) != 0)
+					else if (((int)field.Flags & (int)DesignerFlags.Enumerable) != 0)
 						conditionCell.DataSource = allowedConditions[typeof(char)];
 					else
 						conditionCell.DataSource = allowedConditions[field.Type];
@@ -585,7 +585,7 @@ namespace PelriRia.Reports.Controls
 						DataGridViewComboBoxCell comboCell;
 						// Non-string or fixed-value fields get a pick list mapping key to display
 						// name. Free string fields get an editable sorted list.
-						if (field.Type != typeof(string) || ((int)field.Flags & (int)ColumnInformationFlags.FixedValues) != 0)
+						if (field.Type != typeof(string) || ((int)field.Flags & (int)DesignerFlags.Enumerable) != 0)
 						{
 							//numeric type
 							comboCell = new DataGridViewComboBoxCell();
@@ -646,7 +646,7 @@ namespace PelriRia.Reports.Controls
 					// The condition is set only after the handler is reattached, so the condition
 					// branch below runs for the new value cell and sets its read-only state and
 					// colour.
-					conditionCell.Value = (conditionCell.Items[0] as EnumValue).Value;
+					conditionCell.Value = ((List<EnumValue>)conditionCell.DataSource)[0].Value;
 
 					row.Cells[columnValue.Index].Style.ApplyStyle(style);
 				}

@@ -55,7 +55,7 @@ namespace PelriRia.Reports.Controls
 					sortMode = (Sort)row.Cells[this.columnSort.Index].Value;
 					// Each entry is a sign plus the field id, e.g. a decreasing row on "Total"
 					// gives "-Total"; Initialize reads the same form.
-					result.Add((sortMode == Sort.Increasing ? '+' : '-') + (string)row.Cells[this.columnField.Index].Value);
+					result.Add((sortMode == Sort.Ascending ? '+' : '-') + (string)row.Cells[this.columnField.Index].Value);
 				}
 				return result;
 			}
@@ -131,8 +131,8 @@ namespace PelriRia.Reports.Controls
 			List<FieldValue> values = new List<FieldValue>(columns.Count);
 			foreach (KeyValuePair<string, ColumnDescription> pair in columns)
 			{
-				// Only columns flagged GroupX1 or GroupX2 can be sort criteria.
-				if ((pair.Value.Flags & (ColumnFlags.GroupX1 | ColumnFlags.GroupX2)) != 0)
+				// Only columns flagged GroupSort or DetailSort can be sort criteria.
+				if ((pair.Value.Flags & (DesignerFlags.GroupSort | DesignerFlags.DetailSort)) != 0)
 				{
 					values.Add(new FieldValue(pair.Key, pair.Value));
 				}
@@ -158,8 +158,8 @@ namespace PelriRia.Reports.Controls
 					// decreasing.
 					row.Cells[this.columnField.Index].Value = sort.Substring(1);
 					row.Cells[this.columnSort.Index].Value = sort[0] == '+'
-						? (int)Sort.Increasing
-						: (int)Sort.Decreasing;
+						? (int)Sort.Ascending
+						: (int)Sort.Descending;
 				}
 			}
 
@@ -172,8 +172,8 @@ namespace PelriRia.Reports.Controls
 		private void AddDefaultRow()
 		{
 			DataGridViewRow row = this.gridSort.Rows[this.gridSort.Rows.Add()];
-			row.Cells[this.columnField.Index].Value = ((FieldValue)this.columnField.Items[0]).Id;
-			row.Cells[this.columnSort.Index].Value = (int)Sort.Increasing;
+			row.Cells[this.columnField.Index].Value = ((List<FieldValue>)this.columnField.DataSource)[0].Id;
+			row.Cells[this.columnSort.Index].Value = (int)Sort.Ascending;
 			// Moves selection onto the new row so Remove, Up and Down act on it.
 			row.Cells[0].Selected = true;
 		}

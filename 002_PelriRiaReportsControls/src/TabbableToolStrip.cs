@@ -1,6 +1,7 @@
 using System.Windows.Forms;
 using System.ComponentModel;
 using System.Drawing;
+using PelriRia.Reports.Controls.Renderers;
 
 namespace PelriRia.Reports.Controls
 {
@@ -124,7 +125,10 @@ namespace PelriRia.Reports.Controls
 			return base.ProcessDialogKey(keyData);
 		}
 	}
+}
 
+namespace PelriRia.Reports.Controls.Renderers
+{
 	/// <summary>
 	/// Performs rendering of TabbableToolStrip, with simple border
 	/// if it is requested to enability this.BorderEnabled .

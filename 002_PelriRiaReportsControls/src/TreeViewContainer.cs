@@ -14,7 +14,7 @@ namespace PelriRia.Reports.Controls
     [Designer("System.Windows.Forms.Design.ParentControlDesigner, System.Design", typeof(System.ComponentModel.Design.IDesigner))]
     public class TreeViewContainer : UserControl
     {
-        public enum HeaderStyleEnum { LabelOnly, LabelWithLine, LabelWithBackground};
+        public enum HeaderStyleEnum { LabelOnly, LabelWithLine, LabelWithBackground, None, NoHeader, Collapsible, BlackDottedLine };
 
 
         /// <summary>
@@ -327,7 +327,7 @@ namespace PelriRia.Reports.Controls
 
         /// <summary>
         /// The header panel and its labels are transparent, so this background is what shows behind
-        /// them. LabelOnly draws nothing.
+        /// them. LabelOnly, None and NoHeader draw nothing.
         /// </summary>
         protected override void OnPaintBackground(PaintEventArgs e)
         {
@@ -341,6 +341,7 @@ namespace PelriRia.Reports.Controls
             {
                     
                 case HeaderStyleEnum.LabelWithBackground:
+                case HeaderStyleEnum.Collapsible:
                     Rectangle rect = new Rectangle(0,0,this.Width, this.HeaderHeight);
                     Brush brush = new LinearGradientBrush(rect, SystemColors.ControlDark, SystemColors.ControlLight, LinearGradientMode.Vertical);
                     e.Graphics.FillRectangle(brush, rect);
@@ -351,7 +352,14 @@ namespace PelriRia.Reports.Controls
                     brush = new SolidBrush(SystemColors.ControlDark);
                     e.Graphics.FillRectangle(brush, rect);
                     break;
-                
+                case HeaderStyleEnum.BlackDottedLine:
+                    // A dotted black line along the bottom edge of the header.
+                    using (Pen pen = new Pen(Color.Black))
+                    {
+                        pen.DashStyle = DashStyle.Dot;
+                        e.Graphics.DrawLine(pen, 0, this.HeaderHeight - 1, this.Width, this.HeaderHeight - 1);
+                    }
+                    break;
             }
         }
 

@@ -1,0 +1,71 @@
+using System;
+using System.Collections.Generic;
+using PelriRia.Reports.Agents;
+using PelriRia.Reports.Controls;
+using PelriRia.Reports.Report.Filter;
+using Xunit;
+
+namespace PelriRia.Reports.Tests.Controls
+{
+    public class ReportFilterTests
+    {
+        private static Dictionary<string, ColumnDescription> Columns()
+        {
+            return new Dictionary<string, ColumnDescription>
+            {
+                { "T.Name", new ColumnDescription("Name", "", typeof(string)) { Flags = DesignerFlags.GroupSort } },
+                { "T.Size", new ColumnDescription("Size", "", typeof(long)) { Unit = StorageUnit.Megabyte, Flags = DesignerFlags.DetailSort } },
+                { "T.Info", new ColumnDescription("Info", "", typeof(string)) { Flags = DesignerFlags.InfoColumn } },
+            };
+        }
+
+        [Fact]
+        public void FilterRoundTripsItsExpressionsAndDescribesThem()
+        {
+            ExpressionCollection filter = new ExpressionCollection();
+            filter.Add(new Expression(null, "T.Name", Condition.Equal, "x"));
+            filter.Add(new Expression(Logic.Or, "T.Size", Condition.Greater, new StorageSize(10, StorageUnit.Megabyte)));
+
+            using (ReportFilter control = new ReportFilter())
+            {
+                Assert.True(control.Initialize(Columns(), filter, false));
+                ExpressionCollection result = control.Filter;
+
+                Assert.Equal(2, result.Count);
+                Assert.Equal("x", result[0].Value);
+                Assert.Equal(Logic.Or, result[1].Logic);
+                Assert.Equal(new StorageSize(10, StorageUnit.Megabyte), result[1].Value);
+                Assert.True(control.IsComplete);
+                Assert.Equal("[Name] Is equal to \"x\" Or [Size] Is greater than \"10 MB\"", control.Description);
+            }
+        }
+
+        [Fact]
+        public void RowWithoutValueLeavesFilterIncomplete()
+        {
+            ExpressionCollection filter = new ExpressionCollection();
+            filter.Add(new Expression(null, "T.Name", Condition.Equal, null));
+
+            using (ReportFilter control = new ReportFilter())
+            {
+                control.Initialize(Columns(), filter, false);
+                Assert.False(control.IsComplete);
+            }
+        }
+
+        [Fact]
+        public void SorterKeepsOrderAndOffersOnlySortableColumns()
+        {
+            using (ReportSorter control = new ReportSorter())
+            {
+                Assert.True(control.Initialize(Columns(), new List<string> { "-T.Size", "+T.Name" }));
+                Assert.Equal(new[] { "-T.Size", "+T.Name" }, control.Sorting.ToArray());
+
+                Dictionary<string, ColumnDescription> unsortable = Columns();
+                unsortable.Remove("T.Name");
+                unsortable.Remove("T.Size");
+                Assert.False(control.Initialize(unsortable, null));
+            }
+        }
+    }
+}
