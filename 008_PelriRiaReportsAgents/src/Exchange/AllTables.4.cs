@@ -2,8 +2,6 @@ using System;
 using System.Data.SqlClient;
 using System.Collections;
 using System.Collections.Generic;
-using InfiniTec.Threading;
-using InfiniTec.DirectoryServices;
 using Microsoft.Win32;
 using System.Diagnostics;
 using System.CodeDom.Compiler;
@@ -142,7 +140,7 @@ namespace PelriRia.Reports.Agents.Exchange
 		[Serializable]
 		[GeneratedCode("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
 		[XmlSchemaProvider("GetTypedTableSchema")]
-		public class ExchangeAntiSpamContentFilteringBypassedRecipientDataTable : DataTable, IEnumerable
+		public partial class ExchangeAntiSpamContentFilteringBypassedRecipientDataTable : DataTable, IEnumerable
 		{
 			private DataColumn columnID;
 			private DataColumn columnDateStamp;

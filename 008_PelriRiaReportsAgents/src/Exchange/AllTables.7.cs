@@ -672,8 +672,6 @@ namespace PelriRia.Reports.Agents.Exchange {
         /// <summary>
         ///Represents strongly named DataRow class.
         ///</summary>
-        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-        [global::System.Reflection.DefaultMember("Item")]
         public partial class ExchangeProtocolPOP3Row : global::System.Data.DataRow {
             
             private ExchangeProtocolPOP3DataTable tableExchangeProtocolPOP3;
