@@ -202,7 +202,7 @@ namespace PelriRia.Reports.Agents.NetworkResources {
         ///</summary>
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
         [global::System.Reflection.DefaultMemberAttribute("Item")]
-        public class NetworkResourcesShareDfsLinkRow : global::System.Data.DataRow {
+        public partial class NetworkResourcesShareDfsLinkRow : global::System.Data.DataRow {
             
             private NetworkResourcesShareDfsLinkDataTable tableNetworkResourcesShareDfsLink;
             

@@ -5,12 +5,10 @@ namespace PelriRia.Reports.Agents.NetworkResources
     using System.Data;
     using System.Data.SqlClient;
     using System.Data.SqlTypes;
-    using PrinterInfoLib;
     using System.ServiceProcess;
     using System.IO.Ports;
     using System.Security.Cryptography;
     using Microsoft.Win32;
-    using Microsoft.Win32.TaskScheduler;
     using System.Diagnostics;
 
     public partial class AllTables
