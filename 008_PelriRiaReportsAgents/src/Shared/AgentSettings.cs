@@ -59,6 +59,8 @@ namespace PelriRia.Reports.Agents.Shared
             defaults.Add("TrackingLogsCollectEmailsDictionary", true);
             defaults.Add("TrackingLogsCollectEmailDomainPartsDictionary", true);
             defaults.Add("TrackingLogsCollectSubjectsDictionary", true);
+            defaults.Add("AsyncOperationTimeout", 20);
+            defaults.Add("WmiProcessingTimeout", 50);
         }
 
         public AgentDefaults()

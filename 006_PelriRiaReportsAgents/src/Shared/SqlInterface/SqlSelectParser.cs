@@ -84,7 +84,7 @@ namespace PelriRia.Reports.Agents.Shared
                     continue;
                 }
                 if (depth == fromDepth && (IsWord(word, "WHERE") || IsWord(word, "GROUP") || IsWord(word, "ORDER") || IsWord(word, "HAVING")
-                    || IsWord(word, "UNION") || IsWord(word, "ON") || IsWord(word, "SELECT") || word == ";"))
+                    || IsWord(word, "UNION") || IsWord(word, "SELECT") || word == ";"))
                     inFromList = false;
             }
             return tables.Count > 0;

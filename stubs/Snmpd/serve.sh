@@ -1,0 +1,16 @@
+#!/usr/bin/env bash
+# Stand-in SNMP device for the SNMP agent: starts/stops Debian snmpd on udp 127.0.0.1:161 with snmpd.conf.
+set -u
+here=$(cd "$(dirname "$0")" && pwd)
+pidfile=/tmp/pelriria-snmpd-$(echo "$here" | md5sum | cut -c1-8).pid
+answers() { snmpget -v2c -c public -t 1 -r 0 127.0.0.1 1.3.6.1.2.1.1.5.0 >/dev/null 2>&1; }
+case "${1:-}" in
+  start)
+    answers && exit 0          # a device already listens there (e.g. another worktree's): reuse it
+    /usr/sbin/snmpd -C -c "$here/snmpd.conf" -p "$pidfile" -Lf /dev/null || exit 1
+    for i in $(seq 1 50); do answers && exit 0; sleep 0.1; done
+    echo "snmpd does not answer on 127.0.0.1:161"; exit 1 ;;
+  stop)
+    [ -f "$pidfile" ] && kill "$(cat "$pidfile")" 2>/dev/null; rm -f "$pidfile"; exit 0 ;;
+  *) echo "usage: $0 start|stop"; exit 2 ;;
+esac

@@ -1,0 +1,63 @@
+using System;
+using System.Collections.Generic;
+using PelriRia.Reports.Agents;
+using PelriRia.Reports.Agents.Snmp;
+using Xunit;
+
+namespace PelriRia.Reports.Tests.Agents.Shared
+{
+    [Collection("Agents")]
+    public class LicenceTests
+    {
+        class Agent : SnmpAgent
+        {
+            public Agent(LicenseItemCollection licensing) : base(typeof(SnmpAgent).Assembly.Location) { currentLicensingInfo = licensing; }
+        }
+
+        static LicenseItemCollection Licensing(LicenseMode mode, int daysSinceCheck, params string[] keys)
+        {
+            var licensing = new LicenseItemCollection(mode);
+            licensing.LastCheck = DateTime.Now.AddDays(-daysSinceCheck);
+            foreach (string key in keys)
+                licensing.Add(new LicenseItem(key));
+            return licensing;
+        }
+
+        static Exception Collect(CollectMode mode, LicenseItemCollection licensing)
+        {
+            IAgent agent = new SnmpAgent(typeof(SnmpAgent).Assembly.Location);
+            return Record.Exception(() => agent.CollectData(agent.GetConfiguration(), "SELECT * FROM SnmpUnknown", true, mode,
+                null, null, new Dictionary<string, ColumnDescription>(), null, licensing));
+        }
+
+        [Fact]
+        public void NoKeyValidatesWithoutADescriptionPack()
+        {
+            IAgent agent = new SnmpAgent(typeof(SnmpAgent).Assembly.Location);
+            var licensing = Licensing(LicenseMode.Site, 0, "ABCD-EFGH", "");
+            Assert.False(agent.ValidateLicenseInfo(licensing));
+            Assert.All(licensing, item => Assert.Equal(-1, item.Result));
+        }
+
+        [Fact]
+        public void CollectionWithNoValidKeyIsRefusedOnceTheCheckIsOver30DaysOld()
+        {
+            Assert.IsType<LicenseViolationAgentException>(Collect(CollectMode.CollectDataIfNeed, Licensing(LicenseMode.Site, 31, "ABCD-EFGH")));
+            // Within 30 days, or without saving, the run goes on to the query, which names an unknown table.
+            Assert.StartsWith("Unknown tables", Collect(CollectMode.CollectDataIfNeed, Licensing(LicenseMode.Site, 29, "ABCD-EFGH")).Message);
+            Assert.StartsWith("Unknown tables", Collect(CollectMode.CollectWithoutSaving, Licensing(LicenseMode.Site, 31)).Message);
+        }
+
+        [Fact]
+        public void WorkplacesNeedAnEnterpriseLicenceAndGetA30DayGraceWithNoSeats()
+        {
+            Assert.False(new Agent(Licensing(LicenseMode.Site, 0)).IsValidLicenseNumber(1));
+            Assert.True(new Agent(Licensing(LicenseMode.EnterpriseLicense, 29)).IsValidLicenseNumber(100));
+            var agent = new Agent(Licensing(LicenseMode.EnterpriseLicense, 31));
+            string warning = null;
+            agent.Warning += (s, e) => warning = e.Description;
+            Assert.False(agent.IsValidLicenseNumber(1));
+            Assert.Contains("(0)", warning);
+        }
+    }
+}
