@@ -2,9 +2,8 @@ using System;
 using System.Data;
 using System.Data.SqlClient;
 using System.DirectoryServices;
-using PelriRia.Reports.Agents.InformationSchema.Exchange;
 using PelriRia.Reports.Agents.Shared;
-using PelriRia.Reports.Agents.AllTables;
+using static PelriRia.Reports.Agents.Exchange.AllTables;
 namespace PelriRia.Reports.Agents
 {
 	namespace Exchange

@@ -6932,6 +6932,231 @@ namespace PelriRia.Reports.Agents.Exchange {
         public partial class ExchangeADUsersRow : global::System.Data.DataRow {
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string ExtensionAttribute15 {
+                get {
+                    try {
+                        return ((string)(this[this.tableExchangeADUsers.ExtensionAttribute15Column]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'ExtensionAttribute15\' in table \'ExchangeADUsers\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableExchangeADUsers.ExtensionAttribute15Column] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Street {
+                get {
+                    try {
+                        return ((string)(this[this.tableExchangeADUsers.StreetColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Street\' in table \'ExchangeADUsers\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableExchangeADUsers.StreetColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string POBox {
+                get {
+                    try {
+                        return ((string)(this[this.tableExchangeADUsers.POBoxColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'POBox\' in table \'ExchangeADUsers\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableExchangeADUsers.POBoxColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string City {
+                get {
+                    try {
+                        return ((string)(this[this.tableExchangeADUsers.CityColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'City\' in table \'ExchangeADUsers\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableExchangeADUsers.CityColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string State {
+                get {
+                    try {
+                        return ((string)(this[this.tableExchangeADUsers.StateColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'State\' in table \'ExchangeADUsers\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableExchangeADUsers.StateColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string PostalCode {
+                get {
+                    try {
+                        return ((string)(this[this.tableExchangeADUsers.PostalCodeColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'PostalCode\' in table \'ExchangeADUsers\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableExchangeADUsers.PostalCodeColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Country {
+                get {
+                    try {
+                        return ((string)(this[this.tableExchangeADUsers.CountryColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Country\' in table \'ExchangeADUsers\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableExchangeADUsers.CountryColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Title {
+                get {
+                    try {
+                        return ((string)(this[this.tableExchangeADUsers.TitleColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Title\' in table \'ExchangeADUsers\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableExchangeADUsers.TitleColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Department {
+                get {
+                    try {
+                        return ((string)(this[this.tableExchangeADUsers.DepartmentColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Department\' in table \'ExchangeADUsers\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableExchangeADUsers.DepartmentColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Company {
+                get {
+                    try {
+                        return ((string)(this[this.tableExchangeADUsers.CompanyColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Company\' in table \'ExchangeADUsers\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableExchangeADUsers.CompanyColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Manager {
+                get {
+                    try {
+                        return ((string)(this[this.tableExchangeADUsers.ManagerColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Manager\' in table \'ExchangeADUsers\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableExchangeADUsers.ManagerColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int MaxNumberOfRecipients {
+                get {
+                    try {
+                        return ((int)(this[this.tableExchangeADUsers.MaxNumberOfRecipientsColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'MaxNumberOfRecipients\' in table \'ExchangeADUsers\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableExchangeADUsers.MaxNumberOfRecipientsColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int MaxUserSendSize {
+                get {
+                    try {
+                        return ((int)(this[this.tableExchangeADUsers.MaxUserSendSizeColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'MaxUserSendSize\' in table \'ExchangeADUsers\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableExchangeADUsers.MaxUserSendSizeColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int KnownSID {
+                get {
+                    try {
+                        return ((int)(this[this.tableExchangeADUsers.KnownSIDColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'KnownSID\' in table \'ExchangeADUsers\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableExchangeADUsers.KnownSIDColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int ManagerId {
+                get {
+                    try {
+                        return ((int)(this[this.tableExchangeADUsers.ManagerIdColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'ManagerId\' in table \'ExchangeADUsers\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableExchangeADUsers.ManagerIdColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string ExtensionAttribute8 {
                 get {
                     try {

@@ -12,6 +12,251 @@ namespace PelriRia.Reports.Agents.Exchange {
         ///Represents the strongly named DataTable class.
         ///</summary>
         [global::System.Serializable()]
+        public partial class ExchangeMailboxFolderAttachmentsExtensionsDataTable : global::System.Data.DataTable, global::System.Collections.IEnumerable {
+            
+            private global::System.Data.DataColumn columnID;
+            
+            private global::System.Data.DataColumn columnDateStamp;
+            
+            private global::System.Data.DataColumn columnFolderID;
+            
+            private global::System.Data.DataColumn columnFilenameExtension;
+            
+            private global::System.Data.DataColumn columnSize;
+            
+            private global::System.Data.DataColumn columnItemsCount;
+            
+            public event ExchangeMailboxFolderAttachmentsExtensionsRowChangeEventHandler ExchangeMailboxFolderAttachmentsExtensionsRowChanging;
+            
+            public event ExchangeMailboxFolderAttachmentsExtensionsRowChangeEventHandler ExchangeMailboxFolderAttachmentsExtensionsRowChanged;
+            
+            public event ExchangeMailboxFolderAttachmentsExtensionsRowChangeEventHandler ExchangeMailboxFolderAttachmentsExtensionsRowDeleting;
+            
+            public event ExchangeMailboxFolderAttachmentsExtensionsRowChangeEventHandler ExchangeMailboxFolderAttachmentsExtensionsRowDeleted;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public ExchangeMailboxFolderAttachmentsExtensionsDataTable() {
+                this.TableName = "ExchangeMailboxFolderAttachmentsExtensions";
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal ExchangeMailboxFolderAttachmentsExtensionsDataTable(global::System.Data.DataTable table) {
+                this.TableName = table.TableName;
+                if ((table.CaseSensitive != table.DataSet.CaseSensitive)) {
+                    this.CaseSensitive = table.CaseSensitive;
+                }
+                if ((table.Locale.ToString() != table.DataSet.Locale.ToString())) {
+                    this.Locale = table.Locale;
+                }
+                if ((table.Namespace != table.DataSet.Namespace)) {
+                    this.Namespace = table.Namespace;
+                }
+                this.Prefix = table.Prefix;
+                this.MinimumCapacity = table.MinimumCapacity;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn IDColumn {
+                get {
+                    return this.columnID;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn DateStampColumn {
+                get {
+                    return this.columnDateStamp;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn FolderIDColumn {
+                get {
+                    return this.columnFolderID;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn FilenameExtensionColumn {
+                get {
+                    return this.columnFilenameExtension;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn SizeColumn {
+                get {
+                    return this.columnSize;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ItemsCountColumn {
+                get {
+                    return this.columnItemsCount;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.ComponentModel.Browsable(false)]
+            public int Count {
+                get {
+                    return this.Rows.Count;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public ExchangeMailboxFolderAttachmentsExtensionsRow this[int index] {
+                get {
+                    return ((ExchangeMailboxFolderAttachmentsExtensionsRow)(this.Rows[index]));
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void AddExchangeMailboxFolderAttachmentsExtensionsRow(ExchangeMailboxFolderAttachmentsExtensionsRow row) {
+                this.Rows.Add(row);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public virtual global::System.Collections.IEnumerator GetEnumerator() {
+                return this.Rows.GetEnumerator();
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public override global::System.Data.DataTable Clone() {
+                ExchangeMailboxFolderAttachmentsExtensionsDataTable cln = ((ExchangeMailboxFolderAttachmentsExtensionsDataTable)(base.Clone()));
+                cln.InitVars();
+                return cln;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Data.DataTable CreateInstance() {
+                return new ExchangeMailboxFolderAttachmentsExtensionsDataTable();
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal void InitVars() {
+                this.columnID = base.Columns["ID"];
+                this.columnDateStamp = base.Columns["DateStamp"];
+                this.columnFolderID = base.Columns["FolderID"];
+                this.columnFilenameExtension = base.Columns["FilenameExtension"];
+                this.columnSize = base.Columns["Size"];
+                this.columnItemsCount = base.Columns["ItemsCount"];
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            private void InitClass() {
+                this.columnID = new global::System.Data.DataColumn("ID", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnID);
+                this.columnDateStamp = new global::System.Data.DataColumn("DateStamp", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnDateStamp);
+                this.columnFolderID = new global::System.Data.DataColumn("FolderID", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnFolderID);
+                this.columnFilenameExtension = new global::System.Data.DataColumn("FilenameExtension", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnFilenameExtension);
+                this.columnSize = new global::System.Data.DataColumn("Size", typeof(long), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnSize);
+                this.columnItemsCount = new global::System.Data.DataColumn("ItemsCount", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnItemsCount);
+                this.Constraints.Add(new global::System.Data.UniqueConstraint("ExchangeMailboxFolderAttachmentsExtensions_Constraint1", new global::System.Data.DataColumn[] {
+                                this.columnID}, true));
+                this.columnID.AutoIncrement = true;
+                this.columnID.AllowDBNull = false;
+                this.columnID.ReadOnly = true;
+                this.columnID.Unique = true;
+                this.columnDateStamp.AllowDBNull = false;
+                this.columnFolderID.AllowDBNull = false;
+                this.columnFilenameExtension.AllowDBNull = false;
+                this.columnFilenameExtension.MaxLength = 2147483647;
+                this.columnSize.AllowDBNull = false;
+                this.columnItemsCount.AllowDBNull = false;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public ExchangeMailboxFolderAttachmentsExtensionsRow NewExchangeMailboxFolderAttachmentsExtensionsRow() {
+                return ((ExchangeMailboxFolderAttachmentsExtensionsRow)(this.NewRow()));
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
+                return new ExchangeMailboxFolderAttachmentsExtensionsRow(builder);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Type GetRowType() {
+                return typeof(ExchangeMailboxFolderAttachmentsExtensionsRow);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowChanged(e);
+                if ((this.ExchangeMailboxFolderAttachmentsExtensionsRowChanged != null)) {
+                    this.ExchangeMailboxFolderAttachmentsExtensionsRowChanged(this, new ExchangeMailboxFolderAttachmentsExtensionsRowChangeEvent(((ExchangeMailboxFolderAttachmentsExtensionsRow)(e.Row)), e.Action));
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowChanging(e);
+                if ((this.ExchangeMailboxFolderAttachmentsExtensionsRowChanging != null)) {
+                    this.ExchangeMailboxFolderAttachmentsExtensionsRowChanging(this, new ExchangeMailboxFolderAttachmentsExtensionsRowChangeEvent(((ExchangeMailboxFolderAttachmentsExtensionsRow)(e.Row)), e.Action));
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowDeleted(e);
+                if ((this.ExchangeMailboxFolderAttachmentsExtensionsRowDeleted != null)) {
+                    this.ExchangeMailboxFolderAttachmentsExtensionsRowDeleted(this, new ExchangeMailboxFolderAttachmentsExtensionsRowChangeEvent(((ExchangeMailboxFolderAttachmentsExtensionsRow)(e.Row)), e.Action));
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowDeleting(e);
+                if ((this.ExchangeMailboxFolderAttachmentsExtensionsRowDeleting != null)) {
+                    this.ExchangeMailboxFolderAttachmentsExtensionsRowDeleting(this, new ExchangeMailboxFolderAttachmentsExtensionsRowChangeEvent(((ExchangeMailboxFolderAttachmentsExtensionsRow)(e.Row)), e.Action));
+                }
+            }
+        }
+        
+        /// <summary>
+        ///Row event argument class
+        ///</summary>
+        public partial class ExchangeMailboxFolderAttachmentsExtensionsRowChangeEvent : global::System.EventArgs {
+            
+            private ExchangeMailboxFolderAttachmentsExtensionsRow eventRow;
+            
+            private global::System.Data.DataRowAction eventAction;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public ExchangeMailboxFolderAttachmentsExtensionsRowChangeEvent(ExchangeMailboxFolderAttachmentsExtensionsRow row, global::System.Data.DataRowAction action) {
+                this.eventRow = row;
+                this.eventAction = action;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public ExchangeMailboxFolderAttachmentsExtensionsRow Row {
+                get {
+                    return this.eventRow;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataRowAction Action {
+                get {
+                    return this.eventAction;
+                }
+            }
+        }
+        
+        /// <summary>
+        ///Represents the strongly named DataTable class.
+        ///</summary>
+        [global::System.Serializable()]
         public partial class ExchangeMailboxFolderAttachmentsMimeTypesDataTable : global::System.Data.DataTable, global::System.Collections.IEnumerable {
             
             private global::System.Data.DataColumn columnID;
@@ -7888,6 +8133,11 @@ namespace PelriRia.Reports.Agents.Exchange {
                 set {
                     this[this.tableExchangeProtocolSmtpReceive.SmtpReceiveConnectorAuthFlagsColumn] = value;
                 }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsSmtpReceiveConnectorAuthFlagsNull() {
+                return this.IsNull(this.tableExchangeProtocolSmtpReceive.SmtpReceiveConnectorAuthFlagsColumn);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]

@@ -5616,6 +5616,261 @@ namespace PelriRia.Reports.Agents.Exchange {
                     this[this.tableExchangePublicStore.DateStampColumn] = value;
                 }
             }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int StorageGroupID {
+                get {
+                    try {
+                        return ((int)(this[this.tableExchangePublicStore.StorageGroupIDColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'StorageGroupID\' in table \'ExchangePublicStore\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableExchangePublicStore.StorageGroupIDColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int PublicFolderTreeID {
+                get {
+                    try {
+                        return ((int)(this[this.tableExchangePublicStore.PublicFolderTreeIDColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'PublicFolderTreeID\' in table \'ExchangePublicStore\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableExchangePublicStore.PublicFolderTreeIDColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Name {
+                get {
+                    try {
+                        return ((string)(this[this.tableExchangePublicStore.NameColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Name\' in table \'ExchangePublicStore\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableExchangePublicStore.NameColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool ConvertToFixedFont {
+                get {
+                    try {
+                        return ((bool)(this[this.tableExchangePublicStore.ConvertToFixedFontColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'ConvertToFixedFont\' in table \'ExchangePublicStore\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableExchangePublicStore.ConvertToFixedFontColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool SupportMimeSignatures {
+                get {
+                    try {
+                        return ((bool)(this[this.tableExchangePublicStore.SupportMimeSignaturesColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'SupportMimeSignatures\' in table \'ExchangePublicStore\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableExchangePublicStore.SupportMimeSignaturesColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string ExchangeDatabase {
+                get {
+                    try {
+                        return ((string)(this[this.tableExchangePublicStore.ExchangeDatabaseColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'ExchangeDatabase\' in table \'ExchangePublicStore\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableExchangePublicStore.ExchangeDatabaseColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string ExchangeStreamingDatabase {
+                get {
+                    try {
+                        return ((string)(this[this.tableExchangePublicStore.ExchangeStreamingDatabaseColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'ExchangeStreamingDatabase\' in table \'ExchangePublicStore\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableExchangePublicStore.ExchangeStreamingDatabaseColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool CanBeOverwrittenByRestore {
+                get {
+                    try {
+                        return ((bool)(this[this.tableExchangePublicStore.CanBeOverwrittenByRestoreColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'CanBeOverwrittenByRestore\' in table \'ExchangePublicStore\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableExchangePublicStore.CanBeOverwrittenByRestoreColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool DoNotMountAtStartup {
+                get {
+                    try {
+                        return ((bool)(this[this.tableExchangePublicStore.DoNotMountAtStartupColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'DoNotMountAtStartup\' in table \'ExchangePublicStore\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableExchangePublicStore.DoNotMountAtStartupColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int ProhibitSendAndReceiveAt {
+                get {
+                    try {
+                        return ((int)(this[this.tableExchangePublicStore.ProhibitSendAndReceiveAtColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'ProhibitSendAndReceiveAt\' in table \'ExchangePublicStore\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableExchangePublicStore.ProhibitSendAndReceiveAtColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int ProhibitSendAt {
+                get {
+                    try {
+                        return ((int)(this[this.tableExchangePublicStore.ProhibitSendAtColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'ProhibitSendAt\' in table \'ExchangePublicStore\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableExchangePublicStore.ProhibitSendAtColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int IssueWarningAt {
+                get {
+                    try {
+                        return ((int)(this[this.tableExchangePublicStore.IssueWarningAtColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'IssueWarningAt\' in table \'ExchangePublicStore\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableExchangePublicStore.IssueWarningAtColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string DistinguishedName {
+                get {
+                    try {
+                        return ((string)(this[this.tableExchangePublicStore.DistinguishedNameColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'DistinguishedName\' in table \'ExchangePublicStore\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableExchangePublicStore.DistinguishedNameColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string AdminDescription {
+                get {
+                    try {
+                        return ((string)(this[this.tableExchangePublicStore.AdminDescriptionColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'AdminDescription\' in table \'ExchangePublicStore\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableExchangePublicStore.AdminDescriptionColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int KeepDeletedItems {
+                get {
+                    try {
+                        return ((int)(this[this.tableExchangePublicStore.KeepDeletedItemsColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'KeepDeletedItems\' in table \'ExchangePublicStore\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableExchangePublicStore.KeepDeletedItemsColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int DeletedItemFlags {
+                get {
+                    try {
+                        return ((int)(this[this.tableExchangePublicStore.DeletedItemFlagsColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'DeletedItemFlags\' in table \'ExchangePublicStore\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableExchangePublicStore.DeletedItemFlagsColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int AgeLimit {
+                get {
+                    try {
+                        return ((int)(this[this.tableExchangePublicStore.AgeLimitColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'AgeLimit\' in table \'ExchangePublicStore\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableExchangePublicStore.AgeLimitColumn] = value;
+                }
+            }
         }
         
         /// <summary>

@@ -6338,6 +6338,411 @@ namespace PelriRia.Reports.Agents.Exchange {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string UserSAMAccountName {
+                get {
+                    try {
+                        return ((string)(this[this.tableExchangeADUsersView.UserSAMAccountNameColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'UserSAMAccountName\' in table \'ExchangeADUsersView\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableExchangeADUsersView.UserSAMAccountNameColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string FullName {
+                get {
+                    try {
+                        return ((string)(this[this.tableExchangeADUsersView.FullNameColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'FullName\' in table \'ExchangeADUsersView\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableExchangeADUsersView.FullNameColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string FirstName {
+                get {
+                    try {
+                        return ((string)(this[this.tableExchangeADUsersView.FirstNameColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'FirstName\' in table \'ExchangeADUsersView\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableExchangeADUsersView.FirstNameColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Initials {
+                get {
+                    try {
+                        return ((string)(this[this.tableExchangeADUsersView.InitialsColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Initials\' in table \'ExchangeADUsersView\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableExchangeADUsersView.InitialsColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string LastName {
+                get {
+                    try {
+                        return ((string)(this[this.tableExchangeADUsersView.LastNameColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'LastName\' in table \'ExchangeADUsersView\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableExchangeADUsersView.LastNameColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Description {
+                get {
+                    try {
+                        return ((string)(this[this.tableExchangeADUsersView.DescriptionColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Description\' in table \'ExchangeADUsersView\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableExchangeADUsersView.DescriptionColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Office {
+                get {
+                    try {
+                        return ((string)(this[this.tableExchangeADUsersView.OfficeColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Office\' in table \'ExchangeADUsersView\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableExchangeADUsersView.OfficeColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string TelephoneNumber {
+                get {
+                    try {
+                        return ((string)(this[this.tableExchangeADUsersView.TelephoneNumberColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'TelephoneNumber\' in table \'ExchangeADUsersView\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableExchangeADUsersView.TelephoneNumberColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Email {
+                get {
+                    try {
+                        return ((string)(this[this.tableExchangeADUsersView.EmailColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Email\' in table \'ExchangeADUsersView\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableExchangeADUsersView.EmailColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string WebPage {
+                get {
+                    try {
+                        return ((string)(this[this.tableExchangeADUsersView.WebPageColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'WebPage\' in table \'ExchangeADUsersView\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableExchangeADUsersView.WebPageColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string LogonName {
+                get {
+                    try {
+                        return ((string)(this[this.tableExchangeADUsersView.LogonNameColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'LogonName\' in table \'ExchangeADUsersView\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableExchangeADUsersView.LogonNameColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string LogonNamePre {
+                get {
+                    try {
+                        return ((string)(this[this.tableExchangeADUsersView.LogonNamePreColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'LogonNamePre\' in table \'ExchangeADUsersView\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableExchangeADUsersView.LogonNamePreColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string PrincipalName {
+                get {
+                    try {
+                        return ((string)(this[this.tableExchangeADUsersView.PrincipalNameColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'PrincipalName\' in table \'ExchangeADUsersView\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableExchangeADUsersView.PrincipalNameColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string MailNickname {
+                get {
+                    try {
+                        return ((string)(this[this.tableExchangeADUsersView.MailNicknameColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'MailNickname\' in table \'ExchangeADUsersView\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableExchangeADUsersView.MailNicknameColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool AccountDisabled {
+                get {
+                    try {
+                        return ((bool)(this[this.tableExchangeADUsersView.AccountDisabledColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'AccountDisabled\' in table \'ExchangeADUsersView\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableExchangeADUsersView.AccountDisabledColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool AccountLocked {
+                get {
+                    try {
+                        return ((bool)(this[this.tableExchangeADUsersView.AccountLockedColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'AccountLocked\' in table \'ExchangeADUsersView\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableExchangeADUsersView.AccountLockedColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool HideFromAddressLists {
+                get {
+                    try {
+                        return ((bool)(this[this.tableExchangeADUsersView.HideFromAddressListsColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'HideFromAddressLists\' in table \'ExchangeADUsersView\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableExchangeADUsersView.HideFromAddressListsColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string SID {
+                get {
+                    try {
+                        return ((string)(this[this.tableExchangeADUsersView.SIDColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'SID\' in table \'ExchangeADUsersView\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableExchangeADUsersView.SIDColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Street {
+                get {
+                    try {
+                        return ((string)(this[this.tableExchangeADUsersView.StreetColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Street\' in table \'ExchangeADUsersView\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableExchangeADUsersView.StreetColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string POBox {
+                get {
+                    try {
+                        return ((string)(this[this.tableExchangeADUsersView.POBoxColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'POBox\' in table \'ExchangeADUsersView\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableExchangeADUsersView.POBoxColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string City {
+                get {
+                    try {
+                        return ((string)(this[this.tableExchangeADUsersView.CityColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'City\' in table \'ExchangeADUsersView\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableExchangeADUsersView.CityColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string State {
+                get {
+                    try {
+                        return ((string)(this[this.tableExchangeADUsersView.StateColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'State\' in table \'ExchangeADUsersView\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableExchangeADUsersView.StateColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string PostalCode {
+                get {
+                    try {
+                        return ((string)(this[this.tableExchangeADUsersView.PostalCodeColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'PostalCode\' in table \'ExchangeADUsersView\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableExchangeADUsersView.PostalCodeColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Country {
+                get {
+                    try {
+                        return ((string)(this[this.tableExchangeADUsersView.CountryColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Country\' in table \'ExchangeADUsersView\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableExchangeADUsersView.CountryColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Title {
+                get {
+                    try {
+                        return ((string)(this[this.tableExchangeADUsersView.TitleColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Title\' in table \'ExchangeADUsersView\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableExchangeADUsersView.TitleColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Department {
+                get {
+                    try {
+                        return ((string)(this[this.tableExchangeADUsersView.DepartmentColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Department\' in table \'ExchangeADUsersView\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableExchangeADUsersView.DepartmentColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Company {
+                get {
+                    try {
+                        return ((string)(this[this.tableExchangeADUsersView.CompanyColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Company\' in table \'ExchangeADUsersView\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableExchangeADUsersView.CompanyColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public int ObjectID {
                 get {
                     return ((int)(this[this.tableExchangeADUsersView.ObjectIDColumn]));
@@ -6348,12 +6753,312 @@ namespace PelriRia.Reports.Agents.Exchange {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string UserDistinguishedName {
+                get {
+                    try {
+                        return ((string)(this[this.tableExchangeADUsersView.UserDistinguishedNameColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'UserDistinguishedName\' in table \'ExchangeADUsersView\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableExchangeADUsersView.UserDistinguishedNameColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string UserDisplayName {
+                get {
+                    try {
+                        return ((string)(this[this.tableExchangeADUsersView.UserDisplayNameColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'UserDisplayName\' in table \'ExchangeADUsersView\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableExchangeADUsersView.UserDisplayNameColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string UserCanonicalName {
+                get {
+                    try {
+                        return ((string)(this[this.tableExchangeADUsersView.UserCanonicalNameColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'UserCanonicalName\' in table \'ExchangeADUsersView\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableExchangeADUsersView.UserCanonicalNameColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string UserCommonName {
+                get {
+                    try {
+                        return ((string)(this[this.tableExchangeADUsersView.UserCommonNameColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'UserCommonName\' in table \'ExchangeADUsersView\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableExchangeADUsersView.UserCommonNameColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int ManagerId {
+                get {
+                    try {
+                        return ((int)(this[this.tableExchangeADUsersView.ManagerIdColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'ManagerId\' in table \'ExchangeADUsersView\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableExchangeADUsersView.ManagerIdColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string ManagerCommonName {
+                get {
+                    try {
+                        return ((string)(this[this.tableExchangeADUsersView.ManagerCommonNameColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'ManagerCommonName\' in table \'ExchangeADUsersView\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableExchangeADUsersView.ManagerCommonNameColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string ManagerCanonicalName {
+                get {
+                    try {
+                        return ((string)(this[this.tableExchangeADUsersView.ManagerCanonicalNameColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'ManagerCanonicalName\' in table \'ExchangeADUsersView\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableExchangeADUsersView.ManagerCanonicalNameColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public int DomainID {
                 get {
                     return ((int)(this[this.tableExchangeADUsersView.DomainIDColumn]));
                 }
                 set {
                     this[this.tableExchangeADUsersView.DomainIDColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string DomainName {
+                get {
+                    try {
+                        return ((string)(this[this.tableExchangeADUsersView.DomainNameColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'DomainName\' in table \'ExchangeADUsersView\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableExchangeADUsersView.DomainNameColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string DomainDistinguishedName {
+                get {
+                    try {
+                        return ((string)(this[this.tableExchangeADUsersView.DomainDistinguishedNameColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'DomainDistinguishedName\' in table \'ExchangeADUsersView\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableExchangeADUsersView.DomainDistinguishedNameColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string DomainNetbiosName {
+                get {
+                    try {
+                        return ((string)(this[this.tableExchangeADUsersView.DomainNetbiosNameColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'DomainNetbiosName\' in table \'ExchangeADUsersView\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableExchangeADUsersView.DomainNetbiosNameColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string NCName {
+                get {
+                    try {
+                        return ((string)(this[this.tableExchangeADUsersView.NCNameColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'NCName\' in table \'ExchangeADUsersView\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableExchangeADUsersView.NCNameColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string DomainManagedBy {
+                get {
+                    try {
+                        return ((string)(this[this.tableExchangeADUsersView.DomainManagedByColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'DomainManagedBy\' in table \'ExchangeADUsersView\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableExchangeADUsersView.DomainManagedByColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int ForestLevel {
+                get {
+                    try {
+                        return ((int)(this[this.tableExchangeADUsersView.ForestLevelColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'ForestLevel\' in table \'ExchangeADUsersView\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableExchangeADUsersView.ForestLevelColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int DomainLevel {
+                get {
+                    try {
+                        return ((int)(this[this.tableExchangeADUsersView.DomainLevelColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'DomainLevel\' in table \'ExchangeADUsersView\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableExchangeADUsersView.DomainLevelColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int OUID {
+                get {
+                    try {
+                        return ((int)(this[this.tableExchangeADUsersView.OUIDColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'OUID\' in table \'ExchangeADUsersView\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableExchangeADUsersView.OUIDColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string OUName {
+                get {
+                    try {
+                        return ((string)(this[this.tableExchangeADUsersView.OUNameColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'OUName\' in table \'ExchangeADUsersView\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableExchangeADUsersView.OUNameColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string OUCanonicalName {
+                get {
+                    try {
+                        return ((string)(this[this.tableExchangeADUsersView.OUCanonicalNameColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'OUCanonicalName\' in table \'ExchangeADUsersView\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableExchangeADUsersView.OUCanonicalNameColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int MailboxID {
+                get {
+                    try {
+                        return ((int)(this[this.tableExchangeADUsersView.MailboxIDColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'MailboxID\' in table \'ExchangeADUsersView\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableExchangeADUsersView.MailboxIDColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string MailboxAlias {
+                get {
+                    try {
+                        return ((string)(this[this.tableExchangeADUsersView.MailboxAliasColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'MailboxAlias\' in table \'ExchangeADUsersView\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableExchangeADUsersView.MailboxAliasColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string MailboxDisplayName {
+                get {
+                    try {
+                        return ((string)(this[this.tableExchangeADUsersView.MailboxDisplayNameColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'MailboxDisplayName\' in table \'ExchangeADUsersView\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableExchangeADUsersView.MailboxDisplayNameColumn] = value;
                 }
             }
         }
@@ -7658,6 +8363,261 @@ namespace PelriRia.Reports.Agents.Exchange {
                     this[this.tableExchangeServerTrackingLogs3ALLView.SenderGroupScopeColumn] = value;
                 }
             }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int SenderGroupType {
+                get {
+                    try {
+                        return ((int)(this[this.tableExchangeServerTrackingLogs3ALLView.SenderGroupTypeColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'SenderGroupType\' in table \'ExchangeServerTrackingLogs3ALLView\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableExchangeServerTrackingLogs3ALLView.SenderGroupTypeColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int RecipientUserID {
+                get {
+                    try {
+                        return ((int)(this[this.tableExchangeServerTrackingLogs3ALLView.RecipientUserIDColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'RecipientUserID\' in table \'ExchangeServerTrackingLogs3ALLView\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableExchangeServerTrackingLogs3ALLView.RecipientUserIDColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public System.DateTime RecipientDateStamp {
+                get {
+                    try {
+                        return ((global::System.DateTime)(this[this.tableExchangeServerTrackingLogs3ALLView.RecipientDateStampColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'RecipientDateStamp\' in table \'ExchangeServerTrackingLogs3ALLView\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableExchangeServerTrackingLogs3ALLView.RecipientDateStampColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int RecipientDomain {
+                get {
+                    try {
+                        return ((int)(this[this.tableExchangeServerTrackingLogs3ALLView.RecipientDomainColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'RecipientDomain\' in table \'ExchangeServerTrackingLogs3ALLView\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableExchangeServerTrackingLogs3ALLView.RecipientDomainColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string RecipientSAMAccountName {
+                get {
+                    try {
+                        return ((string)(this[this.tableExchangeServerTrackingLogs3ALLView.RecipientSAMAccountNameColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'RecipientSAMAccountName\' in table \'ExchangeServerTrackingLogs3ALLView\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableExchangeServerTrackingLogs3ALLView.RecipientSAMAccountNameColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string RecipientFullName {
+                get {
+                    try {
+                        return ((string)(this[this.tableExchangeServerTrackingLogs3ALLView.RecipientFullNameColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'RecipientFullName\' in table \'ExchangeServerTrackingLogs3ALLView\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableExchangeServerTrackingLogs3ALLView.RecipientFullNameColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string RecipientFirstName {
+                get {
+                    try {
+                        return ((string)(this[this.tableExchangeServerTrackingLogs3ALLView.RecipientFirstNameColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'RecipientFirstName\' in table \'ExchangeServerTrackingLogs3ALLView\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableExchangeServerTrackingLogs3ALLView.RecipientFirstNameColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string RecipientInitials {
+                get {
+                    try {
+                        return ((string)(this[this.tableExchangeServerTrackingLogs3ALLView.RecipientInitialsColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'RecipientInitials\' in table \'ExchangeServerTrackingLogs3ALLView\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableExchangeServerTrackingLogs3ALLView.RecipientInitialsColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string RecipientLastName {
+                get {
+                    try {
+                        return ((string)(this[this.tableExchangeServerTrackingLogs3ALLView.RecipientLastNameColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'RecipientLastName\' in table \'ExchangeServerTrackingLogs3ALLView\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableExchangeServerTrackingLogs3ALLView.RecipientLastNameColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string RecipientOffice {
+                get {
+                    try {
+                        return ((string)(this[this.tableExchangeServerTrackingLogs3ALLView.RecipientOfficeColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'RecipientOffice\' in table \'ExchangeServerTrackingLogs3ALLView\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableExchangeServerTrackingLogs3ALLView.RecipientOfficeColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string RecipientTelephoneNumber {
+                get {
+                    try {
+                        return ((string)(this[this.tableExchangeServerTrackingLogs3ALLView.RecipientTelephoneNumberColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'RecipientTelephoneNumber\' in table \'ExchangeServerTrackingLogs3ALLView\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableExchangeServerTrackingLogs3ALLView.RecipientTelephoneNumberColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string RecipientWebPage {
+                get {
+                    try {
+                        return ((string)(this[this.tableExchangeServerTrackingLogs3ALLView.RecipientWebPageColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'RecipientWebPage\' in table \'ExchangeServerTrackingLogs3ALLView\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableExchangeServerTrackingLogs3ALLView.RecipientWebPageColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string RecipientLogonName {
+                get {
+                    try {
+                        return ((string)(this[this.tableExchangeServerTrackingLogs3ALLView.RecipientLogonNameColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'RecipientLogonName\' in table \'ExchangeServerTrackingLogs3ALLView\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableExchangeServerTrackingLogs3ALLView.RecipientLogonNameColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string RecipientLogonNamePre {
+                get {
+                    try {
+                        return ((string)(this[this.tableExchangeServerTrackingLogs3ALLView.RecipientLogonNamePreColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'RecipientLogonNamePre\' in table \'ExchangeServerTrackingLogs3ALLView\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableExchangeServerTrackingLogs3ALLView.RecipientLogonNamePreColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string RecipientPrincipalName {
+                get {
+                    try {
+                        return ((string)(this[this.tableExchangeServerTrackingLogs3ALLView.RecipientPrincipalNameColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'RecipientPrincipalName\' in table \'ExchangeServerTrackingLogs3ALLView\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableExchangeServerTrackingLogs3ALLView.RecipientPrincipalNameColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string RecipientMailNickname {
+                get {
+                    try {
+                        return ((string)(this[this.tableExchangeServerTrackingLogs3ALLView.RecipientMailNicknameColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'RecipientMailNickname\' in table \'ExchangeServerTrackingLogs3ALLView\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableExchangeServerTrackingLogs3ALLView.RecipientMailNicknameColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool RecipientAccountDisabled {
+                get {
+                    try {
+                        return ((bool)(this[this.tableExchangeServerTrackingLogs3ALLView.RecipientAccountDisabledColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'RecipientAccountDisabled\' in table \'ExchangeServerTrackingLogs3ALLView\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableExchangeServerTrackingLogs3ALLView.RecipientAccountDisabledColumn] = value;
+                }
+            }
         }
         
         /// <summary>
@@ -7677,323 +8637,6 @@ namespace PelriRia.Reports.Agents.Exchange {
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public ExchangeServerTrackingLogs3ALLViewRow Row {
-                get {
-                    return this.eventRow;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public global::System.Data.DataRowAction Action {
-                get {
-                    return this.eventAction;
-                }
-            }
-        }
-        
-        public partial class ExchangeServerTrackingLogs3ViewDataTable : global::System.Data.DataTable, global::System.Collections.IEnumerable {
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowDeleting(e);
-                if ((this.ExchangeServerTrackingLogs3ViewRowDeleting != null)) {
-                    this.ExchangeServerTrackingLogs3ViewRowDeleting(this, new ExchangeServerTrackingLogs3ViewRowChangeEvent(((ExchangeServerTrackingLogs3ViewRow)(e.Row)), e.Action));
-                }
-            }
-        }
-        
-        /// <summary>
-        ///Row event argument class
-        ///</summary>
-        public partial class ExchangeServerTrackingLogs3ViewRowChangeEvent : global::System.EventArgs {
-            
-            private ExchangeServerTrackingLogs3ViewRow eventRow;
-            
-            private global::System.Data.DataRowAction eventAction;
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public ExchangeServerTrackingLogs3ViewRowChangeEvent(ExchangeServerTrackingLogs3ViewRow row, global::System.Data.DataRowAction action) {
-                this.eventRow = row;
-                this.eventAction = action;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public ExchangeServerTrackingLogs3ViewRow Row {
-                get {
-                    return this.eventRow;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public global::System.Data.DataRowAction Action {
-                get {
-                    return this.eventAction;
-                }
-            }
-        }
-        
-        /// <summary>
-        ///Represents the strongly named DataTable class.
-        ///</summary>
-        [global::System.Serializable()]
-        public partial class ExchangeServerViewDataTable : global::System.Data.DataTable, global::System.Collections.IEnumerable {
-            
-            private global::System.Data.DataColumn columnExchangeServerID;
-            
-            private global::System.Data.DataColumn columnExchangeServerName;
-            
-            private global::System.Data.DataColumn columnExchangeServerNetbiosName;
-            
-            private global::System.Data.DataColumn columnExchangeServerAddress;
-            
-            private global::System.Data.DataColumn columnExchangeSerialNumber;
-            
-            private global::System.Data.DataColumn columnRoutingGroupID;
-            
-            private global::System.Data.DataColumn columnRoutingGroupCommonName;
-            
-            private global::System.Data.DataColumn columnAdministrativeGroupID;
-            
-            private global::System.Data.DataColumn columnAdministrativeGroupCommonName;
-            
-            public event ExchangeServerViewRowChangeEventHandler ExchangeServerViewRowChanging;
-            
-            public event ExchangeServerViewRowChangeEventHandler ExchangeServerViewRowChanged;
-            
-            public event ExchangeServerViewRowChangeEventHandler ExchangeServerViewRowDeleting;
-            
-            public event ExchangeServerViewRowChangeEventHandler ExchangeServerViewRowDeleted;
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public ExchangeServerViewDataTable() {
-                this.TableName = "ExchangeServerView";
-                this.BeginInit();
-                this.InitClass();
-                this.EndInit();
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            internal ExchangeServerViewDataTable(global::System.Data.DataTable table) {
-                this.TableName = table.TableName;
-                if ((table.CaseSensitive != table.DataSet.CaseSensitive)) {
-                    this.CaseSensitive = table.CaseSensitive;
-                }
-                if ((table.Locale.ToString() != table.DataSet.Locale.ToString())) {
-                    this.Locale = table.Locale;
-                }
-                if ((table.Namespace != table.DataSet.Namespace)) {
-                    this.Namespace = table.Namespace;
-                }
-                this.Prefix = table.Prefix;
-                this.MinimumCapacity = table.MinimumCapacity;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public global::System.Data.DataColumn ExchangeServerIDColumn {
-                get {
-                    return this.columnExchangeServerID;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public global::System.Data.DataColumn ExchangeServerNameColumn {
-                get {
-                    return this.columnExchangeServerName;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public global::System.Data.DataColumn ExchangeServerNetbiosNameColumn {
-                get {
-                    return this.columnExchangeServerNetbiosName;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public global::System.Data.DataColumn ExchangeServerAddressColumn {
-                get {
-                    return this.columnExchangeServerAddress;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public global::System.Data.DataColumn ExchangeSerialNumberColumn {
-                get {
-                    return this.columnExchangeSerialNumber;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public global::System.Data.DataColumn RoutingGroupIDColumn {
-                get {
-                    return this.columnRoutingGroupID;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public global::System.Data.DataColumn RoutingGroupCommonNameColumn {
-                get {
-                    return this.columnRoutingGroupCommonName;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public global::System.Data.DataColumn AdministrativeGroupIDColumn {
-                get {
-                    return this.columnAdministrativeGroupID;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public global::System.Data.DataColumn AdministrativeGroupCommonNameColumn {
-                get {
-                    return this.columnAdministrativeGroupCommonName;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.ComponentModel.Browsable(false)]
-            public int Count {
-                get {
-                    return this.Rows.Count;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public ExchangeServerViewRow this[int index] {
-                get {
-                    return ((ExchangeServerViewRow)(this.Rows[index]));
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void AddExchangeServerViewRow(ExchangeServerViewRow row) {
-                this.Rows.Add(row);
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public virtual global::System.Collections.IEnumerator GetEnumerator() {
-                return this.Rows.GetEnumerator();
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public override global::System.Data.DataTable Clone() {
-                ExchangeServerViewDataTable cln = ((ExchangeServerViewDataTable)(base.Clone()));
-                cln.InitVars();
-                return cln;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override global::System.Data.DataTable CreateInstance() {
-                return new ExchangeServerViewDataTable();
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            internal void InitVars() {
-                this.columnExchangeServerID = base.Columns["ExchangeServerID"];
-                this.columnExchangeServerName = base.Columns["ExchangeServerName"];
-                this.columnExchangeServerNetbiosName = base.Columns["ExchangeServerNetbiosName"];
-                this.columnExchangeServerAddress = base.Columns["ExchangeServerAddress"];
-                this.columnExchangeSerialNumber = base.Columns["ExchangeSerialNumber"];
-                this.columnRoutingGroupID = base.Columns["RoutingGroupID"];
-                this.columnRoutingGroupCommonName = base.Columns["RoutingGroupCommonName"];
-                this.columnAdministrativeGroupID = base.Columns["AdministrativeGroupID"];
-                this.columnAdministrativeGroupCommonName = base.Columns["AdministrativeGroupCommonName"];
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            private void InitClass() {
-                this.columnExchangeServerID = new global::System.Data.DataColumn("ExchangeServerID", typeof(int), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnExchangeServerID);
-                this.columnExchangeServerName = new global::System.Data.DataColumn("ExchangeServerName", typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnExchangeServerName);
-                this.columnExchangeServerNetbiosName = new global::System.Data.DataColumn("ExchangeServerNetbiosName", typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnExchangeServerNetbiosName);
-                this.columnExchangeServerAddress = new global::System.Data.DataColumn("ExchangeServerAddress", typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnExchangeServerAddress);
-                this.columnExchangeSerialNumber = new global::System.Data.DataColumn("ExchangeSerialNumber", typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnExchangeSerialNumber);
-                this.columnRoutingGroupID = new global::System.Data.DataColumn("RoutingGroupID", typeof(int), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnRoutingGroupID);
-                this.columnRoutingGroupCommonName = new global::System.Data.DataColumn("RoutingGroupCommonName", typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnRoutingGroupCommonName);
-                this.columnAdministrativeGroupID = new global::System.Data.DataColumn("AdministrativeGroupID", typeof(int), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnAdministrativeGroupID);
-                this.columnAdministrativeGroupCommonName = new global::System.Data.DataColumn("AdministrativeGroupCommonName", typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnAdministrativeGroupCommonName);
-                this.columnExchangeServerID.AllowDBNull = false;
-                this.columnExchangeServerName.MaxLength = 2147483647;
-                this.columnExchangeServerNetbiosName.MaxLength = 2147483647;
-                this.columnExchangeServerAddress.MaxLength = 2147483647;
-                this.columnExchangeSerialNumber.MaxLength = 2147483647;
-                this.columnRoutingGroupCommonName.MaxLength = 2147483647;
-                this.columnAdministrativeGroupCommonName.MaxLength = 2147483647;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public ExchangeServerViewRow NewExchangeServerViewRow() {
-                return ((ExchangeServerViewRow)(this.NewRow()));
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
-                return new ExchangeServerViewRow(builder);
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override global::System.Type GetRowType() {
-                return typeof(ExchangeServerViewRow);
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowChanged(e);
-                if ((this.ExchangeServerViewRowChanged != null)) {
-                    this.ExchangeServerViewRowChanged(this, new ExchangeServerViewRowChangeEvent(((ExchangeServerViewRow)(e.Row)), e.Action));
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowChanging(e);
-                if ((this.ExchangeServerViewRowChanging != null)) {
-                    this.ExchangeServerViewRowChanging(this, new ExchangeServerViewRowChangeEvent(((ExchangeServerViewRow)(e.Row)), e.Action));
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowDeleted(e);
-                if ((this.ExchangeServerViewRowDeleted != null)) {
-                    this.ExchangeServerViewRowDeleted(this, new ExchangeServerViewRowChangeEvent(((ExchangeServerViewRow)(e.Row)), e.Action));
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowDeleting(e);
-                if ((this.ExchangeServerViewRowDeleting != null)) {
-                    this.ExchangeServerViewRowDeleting(this, new ExchangeServerViewRowChangeEvent(((ExchangeServerViewRow)(e.Row)), e.Action));
-                }
-            }
-        }
-        
-        /// <summary>
-        ///Row event argument class
-        ///</summary>
-        public partial class ExchangeServerViewRowChangeEvent : global::System.EventArgs {
-            
-            private ExchangeServerViewRow eventRow;
-            
-            private global::System.Data.DataRowAction eventAction;
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public ExchangeServerViewRowChangeEvent(ExchangeServerViewRow row, global::System.Data.DataRowAction action) {
-                this.eventRow = row;
-                this.eventAction = action;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public ExchangeServerViewRow Row {
                 get {
                     return this.eventRow;
                 }

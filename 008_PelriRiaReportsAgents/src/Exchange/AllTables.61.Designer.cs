@@ -8,6 +8,323 @@ namespace PelriRia.Reports.Agents.Exchange {
     ///</summary>
     public partial class AllTables : global::System.Data.DataSet {
         
+        public partial class ExchangeServerTrackingLogs3ViewDataTable : global::System.Data.DataTable, global::System.Collections.IEnumerable {
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowDeleting(e);
+                if ((this.ExchangeServerTrackingLogs3ViewRowDeleting != null)) {
+                    this.ExchangeServerTrackingLogs3ViewRowDeleting(this, new ExchangeServerTrackingLogs3ViewRowChangeEvent(((ExchangeServerTrackingLogs3ViewRow)(e.Row)), e.Action));
+                }
+            }
+        }
+        
+        /// <summary>
+        ///Row event argument class
+        ///</summary>
+        public partial class ExchangeServerTrackingLogs3ViewRowChangeEvent : global::System.EventArgs {
+            
+            private ExchangeServerTrackingLogs3ViewRow eventRow;
+            
+            private global::System.Data.DataRowAction eventAction;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public ExchangeServerTrackingLogs3ViewRowChangeEvent(ExchangeServerTrackingLogs3ViewRow row, global::System.Data.DataRowAction action) {
+                this.eventRow = row;
+                this.eventAction = action;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public ExchangeServerTrackingLogs3ViewRow Row {
+                get {
+                    return this.eventRow;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataRowAction Action {
+                get {
+                    return this.eventAction;
+                }
+            }
+        }
+        
+        /// <summary>
+        ///Represents the strongly named DataTable class.
+        ///</summary>
+        [global::System.Serializable()]
+        public partial class ExchangeServerViewDataTable : global::System.Data.DataTable, global::System.Collections.IEnumerable {
+            
+            private global::System.Data.DataColumn columnExchangeServerID;
+            
+            private global::System.Data.DataColumn columnExchangeServerName;
+            
+            private global::System.Data.DataColumn columnExchangeServerNetbiosName;
+            
+            private global::System.Data.DataColumn columnExchangeServerAddress;
+            
+            private global::System.Data.DataColumn columnExchangeSerialNumber;
+            
+            private global::System.Data.DataColumn columnRoutingGroupID;
+            
+            private global::System.Data.DataColumn columnRoutingGroupCommonName;
+            
+            private global::System.Data.DataColumn columnAdministrativeGroupID;
+            
+            private global::System.Data.DataColumn columnAdministrativeGroupCommonName;
+            
+            public event ExchangeServerViewRowChangeEventHandler ExchangeServerViewRowChanging;
+            
+            public event ExchangeServerViewRowChangeEventHandler ExchangeServerViewRowChanged;
+            
+            public event ExchangeServerViewRowChangeEventHandler ExchangeServerViewRowDeleting;
+            
+            public event ExchangeServerViewRowChangeEventHandler ExchangeServerViewRowDeleted;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public ExchangeServerViewDataTable() {
+                this.TableName = "ExchangeServerView";
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal ExchangeServerViewDataTable(global::System.Data.DataTable table) {
+                this.TableName = table.TableName;
+                if ((table.CaseSensitive != table.DataSet.CaseSensitive)) {
+                    this.CaseSensitive = table.CaseSensitive;
+                }
+                if ((table.Locale.ToString() != table.DataSet.Locale.ToString())) {
+                    this.Locale = table.Locale;
+                }
+                if ((table.Namespace != table.DataSet.Namespace)) {
+                    this.Namespace = table.Namespace;
+                }
+                this.Prefix = table.Prefix;
+                this.MinimumCapacity = table.MinimumCapacity;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ExchangeServerIDColumn {
+                get {
+                    return this.columnExchangeServerID;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ExchangeServerNameColumn {
+                get {
+                    return this.columnExchangeServerName;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ExchangeServerNetbiosNameColumn {
+                get {
+                    return this.columnExchangeServerNetbiosName;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ExchangeServerAddressColumn {
+                get {
+                    return this.columnExchangeServerAddress;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ExchangeSerialNumberColumn {
+                get {
+                    return this.columnExchangeSerialNumber;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn RoutingGroupIDColumn {
+                get {
+                    return this.columnRoutingGroupID;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn RoutingGroupCommonNameColumn {
+                get {
+                    return this.columnRoutingGroupCommonName;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn AdministrativeGroupIDColumn {
+                get {
+                    return this.columnAdministrativeGroupID;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn AdministrativeGroupCommonNameColumn {
+                get {
+                    return this.columnAdministrativeGroupCommonName;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.ComponentModel.Browsable(false)]
+            public int Count {
+                get {
+                    return this.Rows.Count;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public ExchangeServerViewRow this[int index] {
+                get {
+                    return ((ExchangeServerViewRow)(this.Rows[index]));
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void AddExchangeServerViewRow(ExchangeServerViewRow row) {
+                this.Rows.Add(row);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public virtual global::System.Collections.IEnumerator GetEnumerator() {
+                return this.Rows.GetEnumerator();
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public override global::System.Data.DataTable Clone() {
+                ExchangeServerViewDataTable cln = ((ExchangeServerViewDataTable)(base.Clone()));
+                cln.InitVars();
+                return cln;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Data.DataTable CreateInstance() {
+                return new ExchangeServerViewDataTable();
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal void InitVars() {
+                this.columnExchangeServerID = base.Columns["ExchangeServerID"];
+                this.columnExchangeServerName = base.Columns["ExchangeServerName"];
+                this.columnExchangeServerNetbiosName = base.Columns["ExchangeServerNetbiosName"];
+                this.columnExchangeServerAddress = base.Columns["ExchangeServerAddress"];
+                this.columnExchangeSerialNumber = base.Columns["ExchangeSerialNumber"];
+                this.columnRoutingGroupID = base.Columns["RoutingGroupID"];
+                this.columnRoutingGroupCommonName = base.Columns["RoutingGroupCommonName"];
+                this.columnAdministrativeGroupID = base.Columns["AdministrativeGroupID"];
+                this.columnAdministrativeGroupCommonName = base.Columns["AdministrativeGroupCommonName"];
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            private void InitClass() {
+                this.columnExchangeServerID = new global::System.Data.DataColumn("ExchangeServerID", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnExchangeServerID);
+                this.columnExchangeServerName = new global::System.Data.DataColumn("ExchangeServerName", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnExchangeServerName);
+                this.columnExchangeServerNetbiosName = new global::System.Data.DataColumn("ExchangeServerNetbiosName", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnExchangeServerNetbiosName);
+                this.columnExchangeServerAddress = new global::System.Data.DataColumn("ExchangeServerAddress", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnExchangeServerAddress);
+                this.columnExchangeSerialNumber = new global::System.Data.DataColumn("ExchangeSerialNumber", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnExchangeSerialNumber);
+                this.columnRoutingGroupID = new global::System.Data.DataColumn("RoutingGroupID", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnRoutingGroupID);
+                this.columnRoutingGroupCommonName = new global::System.Data.DataColumn("RoutingGroupCommonName", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnRoutingGroupCommonName);
+                this.columnAdministrativeGroupID = new global::System.Data.DataColumn("AdministrativeGroupID", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnAdministrativeGroupID);
+                this.columnAdministrativeGroupCommonName = new global::System.Data.DataColumn("AdministrativeGroupCommonName", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnAdministrativeGroupCommonName);
+                this.columnExchangeServerID.AllowDBNull = false;
+                this.columnExchangeServerName.MaxLength = 2147483647;
+                this.columnExchangeServerNetbiosName.MaxLength = 2147483647;
+                this.columnExchangeServerAddress.MaxLength = 2147483647;
+                this.columnExchangeSerialNumber.MaxLength = 2147483647;
+                this.columnRoutingGroupCommonName.MaxLength = 2147483647;
+                this.columnAdministrativeGroupCommonName.MaxLength = 2147483647;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public ExchangeServerViewRow NewExchangeServerViewRow() {
+                return ((ExchangeServerViewRow)(this.NewRow()));
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
+                return new ExchangeServerViewRow(builder);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Type GetRowType() {
+                return typeof(ExchangeServerViewRow);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowChanged(e);
+                if ((this.ExchangeServerViewRowChanged != null)) {
+                    this.ExchangeServerViewRowChanged(this, new ExchangeServerViewRowChangeEvent(((ExchangeServerViewRow)(e.Row)), e.Action));
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowChanging(e);
+                if ((this.ExchangeServerViewRowChanging != null)) {
+                    this.ExchangeServerViewRowChanging(this, new ExchangeServerViewRowChangeEvent(((ExchangeServerViewRow)(e.Row)), e.Action));
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowDeleted(e);
+                if ((this.ExchangeServerViewRowDeleted != null)) {
+                    this.ExchangeServerViewRowDeleted(this, new ExchangeServerViewRowChangeEvent(((ExchangeServerViewRow)(e.Row)), e.Action));
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowDeleting(e);
+                if ((this.ExchangeServerViewRowDeleting != null)) {
+                    this.ExchangeServerViewRowDeleting(this, new ExchangeServerViewRowChangeEvent(((ExchangeServerViewRow)(e.Row)), e.Action));
+                }
+            }
+        }
+        
+        /// <summary>
+        ///Row event argument class
+        ///</summary>
+        public partial class ExchangeServerViewRowChangeEvent : global::System.EventArgs {
+            
+            private ExchangeServerViewRow eventRow;
+            
+            private global::System.Data.DataRowAction eventAction;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public ExchangeServerViewRowChangeEvent(ExchangeServerViewRow row, global::System.Data.DataRowAction action) {
+                this.eventRow = row;
+                this.eventAction = action;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public ExchangeServerViewRow Row {
+                get {
+                    return this.eventRow;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataRowAction Action {
+                get {
+                    return this.eventAction;
+                }
+            }
+        }
+        
         /// <summary>
         ///Represents the strongly named DataTable class.
         ///</summary>

@@ -9,6 +9,10 @@ namespace PelriRia.Reports.Agents.Exchange {
     [Flags()]
     public enum CurrentServerRole {
         /// <summary>
+        /// No role
+        /// </summary>
+        None = 0,
+        /// <summary>
         /// UnifiedMessaging
         /// </summary>
         UnifiedMessaging = 16,

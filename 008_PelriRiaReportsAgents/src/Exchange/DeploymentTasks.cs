@@ -7,9 +7,6 @@ using System.Runtime.InteropServices;
 using System.Security.Principal;
 using PelriRia.Reports.Agents.Exchange.WebServices;
 using PelriRia.Reports.Report.Filter;
-using Microsoft.Exchange.WebServices.Autodiscover;
-using Microsoft.Exchange.WebServices.Data;
-using EWS = Microsoft.Exchange.WebServices.Data;
 using System.Security.AccessControl;
 using System.IO;
 

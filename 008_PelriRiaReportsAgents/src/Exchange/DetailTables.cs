@@ -16,7 +16,7 @@ namespace PelriRia.Reports.Agents.Exchange
 		/// <summary>
 		/// Reports zero collected rows on every run.
 		/// </summary>
-		protected override Int32 CollectDataImpl(PelriRia.Reports.Agents.Shared.ConfigurationItemCollection conf)
+		protected override Int32 CollectDataImpl(ConfigurationItemCollection conf)
 		{
 			return 0;
 		}
@@ -32,7 +32,7 @@ namespace PelriRia.Reports.Agents.Exchange
 			this.Initialize<AllTables.ExchangeServerTrackingLogsSubjectDictionaryDataTable>();
 		}
 
-		protected override Int32 CollectDataImpl(PelriRia.Reports.Agents.Shared.ConfigurationItemCollection conf)
+		protected override Int32 CollectDataImpl(ConfigurationItemCollection conf)
 		{
 			return 0;
 		}

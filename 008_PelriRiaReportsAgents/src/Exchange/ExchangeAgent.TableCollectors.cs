@@ -4,7 +4,7 @@ using System.Data;
 using System.Data.SqlClient;
 using System.DirectoryServices;
 using System.Collections;
-using PelriRia.Reports.Agents.Exchange.AllTables;
+using static PelriRia.Reports.Agents.Exchange.AllTables;
 
 namespace PelriRia.Reports.Agents.Exchange
 {

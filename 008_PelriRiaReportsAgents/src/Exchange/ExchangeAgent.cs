@@ -3,7 +3,7 @@ using System.Collections.Generic;
 using System.Resources;
 using System.Reflection;
 using System.Data;
-using FieldLocalizer;
+using PelriRia.Reports.Agents.Shared;
 
 namespace PelriRia.Reports.Agents.Exchange
 {
@@ -281,6 +281,29 @@ namespace PelriRia.Reports.Agents.Exchange
 	
 			temp = new QueryBuilder(null);
 			return temp.FilterColumns;
+		}
+
+		public override System.Collections.Hashtable GetSuggestion(Suggest suggest)
+		{
+			System.Collections.Hashtable ht = new System.Collections.Hashtable();
+
+			switch (suggest)
+			{
+				case Suggest.ExchangeServerNetbiosName: SuggestionLists.GetExchangeServerNetbiosNameList(ht); break;
+				case Suggest.AdministrativeGroupCommonName: SuggestionLists.GetAdministrativeGroupList(ht); break;
+				case Suggest.RoutingGroupCommonName: SuggestionLists.GetRoutingGroupList(ht); break;
+				case Suggest.StorageGroupCommonName: SuggestionLists.GetStorageGroupList(ht); break;
+				case Suggest.MailboxStoreCommonName: SuggestionLists.GetMailboxStoreList(ht); break;
+				case Suggest.ExchangeServerDNSName: SuggestionLists.GetExchangeServerDNSNameList(ht); break;
+				case Suggest.PublicStoreCommonName: SuggestionLists.GetPublicStoreCommonNameList(ht); break;
+				case Suggest.PublicFolderTreeCommonName: SuggestionLists.GetPublicFolderTreeCommonNameList(ht); break;
+				case Suggest.ExchangeBuildNumbers: SuggestionLists.GetExchangeBuildNumbersList(ht); break;
+				case Suggest.DomainDNSName: ActiveDirectorySuggestionLists.GetDomainDNSNameList(ht); break;
+				case Suggest.DomainNetbiosName: ActiveDirectorySuggestionLists.GetDomainNetbiosNameList(ht); break;
+				case Suggest.OUCanonicalName: ActiveDirectorySuggestionLists.GetOUCanonicalNameList(ht); break;
+				case Suggest.SiteName: ActiveDirectorySuggestionLists.GetSiteNameList(ht); break;
+			}
+			return ht;
 		}
 		#endregion
 	}

@@ -91,14 +91,14 @@ namespace PelriRia.Reports.Agents.Exchange
                         {
                             pChild.Close();
 
-                            LogFile.Log("Error: {0} field does not allow nulls, DN '{1}' . Skipping...", LogLevels.LogError, invalidFieldName, pChild.InvokeGet("distinguishedName"));
+                            LogFile.Log(LogLevels.LogError, "Error: {0} field does not allow nulls, DN '{1}' . Skipping...", invalidFieldName, pChild.InvokeGet("distinguishedName"));
 
                             continue;
                         }
                         dt.AddExchangeJournalRulesRow(row);
 
                         ++iIndex;
-                        LogFile.Log("Row added: {0}", LogLevels.LogFull, pChild.Properties["cn"].Value.ToString());
+                        LogFile.Log(LogLevels.LogFull, "Row added: {0}", pChild.Properties["cn"].Value.ToString());
 
                         // Batched flush every nSQLPageSize rules, as in the other tables.
                         if (iIndex > 0 && iIndex % nSQLPageSize == 0)
@@ -119,7 +119,7 @@ namespace PelriRia.Reports.Agents.Exchange
                     }
                     catch (XmlException ex)
                     {
-                        LogFile.Log("Cannot retrieve journal rule. {0}, DN={1}", LogLevels.LogError, ex.Message, pChild.Properties["distinguishedName"].Value.ToString());
+                        LogFile.Log(LogLevels.LogError, "Cannot retrieve journal rule. {0}, DN={1}", ex.Message, pChild.Properties["distinguishedName"].Value.ToString());
                         continue;
                     }
                     finally

@@ -79,7 +79,7 @@ namespace PelriRia.Reports.Agents.Exchange
 
             dtDataTable.AddExchangeTransportSettingsGlobalRow(row);
             ++insertedRowCount;
-            LogFile.Log("Row added: Global Transport Settings", LogLevels.LogFull);
+            LogFile.Log(LogLevels.LogFull, "Row added: Global Transport Settings");
 
             // Transfer part of data into SQL-server to free more memory
             if (insertedRowCount > 0 && insertedRowCount % nSQLPageSize == 0)
@@ -175,7 +175,7 @@ namespace PelriRia.Reports.Agents.Exchange
                             dtDataTable.AddExchangeTransportSettingsGlobalIPAddressesRow(row);
 
                             ++insertedRowCount;
-                            LogFile.Log("Row added: {0}", LogLevels.LogFull, aTargetDSN);
+                            LogFile.Log(LogLevels.LogFull, "Row added: {0}", aTargetDSN);
 
                             #region Transfer part of data into SQL-server to free more memory
 
@@ -286,7 +286,7 @@ namespace PelriRia.Reports.Agents.Exchange
                             dtDataTable.AddExchangeTransportSettingsGlobalDSNCodesRow(row);
 
                             ++insertedRowCount;
-                            LogFile.Log("Row added: {0}", LogLevels.LogFull, aDSNCode);
+                            LogFile.Log(LogLevels.LogFull, "Row added: {0}", aDSNCode);
 
                             #region Transfer part of data into SQL-server to free more memory
 

@@ -7,12 +7,12 @@ namespace PelriRia.Reports.Agents.Exchange
 		/// <summary>
 		/// Always returns an empty seat-based collection; the fast flag does not change the result.
 		/// </summary>
-		public static PelriRia.Reports.Agents.Shared.LicenseItemCollection GetLicenseInfo(System.Boolean fast)
+		public static PelriRia.Reports.Agents.LicenseItemCollection GetLicenseInfo(System.Boolean fast)
 		{
 			// resulting collection
-			PelriRia.Reports.Agents.Shared.LicenseItemCollection col = null;
+			PelriRia.Reports.Agents.LicenseItemCollection col = null;
 
-			col = new PelriRia.Reports.Agents.Shared.LicenseItemCollection(PelriRia.Reports.Agents.Shared.LicenseMode.SeatBased);
+			col = new PelriRia.Reports.Agents.LicenseItemCollection(PelriRia.Reports.Agents.LicenseMode.SeatBased);
 
 			if(fast)
 			{

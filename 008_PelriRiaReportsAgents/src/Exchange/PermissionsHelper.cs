@@ -4,7 +4,6 @@ using System.DirectoryServices;
 using ActiveDs;
 using System.Collections;
 using System.Security.AccessControl;
-using InfiniTec;
 
 namespace PelriRia.Reports.Agents.Exchange
 {

@@ -1,5 +1,4 @@
 using System;
-using System.Management.Automation;
 using System.Security;
 using System.Runtime.Serialization.Formatters.Binary;
 using System.Management;

@@ -4,7 +4,6 @@ namespace PelriRia.Reports.Agents.Exchange
     using System.Collections.Generic;
     using System.Data;
     using System.DirectoryServices;
-    using InfiniTec.Security;
     using PelriRia.Reports.Agents.Shared;
 
     /// <summary>

@@ -3,13 +3,9 @@ using System.Collections.Generic;
 using System.Data;
 using System.DirectoryServices;
 using System.Security.Principal;
-using InfiniTec;
-using InfiniTec.Common;
-using InfiniTec.DirectoryServices;
 
 using PelriRia.Reports.Agents.Shared;
 using PelriRia.Reports.Agents.Shared.Multithreading;
-using PelriRia.Reports.ExchangeServer.ExchangeWebServices;
 
 namespace PelriRia.Reports.Agents.Exchange
 {

@@ -30,7 +30,7 @@ namespace PelriRia.Reports.Agents.Exchange
         /// </summary>
         /// <param name="conf">configuration item collection</param>
         /// <returns>count of collected rows</returns>
-        protected override int CollectDataImpl(AgentsLib.ConfigurationItemCollection conf)
+        protected override int CollectDataImpl(ConfigurationItemCollection conf)
         {
             Dictionary<string, int> domains = null;
             domains = new Dictionary<string, int>();

@@ -3,15 +3,11 @@ using System.Collections.Generic;
 using System.DirectoryServices;
 using System.Security.Cryptography;
 using System.Security.Principal;
-using InfiniTec;
-using InfiniTec.Common;
-using InfiniTec.DirectoryServices;
 
 using PelriRia.Reports.Agents.Shared;
 using PelriRia.Reports.Report.Filter;
 using Convert = System.Convert;
 using PelriRia.Reports.Agents.Shared.Multithreading;
-using PelriRia.Reports.ExchangeServer.ExchangeWebServices;
 
 namespace PelriRia.Reports.Agents.Exchange
 {

@@ -2,11 +2,8 @@ using System;
 using System.Collections.Generic;
 using System.Data;
 using System.DirectoryServices;
-using InfiniTec;
-using InfiniTec.DirectoryServices;
 using PelriRia.Reports.Agents.Shared;
 using PelriRia.Reports.Agents.Shared.Multithreading;
-using PelriRia.Reports.ExchangeServer.ExchangeWebServices;
 using SortedList = System.Collections.SortedList;
 
 namespace PelriRia.Reports.Agents.Exchange

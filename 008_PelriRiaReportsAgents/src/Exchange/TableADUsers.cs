@@ -28,7 +28,7 @@ namespace PelriRia.Reports.Agents.Exchange
         /// </summary>
         /// <param name="conf">configuration item collection</param>
         /// <returns>count of collected rows</returns>
-        protected override int CollectDataImpl(AgentsLib.ConfigurationItemCollection conf)
+        protected override int CollectDataImpl(ConfigurationItemCollection conf)
         {
             Dictionary<string, int> domains = null;
             domains = new Dictionary<string, int>();
@@ -62,7 +62,7 @@ namespace PelriRia.Reports.Agents.Exchange
         /// <param name="domainID">domain object id in ExchangeADObjects table</param>
         /// <param name="conf">configuration item collection</param>
         /// <returns>count of collected rows</returns>
-        public override int CollectDomainData(DataTable table, string path, int domainID, AgentsLib.ConfigurationItemCollection conf)
+        public override int CollectDomainData(DataTable table, string path, int domainID, ConfigurationItemCollection conf)
         {
             int count = 0;
             System.DirectoryServices.DirectoryEntry oDom = null;

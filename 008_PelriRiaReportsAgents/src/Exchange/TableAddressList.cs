@@ -7,7 +7,6 @@ namespace PelriRia.Reports.Agents.Exchange
 	using System.DirectoryServices;
 	using System.Runtime.InteropServices.ComTypes;
 	using PelriRia.Reports.Agents.Shared;
-	using InfiniTec.Security.Cryptography;
 
 #pragma warning disable 1591
 

@@ -2,7 +2,6 @@ namespace PelriRia.Reports.Agents.Exchange
 {
     using System.DirectoryServices;
 
-    using Directory = InfiniTec.DirectoryServices;
     using Shared = PelriRia.Reports.Agents.Shared;
 
     using PelriRia.Reports.Agents.Shared;

@@ -10,6 +10,7 @@ using System.Security.AccessControl;
 
 using PelriRia.Reports.Agents;
 using PelriRia.Reports.Agents.Shared;
+using x = PelriRia.Reports.Agents.Exchange;
 
 namespace PelriRia.Reports.Agents.Exchange
 {

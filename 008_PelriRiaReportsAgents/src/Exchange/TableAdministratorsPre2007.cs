@@ -6,10 +6,10 @@ namespace PelriRia.Reports.Agents.Exchange
     using System.Diagnostics;
     using System.DirectoryServices;
 
-    using Directory = InfiniTec.DirectoryServices;
     using Shared = PelriRia.Reports.Agents.Shared;
 
     using PelriRia.Reports.Agents.Shared;
+    using ACE = PelriRia.Reports.Agents.Exchange;
 
     /// <summary>
     /// Represents table "ExchangeAdministratorsPre2007". Collects information about Exchange administrators pre2007.

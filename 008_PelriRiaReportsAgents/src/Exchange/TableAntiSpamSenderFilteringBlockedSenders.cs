@@ -36,7 +36,7 @@ namespace PelriRia.Reports.Agents.Exchange
             DirectoryEntry tte = ADSI.GetDirectoryEntry(strExchangePath + ADSI.GetExchangeAdminDN());
             if (tte == null)
             {
-                LogFile.Log("Anti-spam is not available. Maybe there are no Exchange Server 2007 in organization.", LogLevels.LogError);
+                LogFile.Log(LogLevels.LogError, "Anti-spam is not available. Maybe there are no Exchange Server 2007 in organization.");
                 return 0;
             }
 
@@ -77,7 +77,7 @@ namespace PelriRia.Reports.Agents.Exchange
                     string invalidFieldName = Queries.GetInvalidNullFieldName(currentRow);
                     if (invalidFieldName != null)
                     {
-                        LogFile.Log("Error: {0} field does not allow nulls. Skipping...", LogLevels.LogError, invalidFieldName);
+                        LogFile.Log(LogLevels.LogError, "Error: {0} field does not allow nulls. Skipping...", invalidFieldName);
 
                         continue;
                     }
@@ -85,7 +85,7 @@ namespace PelriRia.Reports.Agents.Exchange
                     dtDataTable.AddExchangeAntiSpamSenderFilteringBlockedSendersRow(currentRow);
 
                     ++insertedRowCount;
-                    LogFile.Log("Row added: {0}", LogLevels.LogFull, blockedSender);
+                    LogFile.Log(LogLevels.LogFull, "Row added: {0}", blockedSender);
 
                     #region Transfer part of data into SQL-server to free more memory
 
@@ -134,7 +134,7 @@ namespace PelriRia.Reports.Agents.Exchange
                         string invalidFieldName = Queries.GetInvalidNullFieldName(currentRow);
                         if (invalidFieldName != null)
                         {
-                            LogFile.Log("Error: {0} field does not allow nulls. Skipping...", LogLevels.LogError, invalidFieldName);
+                            LogFile.Log(LogLevels.LogError, "Error: {0} field does not allow nulls. Skipping...", invalidFieldName);
 
                             continue;
                         }
@@ -142,7 +142,7 @@ namespace PelriRia.Reports.Agents.Exchange
                         dtDataTable.AddExchangeAntiSpamSenderFilteringBlockedSendersRow(currentRow);
 
                         ++insertedRowCount;
-                        LogFile.Log("Row added: {0}", LogLevels.LogFull, blockedDomain);
+                        LogFile.Log(LogLevels.LogFull, "Row added: {0}", blockedDomain);
 
                         #region Transfer part of data into SQL-server to free more memory
 
@@ -187,7 +187,7 @@ namespace PelriRia.Reports.Agents.Exchange
                         dtDataTable.AddExchangeAntiSpamSenderFilteringBlockedSendersRow(currentRow);
 
                         ++insertedRowCount;
-                        LogFile.Log("Row added: {0}", LogLevels.LogFull, blockedDomain);
+                        LogFile.Log(LogLevels.LogFull, "Row added: {0}", blockedDomain);
 
                         #region Transfer part of data into SQL-server to free more memory
 

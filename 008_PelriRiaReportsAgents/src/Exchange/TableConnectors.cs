@@ -6,7 +6,6 @@ namespace PelriRia.Reports.Agents.Exchange
     using System.Diagnostics;
     using System.DirectoryServices;
 
-    using Directory = InfiniTec.DirectoryServices;
     using Shared = PelriRia.Reports.Agents.Shared;
 
     using PelriRia.Reports.Agents.Shared;
@@ -33,7 +32,7 @@ namespace PelriRia.Reports.Agents.Exchange
             AllTables.ExchangeConnectorsRow DataRow;
             System.DirectoryServices.DirectoryEntry RGroup, Conn;
             AllTables.ExchangeConnectorsDataTable table = null;
-            object attrValue;
+            object attrValue = null;
 
             Dictionary<string, int> conDN = null;
             Dictionary<string, int> rgList = null;
@@ -78,12 +77,12 @@ namespace PelriRia.Reports.Agents.Exchange
                     DataRow.RoutingGroupID = item.Value;
                     DataRow.ObjectClass = con.SchemaClassName;
 
-                    if (Shared.ActiveDirectoryHelper.GetAdProperty(con, "cn", out attrValue))
+                    if (Shared.ActiveDirectoryHelper.GetAdProperty(con, "cn", ref attrValue))
                     {
                         DataRow.CommonName = attrValue.ToString();
                     }
 
-                    if (Shared.ActiveDirectoryHelper.GetAdProperty(con, "objectGUID", out attrValue))
+                    if (Shared.ActiveDirectoryHelper.GetAdProperty(con, "objectGUID", ref attrValue))
                     {
                         // When objectGUID can be read as raw bytes, it overrides the GUID taken
                         // from con.Guid.
@@ -91,12 +90,12 @@ namespace PelriRia.Reports.Agents.Exchange
                         DataRow.ObjectGUID = objectGUID;
                     }
 
-                    if (Shared.ActiveDirectoryHelper.GetAdProperty(con, "adminDisplayName", out attrValue))
+                    if (Shared.ActiveDirectoryHelper.GetAdProperty(con, "adminDisplayName", ref attrValue))
                     {
                         DataRow.AdminDisplayName = attrValue.ToString();
                     }
 
-                    if (Shared.ActiveDirectoryHelper.GetAdProperty(con, "adminDescription", out attrValue))
+                    if (Shared.ActiveDirectoryHelper.GetAdProperty(con, "adminDescription", ref attrValue))
                     {
                         DataRow.AdminDescription = attrValue.ToString();
                     }

@@ -110,9 +110,9 @@ namespace PelriRia.Reports.Agents.Exchange
                     // The search base defaults to the domain path unless the list sets its own
                     // base DN. An empty base DN skips the list.
                     String basedn = path;
-                    object adPropertyValue;
+                    object adPropertyValue = null;
 
-                    if (ActiveDirectoryHelper.GetAdProperty(de, "msExchDynamicDLBaseDN", out adPropertyValue))
+                    if (ActiveDirectoryHelper.GetAdProperty(de, "msExchDynamicDLBaseDN", ref adPropertyValue))
                     {
                         basedn = adPropertyValue.ToString();
                         if (String.IsNullOrEmpty(basedn)) continue;
@@ -122,7 +122,7 @@ namespace PelriRia.Reports.Agents.Exchange
                     // Unreachable bases are skipped so the search does not block on them.
                     if (!ActiveDirectoryTimeoutChecker.CheckAdObjectAvailable(basedn, null)) continue;
 
-                    if (!ActiveDirectoryHelper.GetAdProperty(de, "MsExchDynamicDLFilter", out adPropertyValue))
+                    if (!ActiveDirectoryHelper.GetAdProperty(de, "MsExchDynamicDLFilter", ref adPropertyValue))
                     {
                         continue;
                     }

@@ -5,9 +5,6 @@ using System.DirectoryServices;
 using System.DirectoryServices.ActiveDirectory;
 using System.Runtime.InteropServices;
 using System.Security.Principal;
-using InfiniTec;
-using InfiniTec.Common;
-using InfiniTec.DirectoryServices;
 using Microsoft.Win32;
 
 using PelriRia.Reports.Agents.Shared;

@@ -6,8 +6,6 @@ using System.Data.SqlClient;
 using System.Collections;
 using System.Collections.Generic;
 
-using InfiniTec;
-using InfiniTec.Security;
 
 using PelriRia.Reports;
 using PelriRia.Reports.Agents;

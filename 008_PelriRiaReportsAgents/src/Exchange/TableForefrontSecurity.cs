@@ -6,7 +6,6 @@ using Microsoft.Win32;
 using PelriRia.Reports.Agents.Shared;
 using PelriRia.Reports.Agents;
 
-using InfiniTec;
 
 namespace PelriRia.Reports.Agents.Exchange
 {

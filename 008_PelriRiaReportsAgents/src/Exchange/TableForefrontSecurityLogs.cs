@@ -1,7 +1,6 @@
 using System.Collections.Generic;
 using PelriRia.Reports.Agents.Shared;
 using PelriRia.Reports.Agents.Shared.Multithreading;
-using PelriRia.Reports.Agents.Shared.SimpleAntiSpamSorter;
 using System.Data.Sql;
 using System.Data.SqlClient;
 using System;

@@ -2,13 +2,9 @@ using System;
 using System.Data;
 using System.Data.SqlClient;
 using System.DirectoryServices;
-using InfiniTec.Common;
-using InfiniTec.DirectoryServices;
-using InfiniTec.Security;
 
 using PelriRia.Reports.Agents.Shared;
 using PelriRia.Reports.Agents.Shared.Multithreading;
-using PelriRia.Reports.ExchangeServer.ExchangeWebServices;
 using PelriRia.Reports.ExchangeServer.PlatformProxy;
 
 namespace PelriRia.Reports.Agents.Exchange

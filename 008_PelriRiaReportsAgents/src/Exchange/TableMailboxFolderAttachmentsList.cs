@@ -1,12 +1,10 @@
 using System;
 using PelriRia.Reports.Agents.Shared;
-using InfiniTec.Exchange.WebDav;
 using System.Net;
 using System.Threading;
 using System.Data.SqlClient;
 using System.Data;
 using PelriRia.Reports.Agents.Shared.Multithreading;
-using InfiniTec.Threading;
 using System.Web;
 
 namespace PelriRia.Reports.Agents.Exchange

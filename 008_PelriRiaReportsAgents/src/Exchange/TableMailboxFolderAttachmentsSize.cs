@@ -1,6 +1,7 @@
 namespace PelriRia.Reports.Agents.Exchange
 {
 	using PelriRia.Reports.Agents.Shared;
+	using MapiFolders = PelriRia.Reports.Agents.Exchange;
 	using System;
 	using System.Collections.Generic;
 	using System.Data;

@@ -4,8 +4,6 @@ using System.Data.SqlClient;
 using System.Data;
 using System.DirectoryServices;
 using System.IO;
-using InfiniTec.DirectoryServices;
-using InfiniTec;
 using PelriRia.Reports;
 using PelriRia.Reports.Agents.Shared.Multithreading;
 using PelriRia.Reports.Agents.Shared;

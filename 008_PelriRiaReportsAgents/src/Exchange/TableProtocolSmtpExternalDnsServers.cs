@@ -1,7 +1,7 @@
 using System;
 using System.Data.SqlClient;
 using PelriRia.Reports.Agents.Shared;
-using PelriRia.Reports.Agents.Exchange.AllTables;
+using static PelriRia.Reports.Agents.Exchange.AllTables;
 using System.DirectoryServices;
 using System.Data;
 

@@ -2,7 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Data.SqlClient;
 using PelriRia.Reports.Agents.Shared;
-using PelriRia.Reports.Agents.Exchange.AllTables;
+using static PelriRia.Reports.Agents.Exchange.AllTables;
 using System.DirectoryServices;
 using System.Data;
 using System.Security.AccessControl;
@@ -386,7 +386,7 @@ namespace PelriRia.Reports.Agents.Exchange
 
 			// Each group flag is set only when its trustee holds every right in that group's list;
 			// one missing right leaves the flag clear.
-			AgentTableDefinitions.ExchangeProtocolSmtpReceiveRow.PermissionGroups enmGroups = 0;
+			PermissionGroups enmGroups = 0;
 
 			// BinarySearch needs a sorted list, so each list is sorted before any lookup.
 			anon1.Sort();
@@ -398,7 +398,7 @@ namespace PelriRia.Reports.Agents.Exchange
 					{
 						if (anon1.BinarySearch(new Guid("{c22841f4-96cb-498a-ac02-f9a87c74eb14}")) >= 0)
 						{
-							enmGroups |= AgentTableDefinitions.ExchangeProtocolSmtpReceiveRow.PermissionGroups.AnonymousUsers;
+							enmGroups |= PermissionGroups.AnonymousUsers;
 						}
 					}
 				}
@@ -413,7 +413,7 @@ namespace PelriRia.Reports.Agents.Exchange
 					{
 						if (exch1.BinarySearch(new Guid("{a18293f1-0685-4540-aa63-e32df421b3a2}")) >= 0)
 						{
-							enmGroups |= AgentTableDefinitions.ExchangeProtocolSmtpReceiveRow.PermissionGroups.ExchangeUsers;
+							enmGroups |= PermissionGroups.ExchangeUsers;
 						}
 					}
 				}
@@ -442,7 +442,7 @@ namespace PelriRia.Reports.Agents.Exchange
 												{
 													if (exchservers1.BinarySearch(new Guid("{1c75aca8-b56b-48b3-a021-858a29fa877b}")) >= 0)
 													{
-														enmGroups |= AgentTableDefinitions.ExchangeProtocolSmtpReceiveRow.PermissionGroups.ExchangeServers;
+														enmGroups |= PermissionGroups.ExchangeServers;
 													}
 												}
 											}
@@ -474,7 +474,7 @@ namespace PelriRia.Reports.Agents.Exchange
 										{
 											if (legacyexchservers1.BinarySearch(new Guid("{c22841f4-96cb-498a-ac02-f9a87c74eb14}")) >= 0)
 											{
-												enmGroups |= AgentTableDefinitions.ExchangeProtocolSmtpReceiveRow.PermissionGroups.LegacyExchangeServers;
+												enmGroups |= PermissionGroups.LegacyExchangeServers;
 											}
 										}
 									}
@@ -490,7 +490,7 @@ namespace PelriRia.Reports.Agents.Exchange
 			{
 				if (partners1.BinarySearch(new Guid("{04031f4f-7c36-43ea-9b49-4bd0f5f1e6af}")) >= 0)
 				{
-					enmGroups |= AgentTableDefinitions.ExchangeProtocolSmtpReceiveRow.PermissionGroups.Partners;
+					enmGroups |= PermissionGroups.Partners;
 				}
 			}
 

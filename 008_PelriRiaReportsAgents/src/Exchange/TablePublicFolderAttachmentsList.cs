@@ -1,9 +1,7 @@
 using System.Collections.Generic;
 using PelriRia.Reports.Agents.Shared;
-using InfiniTec.Exchange.WebDav;
 using System.Data.SqlClient;
 using PelriRia.Reports.Agents.Shared.Multithreading;
-using InfiniTec.Threading;
 using System.Web;
 
 namespace PelriRia.Reports.Agents.Exchange

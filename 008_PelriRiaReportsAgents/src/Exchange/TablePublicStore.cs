@@ -5,7 +5,6 @@ namespace PelriRia.Reports.Agents.Exchange
 	using System.Data.SqlClient;
 	using PelriRia.Reports.Agents.Shared;
 	using System.DirectoryServices;
-	using InfiniTec.Security.Cryptography;
 
 #pragma warning disable 1591
 
@@ -223,11 +222,11 @@ namespace PelriRia.Reports.Agents.Exchange
 							catch (System.Exception) { }
 
 							{
-								object objVal;
+								object objVal = null;
 								string sOwningServerDN;
 								int? iKeyVal;
 
-								if (ADSI.TryGetAttribute(entry, "msExchOwningServer", out objVal))
+								if (ADSI.TryGetAttribute(entry, "msExchOwningServer", ref objVal))
 								{
 									sOwningServerDN = Convert.ToString(objVal);
 									iKeyVal = Queries.GetServerIdByDistinguishedName(connectionString, sOwningServerDN);

@@ -7,13 +7,7 @@ namespace PelriRia.Reports.Agents.Exchange
     using System.IO;
     using System.Runtime.InteropServices;
 
-    using DataAccess = InfiniTec.DataAccess;
-    using EDB = PelriRia.Reports.ExchangeServer.Mailbox;
-    using Files = InfiniTec.Files;
-    using Globalization = InfiniTec.Globalization;
-    using Security = InfiniTec.Security;
     using Shared = PelriRia.Reports.Agents.Shared;
-    using Text = InfiniTec.Text;
 
     using PelriRia.Reports.Agents.Shared;
 

@@ -5,9 +5,7 @@ using System.Data.SqlClient;
 using System.DirectoryServices;
 using System.Globalization;
 using System.Threading;
-using PelriRia.LogFiles;
 using PelriRia.Reports.Agents.Shared;
-using PelriRia.Reports.AgentsUtils.Shared;
 using PelriRia.Reports.ExchangeServer.PlatformProxy;
 
 namespace PelriRia.Reports.Agents.Exchange

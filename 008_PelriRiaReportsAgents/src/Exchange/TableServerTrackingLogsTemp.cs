@@ -6,7 +6,6 @@ using System.Diagnostics;
 using System.IO;
 using System.Runtime.InteropServices;
 using System.Security;
-using InfiniTec.Common;
 using PelriRia.Reports.Agents.Shared;
 using PelriRia.Reports.ExchangeServer.PlatformProxy;
 

@@ -7,7 +7,6 @@ using MSUtil;
 using PelriRia.Reports.Agents;
 using PelriRia.Reports.Agents.Shared;
 
-using InfiniTec;
 
 namespace PelriRia.Reports.Agents.Exchange
 {

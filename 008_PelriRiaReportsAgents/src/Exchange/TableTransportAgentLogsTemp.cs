@@ -6,7 +6,6 @@ using System.Management;
 
 using MSUtil;
 
-using InfiniTec.DirectoryServices.ActiveDirectory;
 
 using PelriRia.Reports.Agents;
 using PelriRia.Reports.Agents.Shared;

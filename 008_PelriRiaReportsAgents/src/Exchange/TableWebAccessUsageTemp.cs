@@ -6,7 +6,6 @@ using System.Data.SqlClient;
 using System.DirectoryServices;
 using System.Collections;
 using System.Collections.Generic;
-using PelriRia.Reports.Agents.Exchange.Localized;
 using PelriRia.Reports.Agents.Shared;
 
 namespace PelriRia.Reports.Agents.Exchange

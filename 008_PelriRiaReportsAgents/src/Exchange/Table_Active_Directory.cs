@@ -1,8 +1,5 @@
 using System;
 using System.Collections.Generic;
-using InfiniTec.DirectoryServices;
-using InfiniTec.DirectoryServices.Search;
-using InfiniTec.DirectoryServices.Domains;
 using System.DirectoryServices;
 using System.Data;
 using PelriRia.Reports.Agents;
