@@ -1,6 +1,4 @@
-using m;
-
-namespace m
+namespace PelriRia.Reports.Agents.NetworkResources
 {
 	/// <summary>
 	/// Holds the open HKLM and HKCR connections together. Either one may be null, as the

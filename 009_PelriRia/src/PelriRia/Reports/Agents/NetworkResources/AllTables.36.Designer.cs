@@ -2711,11 +2711,9 @@ namespace PelriRia.Reports.Agents.NetworkResources {
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
         [global::System.Serializable()]
         public partial class NetworkResourcesLogicalDiskDataTable : global::System.Data.DataTable, global::System.Collections.IEnumerable {
-            private global::System.Data.DataColumn columnID;
+            private global::System.Data.DataColumn columnDiskID;
 
             private global::System.Data.DataColumn columnDateStamp;
-
-            private global::System.Data.DataColumn columnDiskID;
 
             private global::System.Data.DataColumn columnNetbiosNameID;
 
@@ -2772,9 +2770,9 @@ namespace PelriRia.Reports.Agents.NetworkResources {
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public global::System.Data.DataColumn IDColumn {
+            public global::System.Data.DataColumn DiskIDColumn {
                 get {
-                    return this.columnID;
+                    return this.columnDiskID;
                 }
             }
 
@@ -2782,13 +2780,6 @@ namespace PelriRia.Reports.Agents.NetworkResources {
             public global::System.Data.DataColumn DateStampColumn {
                 get {
                     return this.columnDateStamp;
-                }
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public global::System.Data.DataColumn DiskIDColumn {
-                get {
-                    return this.columnDiskID;
                 }
             }
 
@@ -2872,9 +2863,8 @@ namespace PelriRia.Reports.Agents.NetworkResources {
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
-                this.columnID = base.Columns["ID"];
-                this.columnDateStamp = base.Columns["DateStamp"];
                 this.columnDiskID = base.Columns["DiskID"];
+                this.columnDateStamp = base.Columns["DateStamp"];
                 this.columnNetbiosNameID = base.Columns["NetbiosNameID"];
                 this.columnDiskLetter = base.Columns["DiskLetter"];
                 this.columnDiskLabel = base.Columns["DiskLabel"];
@@ -2887,12 +2877,10 @@ namespace PelriRia.Reports.Agents.NetworkResources {
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
-                this.columnID = new global::System.Data.DataColumn("ID", typeof(int), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnID);
-                this.columnDateStamp = new global::System.Data.DataColumn("DateStamp", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnDateStamp);
                 this.columnDiskID = new global::System.Data.DataColumn("DiskID", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnDiskID);
+                this.columnDateStamp = new global::System.Data.DataColumn("DateStamp", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnDateStamp);
                 this.columnNetbiosNameID = new global::System.Data.DataColumn("NetbiosNameID", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnNetbiosNameID);
                 this.columnDiskLetter = new global::System.Data.DataColumn("DiskLetter", typeof(string), null, global::System.Data.MappingType.Element);
@@ -2910,13 +2898,12 @@ namespace PelriRia.Reports.Agents.NetworkResources {
                 this.columnVolumeDirty = new global::System.Data.DataColumn("VolumeDirty", typeof(bool), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnVolumeDirty);
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
-                            this.columnID}, true));
-                this.columnID.AutoIncrement = true;
-                this.columnID.AllowDBNull = false;
-                this.columnID.ReadOnly = true;
-                this.columnID.Unique = true;
-                this.columnDateStamp.AllowDBNull = false;
+                            this.columnDiskID}, true));
+                this.columnDiskID.AutoIncrement = true;
                 this.columnDiskID.AllowDBNull = false;
+                this.columnDiskID.ReadOnly = true;
+                this.columnDiskID.Unique = true;
+                this.columnDateStamp.AllowDBNull = false;
                 this.columnDiskLetter.MaxLength = 2147483647;
                 this.columnDiskLabel.MaxLength = 2147483647;
                 this.columnFileSystem.MaxLength = 2147483647;

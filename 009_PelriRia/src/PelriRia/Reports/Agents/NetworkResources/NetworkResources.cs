@@ -472,7 +472,7 @@ namespace PelriRia.Reports.Agents.NetworkResources
                     // A non-null result names a field that does not allow nulls. That row is
                     // logged and skipped, but collection goes on with the next update on the same
                     // host.
-                    ex = Module1.tx(row);
+                    ex = Queries.GetInvalidNullFieldName(row);
 
                     if (ex != null)
                     {

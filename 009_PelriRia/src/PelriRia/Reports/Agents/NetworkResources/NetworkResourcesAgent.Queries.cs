@@ -320,6 +320,22 @@ namespace PelriRia.Reports.Agents.NetworkResources
 		/// required column has a value. ID and DateStamp are skipped, so they may stay empty before
 		/// the row is stored.
 		/// </summary>
+		/// <summary>
+		/// The stored shares of one computer of the collection filter, as an open reader on the
+		/// caller's connection.
+		/// </summary>
+		public static SqlDataReader GetShareDataReader(SqlConnection sql, ExpressionCollection dataCollectionFilter, string hostName)
+		{
+			var qb = new QueryBuilder(dataCollectionFilter);
+			string query = "SELECT NetworkResourcesShare.ID, NetworkResourcesShare.ShareName FROM NetworkResourcesShare " +
+				"INNER JOIN NetworkResourcesNetbiosNames ON NetworkResourcesNetbiosNames.ID = NetworkResourcesShare.NetbiosNameID " +
+				"WHERE (NetworkResourcesNetbiosNames.NetbiosName = @NetbiosName) ";
+			query = qb.Build(query, new string[] { "NetworkResourcesADComputers", "NetworkResourcesADDomains", "NetworkResourcesADObjects", "NetworkResourcesADOUs" });
+			var cmd = new SqlCommand(query, sql);
+			cmd.Parameters.AddWithValue("@NetbiosName", hostName);
+			return cmd.ExecuteReader();
+		}
+
 		public static string GetInvalidNullFieldName(System.Data.DataRow row)
 		{
 			foreach (System.Data.DataColumn col in row.Table.Columns)

@@ -8,7 +8,7 @@ using System.Security;
 using System.Security.Principal;
 using FieldLocalizing;
 using PelriRia.Reports.Agents.Shared;
-using PelriRia.Reports.Agents.NetworkResources.AllTables;
+using static PelriRia.Reports.Agents.NetworkResources.AllTables;
 
 namespace PelriRia.Reports.Agents.NetworkResources
 {

@@ -6,7 +6,7 @@ using System.DirectoryServices;
 using ActiveDs;
 using FieldLocalizing;
 using PelriRia.Reports.Agents.NetworkResources;
-using PelriRia.Reports.Agents.NetworkResources.AllTables;
+using static PelriRia.Reports.Agents.NetworkResources.AllTables;
 using PelriRia.Reports.Agents.Shared;
 
 namespace PelriRia.Reports.Agents.NetworkResources

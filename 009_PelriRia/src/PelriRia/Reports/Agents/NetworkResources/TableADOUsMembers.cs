@@ -4,7 +4,7 @@ using System.Data.SqlClient;
 using System.DirectoryServices;
 using ActiveDs;
 using FieldLocalizing;
-using PelriRia.Reports.Agents.NetworkResources.AllTables;
+using static PelriRia.Reports.Agents.NetworkResources.AllTables;
 using PelriRia.Reports.Agents.Shared;
 
 namespace PelriRia.Reports.Agents.NetworkResources

@@ -24,9 +24,9 @@ namespace PelriRia.Reports.Agents.NetworkResources
             Int32 result;
 
             domains = new Dictionary<string, int>();
-            queryBuilder = new QueryBuilder(this.DataCollectionFilter);
+            queryBuilder = new QueryBuilder(this.dataCollectionFilter);
 
-            if (DomainsList.GetDomainsList(this.queryBuilder, this.Name, conf.GetConfigurationItem<ConnectionString>("Connection String").ToString(), domains) != 0)
+            if (DomainsList.GetDomainsList(this.queryBuilder, this.name, conf.GetConfigurationItem<ConnectionString>("Connection String").ToString(), domains) != 0)
             {
                 // One progress child per domain. NextChild has to run before CollectDomainData
                 // uses CurrentChild.
@@ -92,10 +92,10 @@ namespace PelriRia.Reports.Agents.NetworkResources
 
             strLDAPPath = conf.GetConfigurationItem<ConnectionString>("Connection String").ToString();
 
-            domainName = DomainsList.GetDomaintDnsNameByID(Name, strLDAPPath, domainID);
+            domainName = DomainsList.GetDomaintDnsNameByID(name, strLDAPPath, domainID);
 
                         // Get list of all AD groups
-            if (CommonList.GetGroupsList(queryBuilder, Name, strLDAPPath, domainID, groups) == 0)
+            if (CommonList.GetGroupsList(queryBuilder, name, strLDAPPath, domainID, groups) == 0)
             {
                 param = new Object[] { domainID };
                 LogFile.Log(LogLevels.LogNormal, "No groups in NetworkResourcesADGroups, domain: {0}", param);
@@ -104,7 +104,7 @@ namespace PelriRia.Reports.Agents.NetworkResources
             }
             else
             // Get list of all AD objects
-            if (CommonList.GetObjectsList(queryBuilder, Name, strLDAPPath, -1, objects) == 0)
+            if (CommonList.GetObjectsList(queryBuilder, name, strLDAPPath, -1, objects) == 0)
             {
                 LogFile.Log(LogLevels.LogNormal, "No objects in NetworkResourcesADObjects");
                 result = 0;

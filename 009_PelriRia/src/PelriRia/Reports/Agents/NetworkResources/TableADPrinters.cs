@@ -64,7 +64,7 @@ namespace PelriRia.Reports.Agents.NetworkResources
 			}
 			else
 			{
-				Agents.Shared.LogFile.Log(Agents.LogLevels.LogError, "No domains to collect data");
+				LogFile.Log(Agents.LogLevels.LogError, "No domains to collect data");
 			}
 
 			return nCount;
@@ -101,7 +101,7 @@ namespace PelriRia.Reports.Agents.NetworkResources
 				objectsDict))
 			{
 				object[] args = { domainID };
-				Agents.Shared.LogFile.Log(
+				LogFile.Log(
 					Agents.LogLevels.LogError,
 					"No printers objects in ActiveDirectoryObjects, domain: {0}",
 					args);
@@ -162,7 +162,7 @@ namespace PelriRia.Reports.Agents.NetworkResources
 				catch (Exception ex)
 				{
 					object[] args = { ex.Message, sPath };
-					Agents.Shared.LogFile.Log(
+					LogFile.Log(
 						Agents.LogLevels.LogError,
 						"Error: {0} for {1}",
 						args);
@@ -197,7 +197,7 @@ namespace PelriRia.Reports.Agents.NetworkResources
 				}
 
 				object[] args2 = { sPath };
-				Agents.Shared.LogFile.Log(
+				LogFile.Log(
 					Agents.LogLevels.LogFullDebug,
 					"Row added: {0}",
 					args2);

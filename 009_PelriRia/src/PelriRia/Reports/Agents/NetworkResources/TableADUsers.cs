@@ -10,7 +10,7 @@ using System.ComponentModel;
 using System.Management;
 using FieldLocalizing;
 using PelriRia.Reports.Agents.Shared;
-using PelriRia.Reports.Agents.NetworkResources.AllTables;
+using static PelriRia.Reports.Agents.NetworkResources.AllTables;
 
 namespace PelriRia.Reports.Agents.NetworkResources
 {

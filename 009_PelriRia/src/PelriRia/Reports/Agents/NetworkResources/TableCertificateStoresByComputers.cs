@@ -90,7 +90,7 @@ namespace PelriRia.Reports.Agents.NetworkResources
 		}
 	}
 
-	public class TableCertificateStoresByComputers : Table
+	public partial class TableCertificateStoresByComputers : Table
 	{
 		public TableCertificateStoresByComputers(string connectionString) : base(connectionString) 
 		{
@@ -189,7 +189,7 @@ namespace PelriRia.Reports.Agents.NetworkResources
 		QueryBuilder queryBuilder;
 	}
 
-	public class TableCertificatesByComputers : Table
+	public partial class TableCertificatesByComputers : Table
 	{
 		public TableCertificatesByComputers(string connectionString) : base(connectionString) 
 		{
@@ -290,7 +290,7 @@ namespace PelriRia.Reports.Agents.NetworkResources
 		QueryBuilder queryBuilder;
 	}
 
-	public class TableCertificateStoresByServices : Table
+	public partial class TableCertificateStoresByServices : Table
 	{
 		public TableCertificateStoresByServices(string connectionString) : base(connectionString) 
 		{
@@ -405,7 +405,7 @@ namespace PelriRia.Reports.Agents.NetworkResources
 		QueryBuilder queryBuilder;
 	}
 
-	public class TableCertificatesByServices : Table
+	public partial class TableCertificatesByServices : Table
 	{
 		public TableCertificatesByServices(string connectionString) : base(connectionString) 
 		{
@@ -499,7 +499,7 @@ namespace PelriRia.Reports.Agents.NetworkResources
 		QueryBuilder queryBuilder;
 	}
 
-	public class TableCertificateStoresByUsers : Table
+	public partial class TableCertificateStoresByUsers : Table
 	{
 		public TableCertificateStoresByUsers(string connectionString) : base(connectionString) 
 		{
@@ -609,7 +609,7 @@ namespace PelriRia.Reports.Agents.NetworkResources
 		QueryBuilder queryBuilder;
 	}
 
-	public class TableCertificatesByUsers : Table
+	public partial class TableCertificatesByUsers : Table
 	{
 		public TableCertificatesByUsers(string connectionString) : base(connectionString) 
 		{
@@ -743,7 +743,7 @@ namespace PelriRia.Reports.Agents.NetworkResources
 				new CollectDataThreadedCallback<AllTables.NetworkResourcesPrinterPermissionDataTable, AllTables.NetworkResourcesPrinterPermissionRow, CollectThreadParams>(CollectDataThreaded),
 				new InsertDataIntoTempTableCallback(InsertDataIntoTempTable),
 				new ReportProgressCallback(ReportProgress),
-				Table.nSQLPageSize,
+				nSQLPageSize,
 				nThreads,
 				MultiThreadedDataCollectorOptions.defaultMaxThreadWorkTime,
 				MultiThreadedDataCollectorOptions.defaultMaxThreadStopTime

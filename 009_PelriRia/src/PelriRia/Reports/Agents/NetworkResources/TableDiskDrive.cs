@@ -460,7 +460,7 @@ namespace PelriRia.Reports.Agents.NetworkResources
 			AllTables.NetworkResourcesLocalUserXmlRow xmlRow = null;
 
 			WmiQueryCollection queryResult;
-			EnumChilds iter;
+			System.Collections.IEnumerator iter;
 			object propertyValue;
 
 			string hostName = param.HostName;
@@ -598,7 +598,7 @@ namespace PelriRia.Reports.Agents.NetworkResources
 						// The tester returns the name of a required field that is still null. Such
 						// a row is logged and left out of the XML instead of failing the whole
 						// host.
-						string nullField = AllTables.NetworkResourcesLocalUserAccountRow.MustNotBeNullTester(row);
+						string nullField = Queries.GetInvalidNullFieldName(row);
 						if (nullField != null)
 						{
 							LogFile.Log(LogLevels.LogError, "Error: {0} field does not allow nulls, host {1}, account '{2}', Win32_UserAccount. Skipping...", nullField, hostName, userName);
@@ -674,7 +674,7 @@ namespace PelriRia.Reports.Agents.NetworkResources
 						}
 					}
 
-					string nullField = AllTables.NetworkResourcesLocalUserAccountRow.MustNotBeNullTester(row);
+					string nullField = Queries.GetInvalidNullFieldName(row);
 					if (nullField != null)
 					{
 						LogFile.Log(LogLevels.LogError, "Error: {0} field does not allow nulls, host {1}, Win32_SystemAccount. Skipping...", nullField, hostName);
@@ -753,7 +753,7 @@ namespace PelriRia.Reports.Agents.NetworkResources
 							group.Description = Convert.ToString(propertyValue);
 						}
 
-						string nullField = AllTables.NetworkResourcesLocalUserGroupRow.MustNotBeNullTester(group);
+						string nullField = Queries.GetInvalidNullFieldName(group);
 						if (nullField != null)
 						{
 							LogFile.Log(LogLevels.LogError, "Error: {0} field does not allow nulls, host {1}, account '{2}'. Skipping...", nullField, hostName, sDomain + "\\" + sGroupName);

@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Data;
 using PelriRia.Reports.Agents.Shared;
+using Multithreading = PelriRia.Reports.Agents.Shared.Multithreading;
 namespace PelriRia.Reports.Agents.NetworkResources
 {
     /// <summary>

@@ -38,7 +38,7 @@ namespace PelriRia.Reports.Agents.NetworkResources
             SqlDataReader readerNetbiosNames = null;
             string connectionString;
 
-            connectionString = ((string)AgentTemplate.GetConfigurationItem<ConnectionString>(conf, "Connection String"));
+            connectionString = (AgentTemplate.GetConfigurationItem<ConnectionString>(conf, "Connection String").ToString());
             SqlConnection conn = new SqlConnection(connectionString);
             conn.Open();
 
@@ -361,7 +361,7 @@ namespace PelriRia.Reports.Agents.NetworkResources
                         }
                         
                         // check for row validity
-                        var sInvalidationReasonMessage = row.ValidateForNull();
+                        var sInvalidationReasonMessage = Queries.GetInvalidNullFieldName(row);
                         // Rows with a required column still null are logged and skipped rather
                         // than saved.
                         if (sInvalidationReasonMessage != null)

@@ -28,7 +28,7 @@ namespace PelriRia.Reports.Agents.NetworkResources
             SqlDataReader readerNetbiosNames = null;
 
             string connectionString;
-            connectionString = ((string)AgentTemplate.GetConfigurationItem<ConnectionString>(conf, "Connection String"));
+            connectionString = (AgentTemplate.GetConfigurationItem<ConnectionString>(conf, "Connection String").ToString());
             // The using block closes the connection even when the method throws.
             using (var conn = new SqlConnection(connectionString))
             {

@@ -1,6 +1,7 @@
 using System;
 using System.Data;
 using System.Data.SqlClient;
+using PelriRia.Reports.Agents.Shared;
 
 namespace PelriRia.Reports.Agents.NetworkResources
 {

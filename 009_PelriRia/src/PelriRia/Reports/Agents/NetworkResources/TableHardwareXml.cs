@@ -184,7 +184,7 @@ namespace PelriRia.Reports.Agents.NetworkResources
                     {
                         try
                         {
-                            DateTime driverDate = Helpers.ParseCimDateTimeFormat(Convert.ToString(value));
+                            DateTime driverDate = Module1.ParseWMIDate(Convert.ToString(value));
                             videoController.DriverDate = driverDate;
                         }
                         catch (Exception)
@@ -1204,7 +1204,7 @@ namespace PelriRia.Reports.Agents.NetworkResources
                                     String _DHCPLeaseExpires = Convert.ToString(value);
                                     try
                                     {
-                                        DateTime expirationDate = Helpers.ParseCimDateTimeFormat(_DHCPLeaseExpires);
+                                        DateTime expirationDate = Module1.ParseWMIDate(_DHCPLeaseExpires);
                                         na.DHCPLeaseExpires = expirationDate;
                                     }
                                     catch (Exception)
@@ -1216,7 +1216,7 @@ namespace PelriRia.Reports.Agents.NetworkResources
                                     String DHCPLeaseObtained = Convert.ToString(value);
                                     try
                                     {
-                                        DateTime obtainedDate = Helpers.ParseCimDateTimeFormat(DHCPLeaseObtained);
+                                        DateTime obtainedDate = Module1.ParseWMIDate(DHCPLeaseObtained);
                                         na.DHCPLeaseObtained = obtainedDate;
                                     }
                                     catch (Exception)

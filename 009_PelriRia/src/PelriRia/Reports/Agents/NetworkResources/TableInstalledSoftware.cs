@@ -1,6 +1,7 @@
 using System;
 using System.Data;
 using PelriRia.Reports.Agents.Shared;
+using Multithreading = PelriRia.Reports.Agents.Shared.Multithreading;
 namespace PelriRia.Reports.Agents.NetworkResources
 {
     partial class TableInstalledSoftware : PelriRia.Reports.Agents.Shared.Table

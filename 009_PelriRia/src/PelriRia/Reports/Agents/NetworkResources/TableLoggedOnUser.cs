@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Data;
 using System.Data.SqlClient;
 using System.Security.Principal;
+using PelriRia.Reports.Agents.Shared;
 
 namespace PelriRia.Reports.Agents.NetworkResources
 {

@@ -31,7 +31,7 @@ namespace PelriRia.Reports.Agents.NetworkResources
             SqlDataReader readerNetbiosNames = null;
 
             string connectionString;
-            connectionString = ((string)AgentTemplate.GetConfigurationItem<ConnectionString>(conf, "Connection String"));
+            connectionString = (AgentTemplate.GetConfigurationItem<ConnectionString>(conf, "Connection String").ToString());
             SqlConnection conn = new SqlConnection(connectionString);
             conn.Open();
 

@@ -32,7 +32,7 @@ namespace PelriRia.Reports.Agents.NetworkResources
             // Create an empty data table to store the collected data
             var tbl = new AllTables.NetworkResourcesLsaAuditEventsDataTable();
 
-            conn = new SqlConnection(((string)AgentTemplate.GetConfigurationItem<ConnectionString>(conf, "Connection String")));
+            conn = new SqlConnection((AgentTemplate.GetConfigurationItem<ConnectionString>(conf, "Connection String").ToString()));
             conn.Open();
 
             // Create a new query that includes the dataCollectionFilter
@@ -43,7 +43,7 @@ namespace PelriRia.Reports.Agents.NetworkResources
 
             // The builder narrows the query by the collection filter, using the listed AD domain,
             // computer, object and OU tables.
-            sqlCommand = qbk.Build(sqlCommand, "NetworkResourcesADDomains", "NetworkResourcesADComputers", "NetworkResourcesADObjects", "NetworkResourcesADOUs");
+            sqlCommand = qbk.Build(sqlCommand, new string[] { "NetworkResourcesADDomains", "NetworkResourcesADComputers", "NetworkResourcesADObjects", "NetworkResourcesADOUs" });
 
             // Create query obj
             cmd = new SqlCommand(sqlCommand, conn);

@@ -31,7 +31,7 @@ namespace PelriRia.Reports.Agents.NetworkResources
             // Connect to SQL database
             SqlDataReader readerNetbiosNames = null;
             SqlConnection conn = null;
-            conn = new SqlConnection(((string)AgentTemplate.GetConfigurationItem<ConnectionString>(conf, "Connection String")));
+            conn = new SqlConnection((AgentTemplate.GetConfigurationItem<ConnectionString>(conf, "Connection String").ToString()));
             conn.Open();
 
             // prepare SQL query, according to filter

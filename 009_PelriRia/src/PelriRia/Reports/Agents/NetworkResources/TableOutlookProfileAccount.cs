@@ -10,6 +10,7 @@ using PelriRia.Reports.Agents.Shared.Multithreading;
 using PrinterInfo;
 using PelriRia.Reports.Agents.Shared.Settings;
 using PelriRia.Reports.Agents.NetworkResources.RegistryAccess;
+using NetStationSearch;
 
 
 namespace PelriRia.Reports.Agents.NetworkResources
@@ -282,7 +283,7 @@ namespace PelriRia.Reports.Agents.NetworkResources
                                 RegKey accountClsidKey = _regConnection.OpenSubKey(_smtpPath + @"\" + accountClsidKeyID);
                                 // Account Name is stored as bytes. Subkeys with no name or no
                                 // clsid are not accounts and are skipped.
-                                _accountName = Shared.ConvertByteArrayToString((byte[])accountClsidKey.GetValue("Account Name"));
+                                _accountName = Module1.ConvertByteArrayToString((byte[])accountClsidKey.GetValue("Account Name"));
                                 if (String.IsNullOrEmpty(_accountName))
                                     continue;
                                 string _clsid = accountClsidKey.GetValue("clsid") as string;
@@ -298,10 +299,10 @@ namespace PelriRia.Reports.Agents.NetworkResources
                                 row.DateStamp = DateTime.UtcNow;
                                 row.OutlookProfileID = _outlookProfileID;
                                 row.AccountName = _accountName;
-                                row.Email = Shared.ConvertByteArrayToString(accountClsidKey.GetValue("Email") as byte[]);
+                                row.Email = Module1.ConvertByteArrayToString(accountClsidKey.GetValue("Email") as byte[]);
                                 row.OutlookProfileAccountId = accountClsidKeyID;
-                                row.DisplayName = Shared.ConvertByteArrayToString(accountClsidKey.GetValue("Display Name") as byte[]);
-                                row.OutlookProfileAccountSmtpServer = Shared.ConvertByteArrayToString(accountClsidKey.GetValue("SMTP Server") as byte[]);
+                                row.DisplayName = Module1.ConvertByteArrayToString(accountClsidKey.GetValue("Display Name") as byte[]);
+                                row.OutlookProfileAccountSmtpServer = Module1.ConvertByteArrayToString(accountClsidKey.GetValue("SMTP Server") as byte[]);
                                 // An Exchange row needs both the matching clsid and a MAPI
                                 // Provider value of 5. The cast requires MAPI Provider to be
                                 // stored as a DWORD.
@@ -367,19 +368,19 @@ namespace PelriRia.Reports.Agents.NetworkResources
                                 else if (_clsid.Equals(@"{ED475411-B0D6-11D2-8C3B-00104B2A6676}", StringComparison.InvariantCultureIgnoreCase))
                                 {
                                     row.OutlookProfileAccountType = 1;
-                                    row.OutlookProfileAccountServer = Shared.ConvertByteArrayToString(accountClsidKey.GetValue("POP3 Server") as byte[]);
-                                    row.OutlookProfileAccountUserName = Shared.ConvertByteArrayToString(accountClsidKey.GetValue("POP3 User") as byte[]);
+                                    row.OutlookProfileAccountServer = Module1.ConvertByteArrayToString(accountClsidKey.GetValue("POP3 Server") as byte[]);
+                                    row.OutlookProfileAccountUserName = Module1.ConvertByteArrayToString(accountClsidKey.GetValue("POP3 User") as byte[]);
                                 }
                                 else if (_clsid.Equals(@"{ED475412-B0D6-11D2-8C3B-00104B2A6676}", StringComparison.InvariantCultureIgnoreCase))
                                 {
                                     row.OutlookProfileAccountType = 2;
-                                    row.OutlookProfileAccountServer = Shared.ConvertByteArrayToString(accountClsidKey.GetValue("IMAP Server") as byte[]);
-                                    row.OutlookProfileAccountUserName = Shared.ConvertByteArrayToString(accountClsidKey.GetValue("IMAP User") as byte[]);
+                                    row.OutlookProfileAccountServer = Module1.ConvertByteArrayToString(accountClsidKey.GetValue("IMAP Server") as byte[]);
+                                    row.OutlookProfileAccountUserName = Module1.ConvertByteArrayToString(accountClsidKey.GetValue("IMAP User") as byte[]);
                                 }
                                 else if (_clsid.Equals(@"{4DB5CBF0-3B77-4852-BC8E-BB81908861F3}", StringComparison.InvariantCultureIgnoreCase))
                                 {
                                     row.OutlookProfileAccountType = 3;
-                                    string _serverUrl = Shared.ConvertByteArrayToString(accountClsidKey.GetValue("HTTP Server URL") as byte[]);
+                                    string _serverUrl = Module1.ConvertByteArrayToString(accountClsidKey.GetValue("HTTP Server URL") as byte[]);
                                     if (!String.IsNullOrEmpty(_serverUrl))
                                     {
                                         try
@@ -391,7 +392,7 @@ namespace PelriRia.Reports.Agents.NetworkResources
                                         {
                                         }
                                     }
-                                    row.OutlookProfileAccountUserName = Shared.ConvertByteArrayToString(accountClsidKey.GetValue("HTTP User") as byte[]);
+                                    row.OutlookProfileAccountUserName = Module1.ConvertByteArrayToString(accountClsidKey.GetValue("HTTP User") as byte[]);
                                 }
                                 else
                                 {

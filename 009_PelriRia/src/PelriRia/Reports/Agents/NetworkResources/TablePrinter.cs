@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Data;
 using System.Data.SqlClient;
 using PelriRia.Reports.Agents.Shared;
+using Multithreading = PelriRia.Reports.Agents.Shared.Multithreading;
 
 namespace PelriRia.Reports.Agents.NetworkResources
 {

@@ -4,6 +4,7 @@ using System.Data;
 using System.Data.SqlClient;
 using System.Runtime.InteropServices;
 using PelriRia.Reports.Agents.Shared;
+using g = NetStationUtilities;
 
 namespace PelriRia.Reports.Agents.NetworkResources
 {
@@ -124,7 +125,7 @@ namespace PelriRia.Reports.Agents.NetworkResources
                         "INNER JOIN NetworkResourcesADComputers ON NetworkResourcesADComputers.ID = NetworkResourcesNetbiosNames.ADComputerID " +
                         "INNER JOIN NetworkResourcesComputers ON NetworkResourcesNetbiosNames.ID = NetworkResourcesComputers.NetbiosNameID " +
                         "WHERE (NetworkResourcesADComputers.AccountDisabled = 'false' OR NetworkResourcesADComputers.AccountDisabled IS NULL) " ;
-                    query = qb.Build(query, "NetworkResourcesADDomains", "NetworkResourcesADObjects", "NetworkResourcesADOUs");
+                    query = qb.Build(query, new string[] { "NetworkResourcesADDomains", "NetworkResourcesADObjects", "NetworkResourcesADOUs" });
 
                     SqlCommand cmd = new SqlCommand(query, dataConn);
                     // The command timeout is read from the "EventLogsSqlProcessingTimeout"

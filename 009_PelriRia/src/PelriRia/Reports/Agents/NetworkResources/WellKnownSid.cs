@@ -108,5 +108,23 @@ namespace PelriRia.Reports.Agents.NetworkResources
             else p=-1;
             return p;
         }
+
+        /// <summary>
+        /// With domainSids set, a SID that is not listed exactly is matched against the
+        /// domain-relative masks as well.
+        /// </summary>
+        public static int GetWellKnownSID(string sid, bool domainSids)
+        {
+            int p = GetWellKnownSID(sid);
+            if (p == -1 && domainSids)
+            {
+                foreach (KeyValuePair<string, int> mask in domainWellKnownSidMasks)
+                {
+                    if (System.Text.RegularExpressions.Regex.IsMatch(sid, mask.Key))
+                        return mask.Value;
+                }
+            }
+            return p;
+        }
     }
 }

@@ -27,7 +27,7 @@ internal class  TableNetworkAdapterIPAddress: Table
     {
         int result = 0;
         SqlConnection conn= null;
-        AllTables.NetworkResourcesNetworkAdapterIPAddressDataTable mainDataTable = null;
+        System.Data.DataTable mainDataTable = null;
         
         XmlIntermediateTableReader reader = null;
         DataRow tableRow = null;
@@ -144,7 +144,7 @@ internal class  TableNetworkAdapterIPGateway: Table
     {
         int result = 0;
         SqlConnection conn= null;
-        AllTables.NetworkResourcesNetworkAdapterIPGatewayDataTable mainDataTable = null;
+        System.Data.DataTable mainDataTable = null;
         
         XmlIntermediateTableReader reader = null;
         DataRow tableRow = null;
@@ -246,7 +246,7 @@ internal class  TableNetworkAdapterDnsServer: Table
     {
         int result = 0;
         SqlConnection conn= null;
-        AllTables.NetworkResourcesNetworkAdapterDnsServerDataTable mainDataTable = null;
+        System.Data.DataTable mainDataTable = null;
         
         XmlIntermediateTableReader reader = null;
         DataRow tableRow = null;
@@ -415,7 +415,10 @@ internal class  TableNetworkProtocol: Table
         
         // Rows left below a page boundary after all threads finish are flushed here.
         if (tbl.Rows.Count > 0)
-            InsertDataIntoTempTable(ref tbl);
+        {
+            DataTable temp = tbl;
+            InsertDataIntoTempTable(ref temp);
+        }
         
 
         result.Close();
@@ -620,7 +623,10 @@ internal class  TableShareDfsLink: Table
         nCount = collector.GetResultCount();
 
         if (tblNetworkResourcesShareDfsLink.Rows.Count > 0)
-            InsertDataIntoTempTable(ref tblNetworkResourcesShareDfsLink);
+        {
+            DataTable temp = tblNetworkResourcesShareDfsLink;
+            InsertDataIntoTempTable(ref temp);
+        }
 
         result.Close();
         conn.Close();
@@ -680,7 +686,7 @@ internal class  TableShareDfsLink: Table
                         tableRow.DfsLinkCommentField = Convert.ToString(pVal);
 
                     if (dfsShareObject.GetValue("Timeout", out pVal))
-                        tableRow.DfsTimeout = Convert.ToUInt32(pVal);
+                        tableRow.DfsTimeout = Convert.ToInt32(pVal);
                 
                     if (dfsShareObject.GetValue("State", out pVal))
                         tableRow.DfsState = MapMicrosoftValues.DfsState(Convert.ToByte(pVal));
@@ -786,7 +792,10 @@ internal class  TableShareDfsLink: Table
             nCount = collector.GetResultCount();
 
             if (tblNetworkResourcesDfsTarget.Rows.Count > 0)
-                InsertDataIntoTempTable(ref tblNetworkResourcesDfsTarget);
+            {
+                DataTable temp = tblNetworkResourcesDfsTarget;
+                InsertDataIntoTempTable(ref temp);
+            }
 
             result.Close();
             conn.Close();

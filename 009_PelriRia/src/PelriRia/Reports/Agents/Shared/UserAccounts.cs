@@ -1,49 +1,5 @@
 using System;
 
-#region clrguid
-#pragma warning disable 1591
-
-namespace PelriRia.Reports.Agents.Shared
-{
-	public partial class ActiveDirectoryHelperUnmanaged
-	{
-		/// <summary>
-		/// Returns false when the list is null or any lookup throws; the list is cleared first, so
-		/// a failure can leave it partly filled. Both searches must succeed for a true result.
-		/// </summary>
-		public static bool EnumerateGroupMembers(string groupDN, System.Collections.Generic.List<string> members)
-		{
-			if (null == members)
-				return false;
-
-			members.Clear();
-			try
-			{
-				var groupEntry = new System.DirectoryServices.DirectoryEntry(groupDN);
-				var groupSid = new System.Security.Principal.SecurityIdentifier((byte[])groupEntry.InvokeGet("objectSid"), 0);
-				groupEntry.Close();
-
-				// Splits a SID such as "S-1-5-21-100-200-300-513" into the domain part
-				// "21-100-200-300" and the trailing RID 513. That RID is used to find members
-				// whose primary group is this group.
-				var sidRegex = new System.Text.RegularExpressions.Regex(@"^S\-\d-\d-(?<domain>(\d|\-)*)\-(?<rid>(\d)+)$");
-				System.Text.RegularExpressions.Match sidMatch = sidRegex.Match(Convert.ToString(groupSid.Value));
-
-				// The && means the primary group search runs only when the LDAP search succeeds.
-				return SearchMembersByLdap(groupDN, members)
-					&& SearchMembersByPrimaryId(Convert.ToInt32(sidMatch.Groups["rid"].ToString()), ActiveDirectoryTimeoutChecker.GetDomainComponent(groupDN), members);
-			}
-			catch (Exception)
-			{
-				return false;
-			}
-		}
-    }
-}
-
-#pragma warning restore
-#endregion
-
 namespace PelriRia.Reports.Agents.NetworkResources
 {
 	/// <summary>
@@ -82,8 +38,8 @@ namespace PelriRia.Reports.Agents.NetworkResources
 						// The lock is held through the database query, so cache misses from
 						// different threads run one after another.
 						System.Threading.Monitor.Enter(_cacheIDs);
-						int ID;
-						if (_cacheIDs.TryGetValue(key, out ID))
+						int ID = 0;
+						if (_cacheIDs.TryGetValue(key, ref ID))
 							ids.Add(ID);
 						else
 						{
@@ -163,8 +119,8 @@ namespace PelriRia.Reports.Agents.NetworkResources
 					{
 						key = string.Format("[GROUP {0}] {1}", NetbiosNameID, sid);
 						System.Threading.Monitor.Enter(_cacheIDs);
-						int ID;
-						if (_cacheIDs.TryGetValue(key, out ID))
+						int ID = 0;
+						if (_cacheIDs.TryGetValue(key, ref ID))
 							ids.Add(ID);
 						else
 						{
