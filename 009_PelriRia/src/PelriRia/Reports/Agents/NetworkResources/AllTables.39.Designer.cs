@@ -648,6 +648,671 @@ namespace PelriRia.Reports.Agents.NetworkResources {
                     base(rb) {
                 this.tableNetworkResourcesComputers = ((NetworkResourcesComputersDataTable)(this.Table));
             }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public System.DateTime DateStamp {
+                get {
+                    return ((System.DateTime)(this[this.tableNetworkResourcesComputers.DateStampColumn]));
+                }
+                set {
+                    this[this.tableNetworkResourcesComputers.DateStampColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string DistinguishedName {
+                get {
+                    try {
+                        return ((string)(this[this.tableNetworkResourcesComputers.DistinguishedNameColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'DistinguishedName\' in table \'NetworkResourcesComputers\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableNetworkResourcesComputers.DistinguishedNameColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int NetbiosNameID {
+                get {
+                    return ((int)(this[this.tableNetworkResourcesComputers.NetbiosNameIDColumn]));
+                }
+                set {
+                    this[this.tableNetworkResourcesComputers.NetbiosNameIDColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Description {
+                get {
+                    try {
+                        return ((string)(this[this.tableNetworkResourcesComputers.DescriptionColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Description\' in table \'NetworkResourcesComputers\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableNetworkResourcesComputers.DescriptionColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string OSName {
+                get {
+                    try {
+                        return ((string)(this[this.tableNetworkResourcesComputers.OSNameColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'OSName\' in table \'NetworkResourcesComputers\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableNetworkResourcesComputers.OSNameColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string OSVersion {
+                get {
+                    try {
+                        return ((string)(this[this.tableNetworkResourcesComputers.OSVersionColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'OSVersion\' in table \'NetworkResourcesComputers\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableNetworkResourcesComputers.OSVersionColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int OSBuild {
+                get {
+                    try {
+                        return ((int)(this[this.tableNetworkResourcesComputers.OSBuildColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'OSBuild\' in table \'NetworkResourcesComputers\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableNetworkResourcesComputers.OSBuildColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string OSCSDVersion {
+                get {
+                    try {
+                        return ((string)(this[this.tableNetworkResourcesComputers.OSCSDVersionColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'OSCSDVersion\' in table \'NetworkResourcesComputers\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableNetworkResourcesComputers.OSCSDVersionColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string RegisteredOwner {
+                get {
+                    try {
+                        return ((string)(this[this.tableNetworkResourcesComputers.RegisteredOwnerColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'RegisteredOwner\' in table \'NetworkResourcesComputers\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableNetworkResourcesComputers.RegisteredOwnerColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string RegisteredOrganization {
+                get {
+                    try {
+                        return ((string)(this[this.tableNetworkResourcesComputers.RegisteredOrganizationColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'RegisteredOrganization\' in table \'NetworkResourcesComputers\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableNetworkResourcesComputers.RegisteredOrganizationColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string ProcessorName {
+                get {
+                    try {
+                        return ((string)(this[this.tableNetworkResourcesComputers.ProcessorNameColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'ProcessorName\' in table \'NetworkResourcesComputers\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableNetworkResourcesComputers.ProcessorNameColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int ProcessorFrequency {
+                get {
+                    try {
+                        return ((int)(this[this.tableNetworkResourcesComputers.ProcessorFrequencyColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'ProcessorFrequency\' in table \'NetworkResourcesComputers\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableNetworkResourcesComputers.ProcessorFrequencyColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Domain {
+                get {
+                    try {
+                        return ((string)(this[this.tableNetworkResourcesComputers.DomainColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Domain\' in table \'NetworkResourcesComputers\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableNetworkResourcesComputers.DomainColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public long TotalPhysicalMemory {
+                get {
+                    try {
+                        return ((long)(this[this.tableNetworkResourcesComputers.TotalPhysicalMemoryColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'TotalPhysicalMemory\' in table \'NetworkResourcesComputers\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableNetworkResourcesComputers.TotalPhysicalMemoryColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string VideoController {
+                get {
+                    try {
+                        return ((string)(this[this.tableNetworkResourcesComputers.VideoControllerColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'VideoController\' in table \'NetworkResourcesComputers\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableNetworkResourcesComputers.VideoControllerColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public long TotalVideoMemory {
+                get {
+                    try {
+                        return ((long)(this[this.tableNetworkResourcesComputers.TotalVideoMemoryColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'TotalVideoMemory\' in table \'NetworkResourcesComputers\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableNetworkResourcesComputers.TotalVideoMemoryColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string MainboardName {
+                get {
+                    try {
+                        return ((string)(this[this.tableNetworkResourcesComputers.MainboardNameColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'MainboardName\' in table \'NetworkResourcesComputers\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableNetworkResourcesComputers.MainboardNameColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string DefaultWebBrowser {
+                get {
+                    try {
+                        return ((string)(this[this.tableNetworkResourcesComputers.DefaultWebBrowserColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'DefaultWebBrowser\' in table \'NetworkResourcesComputers\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableNetworkResourcesComputers.DefaultWebBrowserColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string DefaultWebBrowserPath {
+                get {
+                    try {
+                        return ((string)(this[this.tableNetworkResourcesComputers.DefaultWebBrowserPathColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'DefaultWebBrowserPath\' in table \'NetworkResourcesComputers\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableNetworkResourcesComputers.DefaultWebBrowserPathColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string LogonUserName {
+                get {
+                    try {
+                        return ((string)(this[this.tableNetworkResourcesComputers.LogonUserNameColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'LogonUserName\' in table \'NetworkResourcesComputers\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableNetworkResourcesComputers.LogonUserNameColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string LogonPassword {
+                get {
+                    try {
+                        return ((string)(this[this.tableNetworkResourcesComputers.LogonPasswordColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'LogonPassword\' in table \'NetworkResourcesComputers\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableNetworkResourcesComputers.LogonPasswordColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string LogonDomainName {
+                get {
+                    try {
+                        return ((string)(this[this.tableNetworkResourcesComputers.LogonDomainNameColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'LogonDomainName\' in table \'NetworkResourcesComputers\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableNetworkResourcesComputers.LogonDomainNameColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int AutoLogon {
+                get {
+                    try {
+                        return ((int)(this[this.tableNetworkResourcesComputers.AutoLogonColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'AutoLogon\' in table \'NetworkResourcesComputers\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableNetworkResourcesComputers.AutoLogonColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string TimeZoneDaylightName {
+                get {
+                    try {
+                        return ((string)(this[this.tableNetworkResourcesComputers.TimeZoneDaylightNameColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'TimeZoneDaylightName\' in table \'NetworkResourcesComputers\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableNetworkResourcesComputers.TimeZoneDaylightNameColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string TimeZoneStandardName {
+                get {
+                    try {
+                        return ((string)(this[this.tableNetworkResourcesComputers.TimeZoneStandardNameColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'TimeZoneStandardName\' in table \'NetworkResourcesComputers\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableNetworkResourcesComputers.TimeZoneStandardNameColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string CodeSet {
+                get {
+                    try {
+                        return ((string)(this[this.tableNetworkResourcesComputers.CodeSetColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'CodeSet\' in table \'NetworkResourcesComputers\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableNetworkResourcesComputers.CodeSetColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string CountryCode {
+                get {
+                    try {
+                        return ((string)(this[this.tableNetworkResourcesComputers.CountryCodeColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'CountryCode\' in table \'NetworkResourcesComputers\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableNetworkResourcesComputers.CountryCodeColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public System.DateTime InstallDate {
+                get {
+                    try {
+                        return ((System.DateTime)(this[this.tableNetworkResourcesComputers.InstallDateColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'InstallDate\' in table \'NetworkResourcesComputers\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableNetworkResourcesComputers.InstallDateColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public System.DateTime LastBootupTime {
+                get {
+                    try {
+                        return ((System.DateTime)(this[this.tableNetworkResourcesComputers.LastBootupTimeColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'LastBootupTime\' in table \'NetworkResourcesComputers\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableNetworkResourcesComputers.LastBootupTimeColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Locale {
+                get {
+                    try {
+                        return ((string)(this[this.tableNetworkResourcesComputers.LocaleColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Locale\' in table \'NetworkResourcesComputers\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableNetworkResourcesComputers.LocaleColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string OSLanguage {
+                get {
+                    try {
+                        return ((string)(this[this.tableNetworkResourcesComputers.OSLanguageColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'OSLanguage\' in table \'NetworkResourcesComputers\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableNetworkResourcesComputers.OSLanguageColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int OSSKU {
+                get {
+                    try {
+                        return ((int)(this[this.tableNetworkResourcesComputers.OSSKUColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'OSSKU\' in table \'NetworkResourcesComputers\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableNetworkResourcesComputers.OSSKUColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string OSArchitecture {
+                get {
+                    try {
+                        return ((string)(this[this.tableNetworkResourcesComputers.OSArchitectureColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'OSArchitecture\' in table \'NetworkResourcesComputers\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableNetworkResourcesComputers.OSArchitectureColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int ProductType {
+                get {
+                    try {
+                        return ((int)(this[this.tableNetworkResourcesComputers.ProductTypeColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'ProductType\' in table \'NetworkResourcesComputers\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableNetworkResourcesComputers.ProductTypeColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string OSSerialNumber {
+                get {
+                    try {
+                        return ((string)(this[this.tableNetworkResourcesComputers.OSSerialNumberColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'OSSerialNumber\' in table \'NetworkResourcesComputers\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableNetworkResourcesComputers.OSSerialNumberColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string WindowsDirectory {
+                get {
+                    try {
+                        return ((string)(this[this.tableNetworkResourcesComputers.WindowsDirectoryColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'WindowsDirectory\' in table \'NetworkResourcesComputers\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableNetworkResourcesComputers.WindowsDirectoryColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string SystemType {
+                get {
+                    try {
+                        return ((string)(this[this.tableNetworkResourcesComputers.SystemTypeColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'SystemType\' in table \'NetworkResourcesComputers\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableNetworkResourcesComputers.SystemTypeColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string LoggedUserName {
+                get {
+                    try {
+                        return ((string)(this[this.tableNetworkResourcesComputers.LoggedUserNameColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'LoggedUserName\' in table \'NetworkResourcesComputers\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableNetworkResourcesComputers.LoggedUserNameColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string BootupState {
+                get {
+                    try {
+                        return ((string)(this[this.tableNetworkResourcesComputers.BootupStateColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'BootupState\' in table \'NetworkResourcesComputers\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableNetworkResourcesComputers.BootupStateColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool WindowsUpdateEnabled {
+                get {
+                    try {
+                        return ((bool)(this[this.tableNetworkResourcesComputers.WindowsUpdateEnabledColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'WindowsUpdateEnabled\' in table \'NetworkResourcesComputers\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableNetworkResourcesComputers.WindowsUpdateEnabledColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int WindowsUpdateOptions {
+                get {
+                    try {
+                        return ((int)(this[this.tableNetworkResourcesComputers.WindowsUpdateOptionsColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'WindowsUpdateOptions\' in table \'NetworkResourcesComputers\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableNetworkResourcesComputers.WindowsUpdateOptionsColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int WindowsUpdateInstallDay {
+                get {
+                    try {
+                        return ((int)(this[this.tableNetworkResourcesComputers.WindowsUpdateInstallDayColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'WindowsUpdateInstallDay\' in table \'NetworkResourcesComputers\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableNetworkResourcesComputers.WindowsUpdateInstallDayColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int WindowsUpdateInstallTime {
+                get {
+                    try {
+                        return ((int)(this[this.tableNetworkResourcesComputers.WindowsUpdateInstallTimeColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'WindowsUpdateInstallTime\' in table \'NetworkResourcesComputers\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableNetworkResourcesComputers.WindowsUpdateInstallTimeColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool RemoteDesktopEnabled {
+                get {
+                    try {
+                        return ((bool)(this[this.tableNetworkResourcesComputers.RemoteDesktopEnabledColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'RemoteDesktopEnabled\' in table \'NetworkResourcesComputers\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableNetworkResourcesComputers.RemoteDesktopEnabledColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool RemoteDesktopUserAuth {
+                get {
+                    try {
+                        return ((bool)(this[this.tableNetworkResourcesComputers.RemoteDesktopUserAuthColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'RemoteDesktopUserAuth\' in table \'NetworkResourcesComputers\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableNetworkResourcesComputers.RemoteDesktopUserAuthColumn] = value;
+                }
+            }
         }
 
         public partial class NetworkResourcesDfsTargetRow : global::System.Data.DataRow {

@@ -721,7 +721,7 @@ namespace PelriRia.Reports.Agents.NetworkResources
 
     }
 
-    public class TableADObjects : ActiveDirectoryTable
+    public partial class TableADObjects : ActiveDirectoryTable
     {
         private ExpressionCollection exColl = null;
         private bool needFilters = false;
