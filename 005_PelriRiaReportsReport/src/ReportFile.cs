@@ -1336,7 +1336,7 @@ namespace PelriRia.Reports.Report
 
 				report.Margins = new System.Drawing.Printing.Margins(80, 50, 60, 100);
 				UpdateProperties(report);
-				report.ApplyLogic(columns, courses, lenums, dataSet, info, templateFilter, true, true, lnulls);
+				report.ApplyLogic(columns, courses, lenums, ds, info, templateFilter, true, true, lnulls);
 				report.ApplySorting(columns.Items, SortFields);
 				report.CreateDocument();
 

@@ -55,6 +55,13 @@ namespace DevExpress.Charts.Native
 
 namespace DevExpress.XtraCharts
 {
+    internal static class ChartFonts
+    {
+        public static readonly Font Title = new Font("Tahoma", 18f);
+        public static readonly Font Axis = new Font("Tahoma", 10f);
+        public static readonly Font Small = new Font("Tahoma", 8.25f);
+    }
+
     public class NumericOptions : INumericOptions
     {
         public NumericOptions()
@@ -318,7 +325,7 @@ namespace DevExpress.XtraCharts
 
         public ChartTitle()
         {
-            Font = new Font("Tahoma", 18f);
+            Font = ChartFonts.Title;
             TextColor = Color.Black;
         }
 
@@ -360,7 +367,7 @@ namespace DevExpress.XtraCharts
         public Legend()
         {
             Visible = true;
-            Font = new Font("Tahoma", 8.25f);
+            Font = ChartFonts.Small;
             TextColor = Color.Black;
             BackColor = Color.White;
         }
@@ -381,7 +388,7 @@ namespace DevExpress.XtraCharts
 
         public AxisTitle()
         {
-            Font = new Font("Tahoma", 10f);
+            Font = ChartFonts.Axis;
             TextColor = Color.Black;
         }
 
@@ -400,7 +407,7 @@ namespace DevExpress.XtraCharts
     {
         public AxisLabel()
         {
-            Font = new Font("Tahoma", 8.25f);
+            Font = ChartFonts.Small;
             TextColor = Color.Black;
         }
 
