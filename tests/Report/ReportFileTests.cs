@@ -28,7 +28,8 @@ namespace PelriRia.Reports.Tests.Report
 
             string[] lines = File.ReadAllLines(csv);
             string sep = System.Globalization.CultureInfo.CurrentCulture.TextInfo.ListSeparator;
-            Assert.Contains("alice" + sep + "Enabled" + sep + "Locked, Password expired" + sep + "Да" + sep + "2 Mb" + sep + From.AddDays(1).ToString("d"), lines);
+            string flags = sep == "," ? "\"Locked, Password expired\"" : "Locked, Password expired";
+            Assert.Contains("alice" + sep + "Enabled" + sep + flags + sep + "Да" + sep + "2 Mb" + sep + From.AddDays(1).ToString("d"), lines);
             Assert.Contains("bob" + sep + "Disabled" + sep + "None" + sep + "Нет" + sep + "10 Kb" + sep + "Never", lines);
             // The title, subtitle, filter text and bottom table stay out of the csv.
             Assert.DoesNotContain(lines, l => l.Contains("All user accounts") || l.Contains("Created:"));
