@@ -67,7 +67,8 @@ namespace DevExpress.XtraReports.UI
         {
             try
             {
-                return string.IsNullOrEmpty(characterSet) ? new UTF8Encoding(false) : Encoding.GetEncoding(characterSet);
+                Encoding encoding = string.IsNullOrEmpty(characterSet) ? Encoding.UTF8 : Encoding.GetEncoding(characterSet);
+                return encoding is UTF8Encoding ? new UTF8Encoding(false) : encoding;
             }
             catch (ArgumentException)
             {
@@ -473,6 +474,8 @@ namespace DevExpress.XtraReports.UI
             }
             if (brick.Text.Length > 0 && !(brick is ImageBrick))
             {
+                // Text stays inside its brick (whole lines only), two hundredths of an inch from the sides.
+                r = RectangleF.Inflate(r, -2, 0);
                 Font font = brick.Font ?? XRControlStyle.DefaultFont;
                 using (Brush fore = new SolidBrush(brick.ForeColor))
                 using (StringFormat format = new StringFormat())
@@ -480,6 +483,7 @@ namespace DevExpress.XtraReports.UI
                     string align = brick.TextAlignment.ToString();
                     format.Alignment = align.EndsWith("Center") ? StringAlignment.Center : align.EndsWith("Right") ? StringAlignment.Far : StringAlignment.Near;
                     format.LineAlignment = align.StartsWith("Middle") ? StringAlignment.Center : align.StartsWith("Bottom") ? StringAlignment.Far : StringAlignment.Near;
+                    format.FormatFlags |= StringFormatFlags.LineLimit;
                     using (Font pageFont = new Font(font.FontFamily, font.SizeInPoints * 100f / 72f, font.Style, GraphicsUnit.Pixel))
                         g.DrawString(brick.Text, pageFont, fore, r, format);
                 }

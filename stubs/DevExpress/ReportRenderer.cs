@@ -58,8 +58,11 @@ namespace DevExpress.XtraReports.UI
             CollectBands();
             ResolveData();
 
-            NewPage();
+            // The report header goes above the first page's page header.
+            NewPage(false);
             PrintBand(reportHeader);
+            if (pageHeader != null && pageHeader.Visible)
+                y += PlaceBand(pageHeader, y);
 
             if (table == null)
             {
@@ -241,14 +244,14 @@ namespace DevExpress.XtraReports.UI
 
         #region Pages
 
-        private void NewPage()
+        private void NewPage(bool withHeader)
         {
             Watermark watermark = new Watermark();
             watermark.CopyFrom(report.Watermark);
             page = new Page(pageSize, margins, watermark);
             document.Pages.Add(page);
             y = 0;
-            if (pageHeader != null && pageHeader.Visible)
+            if (withHeader && pageHeader != null && pageHeader.Visible)
                 y += PlaceBand(pageHeader, 0);
         }
 
@@ -271,7 +274,7 @@ namespace DevExpress.XtraReports.UI
             if (y + band.Height > Available() && y > top)
             {
                 FinishPage();
-                NewPage();
+                NewPage(true);
             }
             y += PlaceBand(band, y);
         }
