@@ -249,7 +249,7 @@ namespace DevExpress.XtraReports.UI
                 xml.WriteStartElement("Workbook", ns);
                 xml.WriteAttributeString("xmlns", "ss", null, ns);
                 xml.WriteStartElement("Worksheet", ns);
-                xml.WriteAttributeString("Name", ns, options.SheetName);
+                xml.WriteAttributeString("Name", ns, "Sheet1");
                 xml.WriteStartElement("Table", ns);
                 foreach (Page page in document.Pages)
                     foreach (List<VisualBrick> line in Lines(page))
@@ -387,7 +387,7 @@ namespace DevExpress.XtraReports.UI
             try
             {
                 foreach (Page page in document.Pages)
-                    pages.Add(DrawPage(page, options.Resolution));
+                    pages.Add(DrawPage(page, 96));
                 if (options.ExportMode == ImageExportMode.DifferentFiles)
                 {
                     for (int i = 0; i < pages.Count; i++)

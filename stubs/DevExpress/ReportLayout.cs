@@ -115,7 +115,6 @@ namespace DevExpress.XtraReports.UI
             Set(e, "Borders", control.Borders.ToString(), BorderSide.None.ToString());
             Set(e, "BorderWidth", control.BorderWidth.ToString(CultureInfo.InvariantCulture), "1");
             Set(e, "TextAlignment", control.TextAlignment.ToString(), TextAlignment.TopLeft.ToString());
-            Set(e, "Padding", PaddingText(control.Padding), "0,0,0,0");
 
             foreach (XRBinding binding in control.DataBindings)
             {
@@ -341,7 +340,6 @@ namespace DevExpress.XtraReports.UI
             if (e.HasAttribute("Borders")) control.Borders = (BorderSide)Enum.Parse(typeof(BorderSide), e.GetAttribute("Borders"));
             if (e.HasAttribute("BorderWidth")) control.BorderWidth = int.Parse(e.GetAttribute("BorderWidth"), CultureInfo.InvariantCulture);
             if (e.HasAttribute("TextAlignment")) control.TextAlignment = (TextAlignment)Enum.Parse(typeof(TextAlignment), e.GetAttribute("TextAlignment"));
-            if (e.HasAttribute("Padding")) control.Padding = Padding(e.GetAttribute("Padding"));
             if (e.HasAttribute("Level"))
             {
                 int level = int.Parse(e.GetAttribute("Level"), CultureInfo.InvariantCulture);

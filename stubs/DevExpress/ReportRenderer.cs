@@ -50,7 +50,6 @@ namespace DevExpress.XtraReports.UI
             pageSize = report.Landscape ? new Size(size.Height, size.Width) : size;
             margins = report.Margins ?? new Margins(100, 100, 100, 100);
             contentHeight = pageSize.Height - margins.Top - margins.Bottom;
-            document.Name = report.Name;
         }
 
         public Document Render()

@@ -170,12 +170,10 @@ namespace DevExpress.XtraCharts
 
         public NumericOptions ArgumentNumericOptions { get { return argumentNumericOptions; } }
         public DateTimeOptions ArgumentDateTimeOptions { get { return argumentDateTimeOptions; } }
-        public NumericOptions ValueNumericOptions { get { return valueNumericOptions; } }
-        public DateTimeOptions ValueDateTimeOptions { get { return valueDateTimeOptions; } }
 
         protected virtual ValueToStringConverter CreateValueToStringConverter()
         {
-            return new ValueToStringConverter(ValueNumericOptions, ValueDateTimeOptions);
+            return new ValueToStringConverter(valueNumericOptions, valueDateTimeOptions);
         }
 
         internal string GetValuesText(object[] values)
@@ -186,12 +184,6 @@ namespace DevExpress.XtraCharts
 
     public class SeriesLabelBase
     {
-        public SeriesLabelBase()
-        {
-            Visible = true;
-        }
-
-        public bool Visible { get; set; }
     }
 
     public class SideBySideBarSeriesLabel : SeriesLabelBase
@@ -215,7 +207,6 @@ namespace DevExpress.XtraCharts
         private readonly List<SeriesPoint> items = new List<SeriesPoint>();
 
         public int Count { get { return items.Count; } }
-        public SeriesPoint this[int index] { get { return items[index]; } }
 
         public void Add(SeriesPoint point)
         {
@@ -298,16 +289,6 @@ namespace DevExpress.XtraCharts
             items.Insert(index, series);
         }
 
-        public void Remove(Series series)
-        {
-            items.Remove(series);
-        }
-
-        public void Clear()
-        {
-            items.Clear();
-        }
-
         public int IndexOf(Series series)
         {
             return items.IndexOf(series);
@@ -366,13 +347,11 @@ namespace DevExpress.XtraCharts
     {
         public Legend()
         {
-            Visible = true;
             Font = ChartFonts.Small;
             TextColor = Color.Black;
             BackColor = Color.White;
         }
 
-        public bool Visible { get; set; }
         public Font Font { get; set; }
         public Color TextColor { get; set; }
         public Color BackColor { get; set; }
@@ -446,12 +425,11 @@ namespace DevExpress.XtraCharts
     }
 
     /// <summary>
-    /// A chart window. It shares its model with the report chart (titles, legend, diagram, series).
+    /// A chart window. It shares its model with the report chart (titles, legend, diagram).
     /// </summary>
     public partial class ChartControl : System.Windows.Forms.Control
     {
         private readonly ChartTitleCollection titles = new ChartTitleCollection();
-        private readonly SeriesCollection series = new SeriesCollection();
         private readonly Legend legend = new Legend();
 
         public ChartControl()
@@ -462,7 +440,6 @@ namespace DevExpress.XtraCharts
         }
 
         public ChartTitleCollection Titles { get { return titles; } }
-        public SeriesCollection Series { get { return series; } }
         public Legend Legend { get { return legend; } }
         public Diagram Diagram { get; set; }
         public string PaletteName { get; set; }

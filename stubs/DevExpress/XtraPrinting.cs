@@ -139,7 +139,6 @@ namespace DevExpress.XtraPrinting
 
         public PageList Pages { get { return pages; } }
         public BookmarkNodeCollection BookmarkNodes { get { return bookmarkNodes; } }
-        public string Name { get; set; }
     }
 
     public class PageList : IEnumerable
@@ -149,7 +148,7 @@ namespace DevExpress.XtraPrinting
         public int Count { get { return items.Count; } }
         public Page this[int index] { get { return items[index]; } }
 
-        public void Add(Page page)
+        internal void Add(Page page)
         {
             page.Index = items.Count;
             items.Add(page);
@@ -292,7 +291,6 @@ namespace DevExpress.XtraPrinting
         private readonly List<BookmarkNode> items = new List<BookmarkNode>();
 
         public int Count { get { return items.Count; } }
-        public BookmarkNode this[int index] { get { return items[index]; } }
 
         public void Add(BookmarkNode node)
         {
@@ -323,8 +321,6 @@ namespace DevExpress.XtraPrinting
         private readonly XlsExportOptions xls = new XlsExportOptions();
         private readonly CsvExportOptions csv = new CsvExportOptions();
         private readonly TextExportOptions text = new TextExportOptions();
-        private readonly ImageExportOptions image = new ImageExportOptions(ImageFormat.Png);
-        private readonly Dictionary<ExportOptionKind, bool> visibility = new Dictionary<ExportOptionKind, bool>();
 
         public HtmlExportOptions Html { get { return html; } }
         public MhtExportOptions Mht { get { return mht; } }
@@ -333,20 +329,13 @@ namespace DevExpress.XtraPrinting
         public XlsExportOptions Xls { get { return xls; } }
         public CsvExportOptions Csv { get { return csv; } }
         public TextExportOptions Text { get { return text; } }
-        public ImageExportOptions Image { get { return image; } }
 
         /// <summary>
-        /// Whether an export dialog shows the option; the exports themselves read the option.
+        /// Whether an export dialog shows the option; there is no export dialog here, and the
+        /// exports read the option itself.
         /// </summary>
         public void SetOptionVisibility(ExportOptionKind kind, bool visible)
         {
-            visibility[kind] = visible;
-        }
-
-        public bool GetOptionVisibility(ExportOptionKind kind)
-        {
-            bool visible;
-            return !visibility.TryGetValue(kind, out visible) || visible;
         }
     }
 
@@ -404,11 +393,9 @@ namespace DevExpress.XtraPrinting
         public XlsExportOptions()
         {
             UseNativeFormat = true;
-            SheetName = "Sheet";
         }
 
         public bool UseNativeFormat { get; set; }
-        public string SheetName { get; set; }
     }
 
     public class CsvExportOptions
@@ -441,12 +428,10 @@ namespace DevExpress.XtraPrinting
         {
             Format = format;
             ExportMode = ImageExportMode.SingleFile;
-            Resolution = 96;
         }
 
         public ImageFormat Format { get; set; }
         public ImageExportMode ExportMode { get; set; }
-        public int Resolution { get; set; }
     }
 
     #endregion

@@ -62,17 +62,6 @@ namespace DevExpress.XtraReports.UI
         public StylePriority StylePriority { get { return stylePriority; } }
         public XRControl Parent { get; internal set; }
 
-        public XtraReport Report
-        {
-            get
-            {
-                XRControl c = this;
-                while (c != null && !(c is XtraReport))
-                    c = c.Parent;
-                return (XtraReport)c;
-            }
-        }
-
         public bool Visible { get; set; }
         public int Left { get; set; }
         public int Top { get; set; }
@@ -106,7 +95,6 @@ namespace DevExpress.XtraReports.UI
         public BorderSide Borders { get; set; }
         public int BorderWidth { get; set; }
         public TextAlignment TextAlignment { get; set; }
-        public PaddingInfo Padding { get; set; }
 
         /// <summary>
         /// Raised before the control is printed, after its bindings have set its Text; Cancel leaves
@@ -164,23 +152,12 @@ namespace DevExpress.XtraReports.UI
         public int Count { get { return items.Count; } }
         public XRControl this[int index] { get { return items[index]; } }
 
-        public XRControl this[string name]
-        {
-            get { return items.Find(c => c.Name == name); }
-        }
-
         public void Add(XRControl control)
         {
             if (control.Parent != null)
                 control.Parent.Controls.Remove(control);
             control.Parent = owner;
             items.Add(control);
-        }
-
-        public void AddRange(XRControl[] controls)
-        {
-            foreach (XRControl c in controls)
-                Add(c);
         }
 
         public void Remove(XRControl control)
@@ -194,11 +171,6 @@ namespace DevExpress.XtraReports.UI
             foreach (XRControl c in items)
                 c.Parent = null;
             items.Clear();
-        }
-
-        public bool Contains(XRControl control)
-        {
-            return items.Contains(control);
         }
 
         public IEnumerator GetEnumerator()
@@ -236,7 +208,6 @@ namespace DevExpress.XtraReports.UI
         private readonly List<XRBinding> items = new List<XRBinding>();
 
         public int Count { get { return items.Count; } }
-        public XRBinding this[int index] { get { return items[index]; } }
 
         /// <summary>
         /// Null when the property is not bound.
@@ -257,11 +228,6 @@ namespace DevExpress.XtraReports.UI
         public void Remove(XRBinding binding)
         {
             items.Remove(binding);
-        }
-
-        public void Clear()
-        {
-            items.Clear();
         }
 
         public IEnumerator GetEnumerator()
@@ -506,12 +472,6 @@ namespace DevExpress.XtraReports.UI
 
     public class GroupField
     {
-        public GroupField()
-        {
-            FieldName = "";
-            SortOrder = ColumnSortOrder.Ascending;
-        }
-
         public GroupField(string fieldName, ColumnSortOrder sortOrder)
         {
             FieldName = fieldName;
@@ -633,21 +593,9 @@ namespace DevExpress.XtraReports.UI
             LayoutSerializer.Save(this, stream);
         }
 
-        public void SaveLayout(string fileName)
-        {
-            using (FileStream fs = new FileStream(fileName, FileMode.Create))
-                SaveLayout(fs);
-        }
-
         public void LoadLayout(Stream stream)
         {
             LayoutSerializer.Load(this, stream);
-        }
-
-        public void LoadLayout(string fileName)
-        {
-            using (FileStream fs = new FileStream(fileName, FileMode.Open, FileAccess.Read))
-                LoadLayout(fs);
         }
 
         private Document ExportedDocument()
@@ -662,29 +610,14 @@ namespace DevExpress.XtraReports.UI
             DocumentExport.Html(ExportedDocument(), path, options);
         }
 
-        public void ExportToHtml(string path)
-        {
-            ExportToHtml(path, ExportOptions.Html);
-        }
-
         public void ExportToMht(string path, MhtExportOptions options)
         {
             DocumentExport.Mht(ExportedDocument(), path, options);
         }
 
-        public void ExportToMht(string path)
-        {
-            ExportToMht(path, ExportOptions.Mht);
-        }
-
         public void ExportToPdf(string path, PdfExportOptions options)
         {
             DocumentExport.Pdf(ExportedDocument(), path, options);
-        }
-
-        public void ExportToPdf(string path)
-        {
-            ExportToPdf(path, ExportOptions.Pdf);
         }
 
         public void ExportToCsv(string path)
@@ -710,11 +643,6 @@ namespace DevExpress.XtraReports.UI
         public void ExportToImage(string path, ImageExportOptions options)
         {
             DocumentExport.Image(ExportedDocument(), path, options);
-        }
-
-        public void ExportToImage(string path)
-        {
-            ExportToImage(path, ExportOptions.Image);
         }
     }
 
