@@ -4,8 +4,8 @@
 # on the port is reused (and left running by stop).
 set -u
 here=$(cd "$(dirname "$0")" && pwd)
-port=3890
-run="${TMPDIR:-/tmp}/pelriria-ldap-$(echo "$here" | md5sum | cut -c1-8)"
+port=${LDAP_PORT:-3890}
+run="${TMPDIR:-/tmp}/pelriria-ldap-$(echo "$here:$port" | md5sum | cut -c1-8)"
 
 listening() { (exec 3<>/dev/tcp/127.0.0.1/$port) 2>/dev/null; }
 

@@ -2,9 +2,11 @@ using System;
 using System.Collections.Generic;
 using System.Data;
 using System.Globalization;
+using System.IO;
 using System.Linq;
 using PelriRia.Reports.Agents;
 using PelriRia.Reports.Agents.ActiveDirectory;
+using PelriRia.Reports.Report;
 using Xunit;
 
 namespace PelriRia.Reports.Tests.Agents.ActiveDirectory
@@ -143,6 +145,23 @@ namespace PelriRia.Reports.Tests.Agents.ActiveDirectory
             DataTable objects = ad.Collect("SELECT * FROM ActiveDirectoryObjects", CollectMode.DoNotCollectData);
             Assert.Equal(41, objects.Rows.Count);
             Assert.Equal(41, objects.Rows.Cast<DataRow>().Select(o => o["DistinguishedName"]).Distinct().Count());
+        }
+    
+        [Fact]
+        public void UsersReportOfThePackListsTheCollectedUsers()
+        {
+            // The template the build puts in the pack's folder, its query run by the agent.
+            string folder = AppDomain.CurrentDomain.BaseDirectory;
+            while (!Directory.Exists(Path.Combine(folder, "install")))
+                folder = Path.GetDirectoryName(folder.TrimEnd(Path.DirectorySeparatorChar));
+            string template = Path.Combine(folder, "install", "Report Packs", "Active Directory", "en", "Users.mprt");
+            DataTable rows = ad.Collect(ReportFile.GetReportInfo(template).SQLTemplate, CollectMode.DoNotCollectData);
+            string csv = Path.Combine(Path.GetTempPath(), "ad-agent-tests", Guid.NewGuid().ToString("N") + ".csv");
+            new ReportFile().Create(rows, template, "Default", null, null, null, null, null, csv);
+            string text = File.ReadAllText(csv);
+            Assert.Contains("example.com", text);
+            Assert.Contains("John Smith", text);
+            Assert.Contains("john.smith@example.com", text);
         }
     }
 }
