@@ -114,10 +114,15 @@ namespace System.DirectoryServices
             return p.Host + ":" + p.Port + "|" + user;
         }
 
+        /// <summary>
+        /// Runs op on a bound connection to the path's server, taken from the pool and given back
+        /// unless the connection failed (client-side result codes, 80 and up).
+        /// </summary>
         public static T Run<T>(LdapPath p, string user, string password, Func<LdapConnection, T> op)
         {
             string key = Key(p, user);
             LdapConnection conn = null;
+            bool reusable = false;
             lock (pool)
             {
                 Stack<LdapConnection> s;
@@ -133,26 +138,30 @@ namespace System.DirectoryServices
                     conn.Bind(LdapConnection.Ldap_V3, string.IsNullOrEmpty(user) ? null : user, string.IsNullOrEmpty(user) ? null : password);
                 }
                 T result = op(conn);
-                lock (pool)
-                {
-                    Stack<LdapConnection> s;
-                    if (!pool.TryGetValue(key, out s))
-                        pool[key] = s = new Stack<LdapConnection>();
-                    s.Push(conn);
-                }
+                reusable = true;
                 return result;
             }
             catch (LdapException e)
             {
-                if (conn != null && e.ResultCode != LdapException.NO_SUCH_OBJECT)
+                reusable = conn != null && conn.Bound && e.ResultCode < 80;
+                throw ToCom(e);
+            }
+            finally
+            {
+                if (conn != null && reusable)
                 {
-                    try { conn.Disconnect(); } catch (Exception) { }
+                    lock (pool)
+                    {
+                        Stack<LdapConnection> s;
+                        if (!pool.TryGetValue(key, out s))
+                            pool[key] = s = new Stack<LdapConnection>();
+                        s.Push(conn);
+                    }
                 }
                 else if (conn != null)
                 {
-                    lock (pool) { pool[key].Push(conn); }
+                    try { conn.Disconnect(); } catch (Exception) { }
                 }
-                throw ToCom(e);
             }
         }
 
