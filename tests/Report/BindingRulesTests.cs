@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Data;
+using DevExpress.XtraPrinting;
 using PelriRia.Reports.Report;
 using PelriRia.Reports.Report.Filter;
 using Xunit;
@@ -16,10 +17,14 @@ namespace PelriRia.Reports.Tests.Report
     {
         private static List<string> Print(Action<ReportFile> prepare, List<string> sortFields)
         {
+            return ReportFixture.Texts(Report(ReportFixture.Users(), prepare, sortFields).PrintingSystem.Document);
+        }
+
+        private static XtraReportWrapper Report(DataTable table, Action<ReportFile> prepare, List<string> sortFields)
+        {
             ReportFile file = new ReportFile();
             file.Load(ReportFixture.Template);
             DataSet data = new DataSet("DataSet");
-            DataTable table = ReportFixture.Users();
             table.TableName = "Table";
             data.Tables.Add(table);
             file.DataSource = data;
@@ -34,7 +39,7 @@ namespace PelriRia.Reports.Tests.Report
                 true, true, file.LocalizedNulls);
             report.ApplySorting(file.Columns.Items, sortFields);
             report.CreateDocument();
-            return ReportFixture.Texts(report.PrintingSystem.Document);
+            return report;
         }
 
         private static List<string> Of(List<string> texts, string control)
@@ -81,6 +86,48 @@ namespace PelriRia.Reports.Tests.Report
             }, null);
             Assert.Equal(new[] { "[Department] Is equal to \"Sales\" И [Status] Is equal to \"Disabled\" Or [Administrator] Is true And [Flags] Contains \"Password expired, Smartcard\"" },
                 Of(texts, "FilterPlaceholder"));
+        }
+    
+        [Fact]
+        public void DocumentMapNestsTheBookmarkedTexts()
+        {
+            XtraReportWrapper report = Report(ReportFixture.Users(), null, null);
+            report.CreateDocumentMap();
+            BookmarkNode root = (BookmarkNode)Assert.Single(report.PrintingSystem.Document.BookmarkNodes);
+            Assert.Equal("Users", root.Text);
+            List<string> map = new List<string>();
+            foreach (BookmarkNode department in root.Nodes)
+                foreach (BookmarkNode user in department.Nodes)
+                    map.Add(department.Text + "/" + user.Text);
+            Assert.Equal(new[] { "HR/dave", "IT/carol", "Ops/erin", "Sales/alice", "Sales/bob" }, map);
+        }
+
+        [Fact]
+        public void PageNumbersSkipTheFirstPageAndMirrorOnEvenPages()
+        {
+            DataTable table = ReportFixture.Users();
+            for (int i = 0; i < 100; i++)
+                table.Rows.Add("user" + i, "Sales", 0, 0, false, 0L, DBNull.Value);
+            table.AcceptChanges();
+            XtraReportWrapper report = Report(table, file =>
+            {
+                file.Info.NumberingDifferenceFirst = true;
+                file.Info.NumberingDifferenceOdd = true;
+                file.Info.NumberingAlign = PageNumberingAlign.Left;
+            }, null);
+
+            Document document = report.PrintingSystem.Document;
+            Assert.True(document.Pages.Count >= 3);
+            List<string> numbers = new List<string>();
+            foreach (Page page in document.Pages)
+                foreach (Brick brick in page)
+                {
+                    VisualBrick visual = brick as VisualBrick;
+                    if (visual != null && visual.Printed && ((DevExpress.XtraReports.UI.XRControl)visual.BrickOwner).Name == "PageNumbering")
+                        numbers.Add(visual.Text + " " + visual.TextAlignment);
+                }
+            Assert.Equal(new[] { "2 TopRight", "3 TopLeft" }, numbers.GetRange(0, 2));
+            Assert.Equal(document.Pages.Count - 1, numbers.Count);
         }
     }
 }
