@@ -245,7 +245,8 @@ namespace SqlServerStandIn
             }
         }
 
-        int DecimalLen { get { return Precision <= 9 ? 5 : Precision <= 19 ? 9 : Precision <= 28 ? 13 : 17; } }
+        // SqlBulkCopy echoes this length but always sends 16 value bytes, so every decimal uses the full 17.
+        const int DecimalLen = 17;
 
         public void WriteValue(TokenWriter w, object v)
         {

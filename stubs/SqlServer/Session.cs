@@ -250,6 +250,14 @@ namespace SqlServerStandIn
                 w.Error(e);
                 w.Done(Tds.Done, Tds.DoneError, 0, 0);
             }
+            catch (Exception e)
+            {
+                if (e is IOException) throw;
+                Console.Error.WriteLine("session " + spid + ": " + e);
+                w = new TokenWriter();
+                w.Error(new SqlError(50000, "SQL Server stand-in: " + e.Message));
+                w.Done(Tds.Done, Tds.DoneError, 0, 0);
+            }
             ps.WriteMessage(Tds.Reply, w.ToArray());
         }
 
@@ -299,8 +307,13 @@ namespace SqlServerStandIn
             byte done = inProc ? Tds.DoneInProc : Tds.Done;
             try
             {
-                foreach (Node n in TSql.Parse(sql)) Run(n, w, prms, done);
-                return true;
+                try
+                {
+                    foreach (Node n in TSql.Parse(sql)) Run(n, w, prms, done);
+                    return true;
+                }
+                catch (SqliteException e) { throw Map(e); }
+                catch (Exception e) when (!(e is SqlError) && !(e is IOException)) { throw new SqlError(50000, "SQL Server stand-in: " + e.Message); }
             }
             catch (SqlError e)
             {

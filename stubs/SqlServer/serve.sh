@@ -1,5 +1,4 @@
-#!/usr/bin/env bash
-# Stand-in for SQL Server: start|stop the TDS server over SQLite on 127.0.0.1:14330.
+# Stand-in for SQL Server: start|stop the TDS server over SQLite on 127.0.0.1:14330 (run with bash).
 # start builds it if needed and reuses a server already listening on the port (another worktree's);
 # stop ends only the server this script started. Databases, log and pid live in stubs/SqlServer/.run/.
 set -u
