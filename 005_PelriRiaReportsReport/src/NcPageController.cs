@@ -61,7 +61,8 @@ namespace PelriRia.Reports.Report
         SixMonth,
         OneYear,
         ThreeYears,
-        TwoMonths
+        TwoMonths,
+        FourDays
     }
     #endregion
 }

@@ -100,7 +100,7 @@ namespace PelriRia.Reports.Snapin
                 this.AddPage(new DeploymentCreateTasksWizardPage2(this, DeploymentScheduledTasksConfig.ScheduledTaskId.ExchangeMailboxesContent, Properties.Resources.StrTaskExchangeMailboxesAndPF, Properties.Resources.StrTaskExchangeMailboxesAndPF));
             }
 
-            if (config.IsPackInstalled(ReportPackId.HardwareAndSoftware))
+            if (config.IsPackInstalled(ReportPackId.HardSoft))
             {
                 this.AddPage(new DeploymentCreateTasksWizardPage2(this, DeploymentScheduledTasksConfig.ScheduledTaskId.HardSoftHardware, Properties.Resources.StrTaskHardSoftHardware, Properties.Resources.StrTaskHardSoftHardware));
                 this.AddPage(new DeploymentCreateTasksWizardPage2(this, DeploymentScheduledTasksConfig.ScheduledTaskId.HardSoftSoftware, Properties.Resources.StrTaskHardSoftSoftware, Properties.Resources.StrTaskHardSoftSoftware));

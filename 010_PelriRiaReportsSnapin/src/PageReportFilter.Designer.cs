@@ -64,7 +64,7 @@ namespace PelriRia.Reports.Snapin
 
 
 
-		internal ReportFilter reportFilter;
+		internal PelriRia.Reports.Controls.ReportFilter reportFilter;
 
 
 

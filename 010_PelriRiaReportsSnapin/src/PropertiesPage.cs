@@ -4,14 +4,6 @@ namespace PelriRia.Reports.Snapin
 	/// Each property page wrapper creates its control and passes itself in, so the control can
 	/// reach the sheet and Dirty flag.
 	/// </summary>
-	class PropertyPageSnapinLogs : PropertyPageBase
-	{
-		public PropertyPageSnapinLogs(NodeSnapin node) : base(node)
-		{
-			Control = new PageSnapinLogs(this);
-		}
-	}
-
 	class PropertyPageTaskGeneral : PropertyPageBase
 	{
 		public PropertyPageTaskGeneral(NodeBase node) : base(node)

@@ -121,7 +121,7 @@ namespace PelriRia.Reports.Snapin
                 this.deploymentStep3Schedule.SmallItems.Add(this.deploymentItemEX_TaskExchangeLogs);
                 this.deploymentStep3Schedule.SmallItems.Add(this.deploymentItemEX_TaskExchangeMailboxes);
             }
-            if (config.IsPackInstalled(ReportPackId.HardwareSoftware))
+            if (config.IsPackInstalled(ReportPackId.HardSoft))
             {
                 this.deploymentStep3Schedule.SmallItems.Add(this.deploymentItemHS_TaskHard);
                 this.deploymentStep3Schedule.SmallItems.Add(this.deploymentItemHS_TaskSoft);
@@ -166,7 +166,7 @@ namespace PelriRia.Reports.Snapin
             // A checker is created only for its own packs. Otherwise the field keeps its previous
             // value, which is null on the first call, and the wizards and CollectData handlers
             // receive that value.
-            if (config.IsPackInstalled(ReportPackId.HardwareSoftware) || config.IsPackInstalled(ReportPackId.ActiveDirectory) || config.IsPackInstalled(ReportPackId.DomainSecurity))
+            if (config.IsPackInstalled(ReportPackId.HardSoft) || config.IsPackInstalled(ReportPackId.ActiveDirectory) || config.IsPackInstalled(ReportPackId.DomainSecurity))
             {
                 hardSoftChecker = new HardSoftDeploymentChecker(nodeSnapin, config);
             }
@@ -363,7 +363,7 @@ namespace PelriRia.Reports.Snapin
                     ok = false;
                 }
             }
-            if (this.config.IsPackInstalled(ReportPackId.HardwareSoftware) || this.config.IsPackInstalled(ReportPackId.ActiveDirectory) || this.config.IsPackInstalled(ReportPackId.DomainSecurity))
+            if (this.config.IsPackInstalled(ReportPackId.HardSoft) || this.config.IsPackInstalled(ReportPackId.ActiveDirectory) || this.config.IsPackInstalled(ReportPackId.DomainSecurity))
             {
                 if (this.deploymentItemALL_Dcom.Status != DeploymentItemStatus.Enabled)
                 {
@@ -442,7 +442,7 @@ namespace PelriRia.Reports.Snapin
                     this.deploymentItemEX_AccountMailboxes.Status = DeploymentItemStatus.Enabled;
                 }
             }
-            if (this.config.IsPackInstalled(ReportPackId.HardwareSoftware) || this.config.IsPackInstalled(ReportPackId.ActiveDirectory) || this.config.IsPackInstalled(ReportPackId.DomainSecurity))
+            if (this.config.IsPackInstalled(ReportPackId.HardSoft) || this.config.IsPackInstalled(ReportPackId.ActiveDirectory) || this.config.IsPackInstalled(ReportPackId.DomainSecurity))
             {
                 if (invalidContexts.Contains("Hardware Information") ||
                     invalidContexts.Contains("Software Information") ||
@@ -531,7 +531,7 @@ namespace PelriRia.Reports.Snapin
                 this.deploymentItemEX_TaskExchangeLogs.Status = invalidContexts.Contains("Exchange Tracking Logs") ? DeploymentItemStatus.Enabled : DeploymentItemStatus.NotDeployed;
                 this.deploymentItemEX_TaskExchangeMailboxes.Status = invalidContexts.Contains("Exchange Mailboxes and Public Folders") ? DeploymentItemStatus.Enabled : DeploymentItemStatus.NotDeployed;
             }
-            if (this.config.IsPackInstalled(ReportPackId.HardwareSoftware))
+            if (this.config.IsPackInstalled(ReportPackId.HardSoft))
             {
                 this.deploymentItemHS_TaskHard.Status = invalidContexts.Contains("Hardware Information") ? DeploymentItemStatus.Enabled : DeploymentItemStatus.NotDeployed;
                 this.deploymentItemHS_TaskSoft.Status = invalidContexts.Contains("Software Information") ? DeploymentItemStatus.Enabled : DeploymentItemStatus.NotDeployed;

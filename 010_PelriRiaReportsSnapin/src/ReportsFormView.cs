@@ -381,7 +381,7 @@ namespace PelriRia.Reports.Snapin
                                     flags &= ~TaskFlags.Disabled;
                                     // Enabling shows Running or Idle according to the task's live
                                     // status. Disabling always shows Disabled.
-                                    if (task.Status == TaskStatus.TASK_STATE_RUNNING)
+                                    if (task.Status == TaskStatus.Running)
                                     {
                                         row[Locals.ColumnTaskState] = Resources.StrRunning;
                                     }

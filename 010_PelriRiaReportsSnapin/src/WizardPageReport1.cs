@@ -118,41 +118,37 @@ namespace PelriRia.Reports.Snapin
                 if (dateFrom == null && dateTo == null)
                     switch (reportInfo.DefaultTimePeriod)
                     {
-                        case enDefaultTimePeriod.LastMonth:
+                        case enDefaultTimePeriod.OneMonth:
                             this.dateFrom.Value = this.localNow.AddMonths(-1);
                             break;
-                        case enDefaultTimePeriod.LastDay:
+                        case enDefaultTimePeriod.OneDay:
                             this.dateFrom.Value = this.localNow.AddDays(-1);
                             break;
-                        case enDefaultTimePeriod.LastThreeDays:
-                            // LastThreeDays goes back 2 days and LastFourDays 3, so today counts
-                            // as one of the days: three days means today plus the two before it.
+                        case enDefaultTimePeriod.ThreeDays:
+                            // ThreeDays goes back 2 days and FourDays 3, so today counts as one of
+                            // the days: three days means today plus the two before it.
                             this.dateFrom.Value = this.localNow.AddDays(-2);
                             break;
-                        case enDefaultTimePeriod.LastFourDays:
+                        case enDefaultTimePeriod.FourDays:
                             this.dateFrom.Value = this.localNow.AddDays(-3);
                             break;
-                        case enDefaultTimePeriod.LastWeek:
+                        case enDefaultTimePeriod.OneWeek:
                             this.dateFrom.Value = this.localNow.AddDays(-7);
                             break;
-                        case enDefaultTimePeriod.Q1:
-                            this.dateFrom.Value = this.localNow.AddMonths(-1);
-                            break;
-                        case enDefaultTimePeriod.Q2:
+                        case enDefaultTimePeriod.TwoMonths:
                             this.dateFrom.Value = this.localNow.AddMonths(-2);
                             break;
-                        case enDefaultTimePeriod.Q3:
+                        case enDefaultTimePeriod.ThreeMonths:
                             this.dateFrom.Value = this.localNow.AddMonths(-3);
                             break;
-                        case enDefaultTimePeriod.Q4:
+                        case enDefaultTimePeriod.SixMonth:
                             this.dateFrom.Value = this.localNow.AddMonths(-6);
                             break;
-                        case enDefaultTimePeriod.LastYear:
+                        case enDefaultTimePeriod.OneYear:
                             this.dateFrom.Value = this.localNow.AddYears(-1);
                             break;
-                        case enDefaultTimePeriod.Unlimited:
-                            // Unlimited is shown as the last 3 years, because the picker needs a
-                            // concrete start date.
+                        case enDefaultTimePeriod.ThreeYears:
+                            // The longest period is shown as the last 3 years.
                             this.dateFrom.Value = this.localNow.AddYears(-3);
                             break;
                     }
@@ -182,10 +178,10 @@ namespace PelriRia.Reports.Snapin
 
                 var allColumns = new Dictionary<string, ColumnDescription>();
                 ReportFile.GetColumns(guidReport, ref allColumns);
-                // One column flagged StatisticalPeriod is enough to switch the page, so the loop
+                // One column flagged Statistics is enough to switch the page, so the loop
                 // stops at the first match.
                 foreach(var column in allColumns)
-                    if((column.Value.Flags & ColumnFlags.StatisticalPeriod) != 0)
+                    if((column.Value.Flags & DesignerFlags.Statistics) != 0)
                     {
                         this.panelActuality.Visible = false;
                         this.panelAging.Visible = false;

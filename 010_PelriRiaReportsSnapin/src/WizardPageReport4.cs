@@ -266,7 +266,7 @@ namespace PelriRia.Reports.Snapin
                     string exportFile = (string)userData[WizardReport.UserData.ExportFile];
                     string emailExported = (string)userData[WizardReport.UserData.EmailExported];
 
-                    string description = "", safeName = ReportFile.GetName((string)Wizard.GetUserData(WizardReport.UserData.Report), true, out description);
+                    string description = "", safeName = ReportFile.GetName((string)Wizard.GetUserData(WizardReport.UserData.Report), true, ref description);
                     saveFile = Globals.ExpandMacros(saveFile, safeName);
                     exportFile = Globals.ExpandMacros(exportFile, safeName);
 
@@ -276,7 +276,7 @@ namespace PelriRia.Reports.Snapin
                     if(worker.CancellationPending)
                         e.Cancel = true;
                     
-                    string mailDescription = null, mailSubject = ReportFile.GetName(template, true, out mailDescription);
+                    string mailDescription = null, mailSubject = ReportFile.GetName(template, true, ref mailDescription);
                     GlobalConfiguration cfg = (GlobalConfiguration)userData[WizardReport.UserData.GlobalConfig];
                     // Mail is sent only when both the file path and the address are non-empty.
                     bool canSendSave = !string.IsNullOrEmpty(saveFile) && !string.IsNullOrEmpty(emailSaved);

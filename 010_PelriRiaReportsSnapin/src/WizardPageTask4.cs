@@ -137,9 +137,9 @@ namespace PelriRia.Reports.Snapin
         public override void OnDeactivated()
 		{
             Wizard.SetUserData(WizardTask.UserData.Each, (int)numericWeek.Value);
-            // Starting from SUN and masking with 0 yields an empty set before adding the checked
+            // Starting from Sunday and masking with 0 yields an empty set before adding the checked
             // days.
-            DaysOfTheWeek days = DaysOfTheWeek.SUN;
+            DaysOfTheWeek days = DaysOfTheWeek.Sunday;
             days &= 0;                      // clear all days
             for (int i = 0; i < 7; i++)
                 if ((panelDays.Controls[i] as CheckBox).Checked)

@@ -44,7 +44,7 @@ namespace PelriRia.Reports.Snapin.WelcomeScreen
         {
             if (table != null)
             {
-                if (ConsoleType == ConsoleTypeEnum.Manager)
+                if (ConsoleType == ConsoleTypeEnum.Administrator)
                 {
                     table.AddColumn<DataGridViewTextBoxColumn>(
                         TableConstants.ColumnDataCategory, Properties.Resources.StrWSStatusHeaderPreset, typeof(string));
@@ -220,9 +220,9 @@ namespace PelriRia.Reports.Snapin.WelcomeScreen
 
             NodeTasks tasks = param.GetNode<NodeTasks>();
             NodePacks packs = param.GetNode<NodePacks>();
-            // The Manager console has a third, Status column. If the grid's column count does not
+            // The Administrator console has a third, Status column. If the grid's column count does not
             // match the current console type, the columns are rebuilt.
-            int columnCount = (ConsoleType == ConsoleTypeEnum.Manager) ? 3 : 2;
+            int columnCount = (ConsoleType == ConsoleTypeEnum.Administrator) ? 3 : 2;
             if (tableGrid.ColumnsCount != columnCount)
             {
                 CreateColumns(tableGrid);
@@ -256,7 +256,7 @@ namespace PelriRia.Reports.Snapin.WelcomeScreen
             }
 
             //evaluate collection status
-            if (ConsoleType == ConsoleTypeEnum.Manager)
+            if (ConsoleType == ConsoleTypeEnum.Administrator)
             {
                 CollectPackDataByLogs(presets, tasks, tableGrid, out okCount, out errorCount, out naCount);
             }
@@ -265,7 +265,7 @@ namespace PelriRia.Reports.Snapin.WelcomeScreen
                 CollectPackDataByDatabase(presets, tableGrid);
             }
 
-            string all = (ConsoleType == ConsoleTypeEnum.Manager) ?
+            string all = (ConsoleType == ConsoleTypeEnum.Administrator) ?
                 WelcomeScreenUtils.Text.GetOkErrorNaStatusString(Properties.Resources.StrWSHeaderDataCollectionStatus, okCount, errorCount, naCount)
                 :
                 Properties.Resources.StrWSHeaderDataCollectionStatus;

@@ -270,16 +270,16 @@ namespace PelriRia.Reports.Snapin.WelcomeScreen
         private ReportsVersionInfo GetLatestVersion(NodePacks packs)
         {
             var packIds = new Dictionary<ReportPackId, string>();
-            packIds.Add(ReportPackId.ActiveDirectoryPack, Constants.ActiveDirectoryVersionId);
-            packIds.Add(ReportPackId.DomainSecurityPack, Constants.DomainSecurityVersionId);
-            packIds.Add(ReportPackId.ExchangePack, Constants.ExchangePackVersionId);
-            packIds.Add(ReportPackId.HardAndSoftPack, Constants.HardSoftPackVersionId);
-            packIds.Add(ReportPackId.NetworkInfrastructurePack, Constants.NetworkInfrastructurePackVersionId);
+            packIds.Add(ReportPackId.ActiveDirectory, Constants.ActiveDirectoryVersionId);
+            packIds.Add(ReportPackId.DomainSecurity, Constants.DomainSecurityVersionId);
+            packIds.Add(ReportPackId.Exchange, Constants.ExchangePackVersionId);
+            packIds.Add(ReportPackId.HardSoft, Constants.HardSoftPackVersionId);
+            packIds.Add(ReportPackId.NetInfra, Constants.NetworkInfrastructurePackVersionId);
 
             try
             {
                 string query = string.Empty;
-                var packKey = ReportPackId.DomainSecurityPack;
+                var packKey = ReportPackId.DomainSecurity;
                 string key;
 
                 // packKey starts as DomainSecurityPack only to have a value; it is overwritten for
@@ -538,7 +538,7 @@ namespace PelriRia.Reports.Snapin.WelcomeScreen
                     {
                         // This pack is always forced to Trial with no day count, whatever
                         // CollectPackInformation returned.
-                        if (packId == ReportPackId.HardAndSoftPack)
+                        if (packId == ReportPackId.HardSoft)
                         {
                             status.TrialLeft = -1;
                             status.Status = LicensingStatus.Trial;
