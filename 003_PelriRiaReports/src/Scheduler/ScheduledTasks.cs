@@ -5,14 +5,55 @@ using PelriRia.Reports.Common;
 namespace PelriRia.Reports.Scheduler
 {
     /// <summary>
-    /// The scheduled tasks of this installation: one "&lt;name&gt;.job" file each in the Tasks
-    /// folder of the base folder.
+    /// The scheduled tasks of this computer: one "&lt;name&gt;.job" file each in the task folder,
+    /// which the task service watches.
     /// </summary>
     public class ScheduledTasks : IDisposable
     {
+        /// <summary>
+        /// The environment variable that names the task folder; without it the folder is Tasks
+        /// in the base folder.
+        /// </summary>
+        public const string FolderVariable = "PELRIRIA_TASKS_FOLDER";
+
         public static string TasksFolder
         {
-            get { return Globals.BaseFolder + Path.DirectorySeparatorChar + "Tasks"; }
+            get
+            {
+                string folder = Environment.GetEnvironmentVariable(FolderVariable);
+                return string.IsNullOrEmpty(folder) ? Globals.BaseFolder + Path.DirectorySeparatorChar + "Tasks" : folder.TrimEnd(Path.DirectorySeparatorChar);
+            }
+        }
+
+        /// <summary>
+        /// The file in which the task service keeps its process id while it runs.
+        /// </summary>
+        public static string ServicePidFile
+        {
+            get { return TasksFolder + Path.DirectorySeparatorChar + "TaskService.pid"; }
+        }
+
+        public static bool IsServiceRunning()
+        {
+            int pid;
+            if (!File.Exists(ServicePidFile) || !int.TryParse(File.ReadAllText(ServicePidFile).Trim(), out pid))
+                return false;
+            try
+            {
+                return !System.Diagnostics.Process.GetProcessById(pid).HasExited;
+            }
+            catch (ArgumentException)
+            {
+                return false;
+            }
+        }
+
+        /// <summary>
+        /// The file by which Task.Run asks the service to start a task now.
+        /// </summary>
+        internal static string GetRunRequestFileName(string name)
+        {
+            return TasksFolder + Path.DirectorySeparatorChar + name + ".run";
         }
 
         public ScheduledTasks()
@@ -58,6 +99,7 @@ namespace PelriRia.Reports.Scheduler
             if (!File.Exists(file))
                 return false;
             File.Delete(file);
+            File.Delete(GetRunRequestFileName(Path.GetFileNameWithoutExtension(file)));
             return true;
         }
 

@@ -34,14 +34,15 @@ namespace PelriRia.Reports.Scheduler
         public string Creator;
         public string AccountName;
         public TaskFlags Flags;
-        public DateTime MostRecentRunTime = DateTime.MinValue;
-        public DateTime NextRunTime = DateTime.MinValue;
         public TriggerList Triggers = new TriggerList();
 
         /// <summary>
-        /// The process of the last run (0: none).
+        /// Written by the task service: when it last started the task, the process while it
+        /// runs (0: none), and the exit code of the last run.
         /// </summary>
+        public DateTime MostRecentRunTime = DateTime.MinValue;
         public int ProcessId;
+        public int ExitCode;
 
         /// <summary>
         /// Tag serialized (binary, base64) in the file.
@@ -52,6 +53,30 @@ namespace PelriRia.Reports.Scheduler
         public string Name
         {
             get { return Path.GetFileNameWithoutExtension(file); }
+        }
+
+        /// <summary>
+        /// The next start by any trigger; DateTime.MinValue when the task is disabled or will
+        /// not start again.
+        /// </summary>
+        [XmlIgnore]
+        public DateTime NextRunTime
+        {
+            get { return GetNextRunTime(DateTime.Now); }
+        }
+
+        public DateTime GetNextRunTime(DateTime after)
+        {
+            DateTime next = DateTime.MinValue;
+            if ((Flags & TaskFlags.Disabled) != 0)
+                return next;
+            foreach (Trigger trigger in Triggers)
+            {
+                DateTime time = trigger.GetNextRunTime(after);
+                if (time != DateTime.MinValue && (next == DateTime.MinValue || time < next))
+                    next = time;
+            }
+            return next;
         }
 
         [XmlIgnore]
@@ -157,26 +182,29 @@ namespace PelriRia.Reports.Scheduler
             return task;
         }
 
+        /// <summary>
+        /// Writes the file whole (through a temporary file), so that the service and the console
+        /// never read half of it.
+        /// </summary>
         public void Save()
         {
-            using (FileStream stream = new FileStream(file, FileMode.Create, FileAccess.Write))
+            string temp = file + ".tmp";
+            using (FileStream stream = new FileStream(temp, FileMode.Create, FileAccess.Write))
                 new XmlSerializer(typeof(Task)).Serialize(stream, this);
+            if (File.Exists(file))
+                File.Replace(temp, file, null);
+            else
+                File.Move(temp, file);
         }
 
         /// <summary>
-        /// Starts the task's program now (from the base folder when the name has no folder).
+        /// Asks the task service to start the task now.
         /// </summary>
         public void Run()
         {
-            string program = ApplicationName;
-            if (!Path.IsPathRooted(program))
-                program = Common.Globals.BaseFolder + Path.DirectorySeparatorChar + program;
-            ProcessStartInfo start = new ProcessStartInfo(program, Parameters ?? "");
-            start.UseShellExecute = false;
-            start.WorkingDirectory = Common.Globals.BaseFolder;
-            ProcessId = Process.Start(start).Id;
-            MostRecentRunTime = DateTime.Now;
-            Save();
+            if (!ScheduledTasks.IsServiceRunning())
+                throw new InvalidOperationException("The Task Scheduler service is not running.");
+            File.WriteAllText(ScheduledTasks.GetRunRequestFileName(Name), "");
         }
 
         public void Close()

@@ -23,10 +23,15 @@ namespace PelriRia.Reports.Scheduler
     [XmlInclude(typeof(DailyTrigger)), XmlInclude(typeof(WeeklyTrigger)), XmlInclude(typeof(MonthlyTrigger))]
     public abstract class Trigger
     {
+        /// <summary>
+        /// The first start after the given time; DateTime.MinValue when there is none.
+        /// </summary>
+        public abstract DateTime GetNextRunTime(DateTime after);
     }
 
     /// <summary>
-    /// A trigger that starts at a time of day from BeginDate until EndDate, if it has one.
+    /// A trigger that starts at a time of day on days from BeginDate until EndDate (the whole
+    /// day), if it has one.
     /// </summary>
     public abstract class StartableTrigger : Trigger
     {
@@ -56,10 +61,42 @@ namespace PelriRia.Reports.Scheduler
                 HasEndDate = true;
             }
         }
+
+        /// <summary>
+        /// EndDate is written only when there is one, so reading the file back sets HasEndDate
+        /// only then.
+        /// </summary>
+        public bool ShouldSerializeEndDate()
+        {
+            return HasEndDate;
+        }
+
+        /// <summary>
+        /// Whether the trigger starts on that day (the day is within BeginDate..EndDate).
+        /// </summary>
+        protected abstract bool RunsOn(DateTime day);
+
+        /// <summary>
+        /// Days are tried one by one from the later of "after" and BeginDate, for at most
+        /// maxDays days.
+        /// </summary>
+        protected DateTime FindNextRunTime(DateTime after, int maxDays)
+        {
+            DateTime day = after.Date < BeginDate.Date ? BeginDate.Date : after.Date;
+            for (int i = 0; i <= maxDays; i++, day = day.AddDays(1))
+            {
+                if (HasEndDate && day > EndDate.Date)
+                    break;
+                DateTime start = day.AddHours(StartHour).AddMinutes(StartMinute);
+                if (start > after && RunsOn(day))
+                    return start;
+            }
+            return DateTime.MinValue;
+        }
     }
 
     /// <summary>
-    /// Every DaysInterval days.
+    /// Every DaysInterval days, counted from BeginDate.
     /// </summary>
     public class DailyTrigger : StartableTrigger
     {
@@ -73,10 +110,21 @@ namespace PelriRia.Reports.Scheduler
         {
             DaysInterval = daysInterval;
         }
+
+        protected override bool RunsOn(DateTime day)
+        {
+            return (day - BeginDate.Date).Days % Math.Max((int)DaysInterval, 1) == 0;
+        }
+
+        public override DateTime GetNextRunTime(DateTime after)
+        {
+            return FindNextRunTime(after, Math.Max((int)DaysInterval, 1));
+        }
     }
 
     /// <summary>
-    /// On WeekDays of every WeeksInterval weeks.
+    /// On WeekDays of every WeeksInterval weeks (weeks start on Sunday), counted from the week
+    /// of BeginDate.
     /// </summary>
     public class WeeklyTrigger : StartableTrigger
     {
@@ -92,10 +140,22 @@ namespace PelriRia.Reports.Scheduler
             WeekDays = weekDays;
             WeeksInterval = weeksInterval;
         }
+
+        protected override bool RunsOn(DateTime day)
+        {
+            DateTime firstWeek = BeginDate.Date.AddDays(-(int)BeginDate.DayOfWeek);
+            int week = (day - firstWeek).Days / 7;
+            return ((int)WeekDays & (1 << (int)day.DayOfWeek)) != 0 && week % Math.Max((int)WeeksInterval, 1) == 0;
+        }
+
+        public override DateTime GetNextRunTime(DateTime after)
+        {
+            return WeekDays == DaysOfTheWeek.None ? DateTime.MinValue : FindNextRunTime(after, 7 * Math.Max((int)WeeksInterval, 1) + 7);
+        }
     }
 
     /// <summary>
-    /// On Days (1 to 31) of every month.
+    /// On Days (1 to 31) of every month; a month without such a day is skipped.
     /// </summary>
     public class MonthlyTrigger : StartableTrigger
     {
@@ -108,6 +168,17 @@ namespace PelriRia.Reports.Scheduler
         public MonthlyTrigger(short hour, short minutes, int[] days) : base(hour, minutes)
         {
             Days = days;
+        }
+
+        protected override bool RunsOn(DateTime day)
+        {
+            return Array.IndexOf(Days, day.Day) >= 0;
+        }
+
+        public override DateTime GetNextRunTime(DateTime after)
+        {
+            // Day 31 comes again at most 62 days later (August 31 to October 31)
+            return Days == null || Days.Length == 0 ? DateTime.MinValue : FindNextRunTime(after, 62);
         }
     }
 
