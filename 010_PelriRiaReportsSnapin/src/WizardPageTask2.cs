@@ -57,9 +57,8 @@ namespace PelriRia.Reports.Snapin
             if (!Visited)
             {
                 dateFrom.Value = timeRun.Value = DateTime.Now;
-                NTAccount userName = WindowsIdentity.GetCurrent().User.Translate(typeof(NTAccount)) as NTAccount;
-                // If the current user does not resolve to an NTAccount, the account box is left as
-                // it was.
+                // The identity's name is its account (Mono has no WindowsIdentity.User)
+                NTAccount userName = new NTAccount(WindowsIdentity.GetCurrent().Name);
                 if (userName != null)
                     textAccount.Text = userName.ToString();
             }
