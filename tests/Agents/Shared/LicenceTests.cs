@@ -1,5 +1,10 @@
 using System;
 using System.Collections.Generic;
+using System.IO;
+using System.Reflection;
+using System.Reflection.Emit;
+using System.Security.Cryptography;
+using System.Text;
 using PelriRia.Reports.Agents;
 using PelriRia.Reports.Agents.Snmp;
 using Xunit;
@@ -37,6 +42,26 @@ namespace PelriRia.Reports.Tests.Agents.Shared
             var licensing = Licensing(LicenseMode.Site, 0, "ABCD-EFGH", "");
             Assert.False(agent.ValidateLicenseInfo(licensing));
             Assert.All(licensing, item => Assert.Equal(-1, item.Result));
+        }
+
+        [Fact]
+        public void KeysOfADescriptionPackWhoseBinsDoNotMatchTheAgentValidateNothing()
+        {
+            // A pack description beside the agent whose bin lists the key's hash, but which is
+            // not one of the packs the agent accepts.
+            string folder = Path.Combine(Path.GetTempPath(), "PackTest" + Guid.NewGuid().ToString("N"));
+            Directory.CreateDirectory(folder);
+            var name = new AssemblyName("PelriRia.Reports.Snmp.Description");
+            AssemblyBuilder assembly = AppDomain.CurrentDomain.DefineDynamicAssembly(name, AssemblyBuilderAccess.Save, folder);
+            ModuleBuilder module = assembly.DefineDynamicModule(name.Name, name.Name + ".dll");
+            byte[] hash = new MD5CryptoServiceProvider().ComputeHash(Encoding.Default.GetBytes("ABCD-EFGH"));
+            module.DefineManifestResource("PelriRia.Reports.Snmp.Snmp12.bin", new MemoryStream(hash), ResourceAttributes.Public);
+            assembly.Save(name.Name + ".dll");
+
+            IAgent agent = new SnmpAgent(Path.Combine(folder, "PelriRia.Reports.Agents.dll"));
+            var licensing = Licensing(LicenseMode.Site, 0, "ABCD-EFGH");
+            Assert.False(agent.ValidateLicenseInfo(licensing));
+            Assert.Equal(-1, licensing[0].Result);
         }
 
         [Fact]
