@@ -123,7 +123,7 @@ namespace PelriRia.Reports.Agents.Shared.Multithreading
                     if (reportProgress(this, String.Format("{0} of {1} objects processed", doneObjects, totalObjects), GetProgress()))
                         cancel = true;
                 }
-                if (logTimeChecker.TimeExceed())
+                if (LoggingInterval > 0 && logTimeChecker.TimeExceed())
                     LogFile.Log(LogLevels.LogFull, "{0} of {1} objects processed, {2} rows collected", doneObjects, totalObjects, resultCount);
                 Thread.Sleep(50);
             }
