@@ -24,6 +24,16 @@ namespace PelriRia.Reports.Tests.Agents.Shared
         }
 
         [Fact]
+        public void TheReportNameTheConsolePutsBeforeTheQueryInTrialModeIsSkipped()
+        {
+            var p = new SqlSelectParser("SNMP devices\r\nSELECT * FROM SnmpGeneral", "Snmp");
+            Assert.True(p.Parse());
+            Assert.Equal(new[] { "SnmpGeneral" }, p.Tables);
+            Assert.Equal("SELECT * FROM SnmpGeneral", SqlSelectParser.GetQuery("SNMP devices\r\nSELECT * FROM SnmpGeneral"));
+            Assert.False(new SqlSelectParser("UPDATE SnmpGeneral\r\nSET SysName = (SELECT 1 FROM SnmpGeneral)").Parse());
+        }
+
+        [Fact]
         public void OnlyASelectWithATableParses()
         {
             Assert.False(new SqlSelectParser("DELETE FROM SnmpGeneral").Parse());

@@ -4,6 +4,7 @@ using System.Data;
 using System.IO;
 using PelriRia.Reports.Agents;
 using PelriRia.Reports.Agents.Snmp;
+using PelriRia.Reports.Report;
 using Xunit;
 
 namespace PelriRia.Reports.Tests.Agents.Snmp
@@ -11,13 +12,18 @@ namespace PelriRia.Reports.Tests.Agents.Snmp
     [Collection("Agents")]
     public class SnmpAgentTests
     {
-        // The console creates the agent with its path in the "Hard and Soft" pack folder of the install folder.
-        static IAgent CreateAgent()
+        static string PackFolder()
         {
             string folder = AppDomain.CurrentDomain.BaseDirectory;
             while (!Directory.Exists(Path.Combine(folder, "install")))
                 folder = Path.GetDirectoryName(folder.TrimEnd(Path.DirectorySeparatorChar));
-            return new SnmpAgent(Path.Combine(folder, "install", "Report Packs", "Hard and Soft", "PelriRia.Reports.Agents.dll"));
+            return Path.Combine(folder, "install", "Report Packs", "Hard and Soft");
+        }
+
+        // The console creates the agent with its path in the "Hard and Soft" pack folder.
+        static IAgent CreateAgent()
+        {
+            return new SnmpAgent(Path.Combine(PackFolder(), "PelriRia.Reports.Agents.dll"));
         }
 
         static ConfigurationItemCollection PackConfiguration(IAgent agent, string ipRange)
@@ -28,11 +34,11 @@ namespace PelriRia.Reports.Tests.Agents.Snmp
             return conf;
         }
 
-        static DataTable Collect(IAgent agent, ConfigurationItemCollection conf, CollectMode mode)
+        static DataTable Collect(IAgent agent, ConfigurationItemCollection conf, CollectMode mode, string sql = null)
         {
             var licensing = new LicenseItemCollection(LicenseMode.Site);
             licensing.LastCheck = DateTime.Now;
-            return agent.CollectData(conf, agent.GetSystemPresets()[0].SqlQuery, true, mode, null, null,
+            return agent.CollectData(conf, sql ?? agent.GetSystemPresets()[0].SqlQuery, true, mode, null, null,
                 new Dictionary<string, ColumnDescription>(), null, licensing);
         }
 
@@ -69,6 +75,21 @@ namespace PelriRia.Reports.Tests.Agents.Snmp
             DateTime stamp = (DateTime)Collect(agent, conf, CollectMode.CollectDataIfNeed).Rows[0]["DateStamp"];
             System.Threading.Thread.Sleep(1100);
             Assert.Equal(stamp, (DateTime)Collect(agent, conf, CollectMode.CollectDataIfNeed).Rows[0]["DateStamp"]);
+        }
+
+        [Fact]
+        public void ThePacksSnmpReportShowsTheCollectedDevices()
+        {
+            IAgent agent = CreateAgent();
+            string template = Path.Combine(PackFolder(), "en", "SNMP devices.mprt");
+            string html = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N") + ".html");
+            DataTable rows = Collect(agent, PackConfiguration(agent, "127.0.0.1"), CollectMode.ForceDataCollection,
+                ReportFile.GetReportInfo(template).SQLTemplate);
+
+            new ReportFile().Create(rows, template, "Default", null, null, DateTime.Today.AddDays(-7), DateTime.Today, null, html);
+            string page = File.ReadAllText(html);
+            foreach (string text in new[] { "SNMP devices", "Server room 1", "127.0.0.1", "snmp-device", "End-to-end, Applications" })
+                Assert.Contains(text, page);
         }
 
         [Fact]

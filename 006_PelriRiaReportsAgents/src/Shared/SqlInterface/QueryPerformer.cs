@@ -21,7 +21,7 @@ namespace PelriRia.Reports.Agents.Shared
             using (SqlConnection conn = new SqlConnection(connectionString))
             {
                 conn.Open();
-                SqlCommand cmd = new SqlCommand(sqlQuery, conn);
+                SqlCommand cmd = new SqlCommand(SqlSelectParser.GetQuery(sqlQuery), conn);
                 cmd.CommandTimeout = timeout;
                 new SqlDataAdapter(cmd).Fill(result);
             }

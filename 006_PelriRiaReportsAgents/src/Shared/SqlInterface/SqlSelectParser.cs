@@ -35,6 +35,21 @@ namespace PelriRia.Reports.Agents.Shared
             get { return tables; }
         }
 
+        static readonly Regex select = new Regex(@"^[\s(]*SELECT\b", RegexOptions.IgnoreCase);
+
+        /// <summary>
+        /// The query without the line the console puts before it in trial mode (the report's name).
+        /// </summary>
+        public static string GetQuery(string sql)
+        {
+            if (sql == null || select.IsMatch(sql))
+                return sql;
+            int eol = sql.IndexOf('\n');
+            if (eol >= 0 && select.IsMatch(sql.Substring(eol + 1)))
+                return sql.Substring(eol + 1);
+            return sql;
+        }
+
         /// <summary>
         /// Returns false when the text is no SELECT query or names no table.
         /// </summary>
@@ -45,7 +60,7 @@ namespace PelriRia.Reports.Agents.Shared
                 return false;
 
             List<string> words = new List<string>();
-            foreach (Match m in tokens.Matches(sql))
+            foreach (Match m in tokens.Matches(GetQuery(sql)))
             {
                 if (m.Groups["name"].Success || m.Groups["sym"].Success)
                     words.Add(m.Value);
