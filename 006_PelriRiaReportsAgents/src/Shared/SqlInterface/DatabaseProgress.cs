@@ -18,6 +18,7 @@ namespace PelriRia.Reports.Agents.Shared
         private int progress;
         private string message = "";
         private bool waiting;
+        private bool finished;
         private string lastMachine = "";
         private string lastMessage = "";
 
@@ -106,6 +107,7 @@ namespace PelriRia.Reports.Agents.Shared
         {
             lock (this)
             {
+                finished = true;
                 using (SqlConnection conn = Open())
                 {
                     SqlCommand delete = new SqlCommand("DELETE FROM AgentsProgress WHERE Agent = @agent AND Machine = @machine AND UserName = @user", conn);
@@ -115,8 +117,11 @@ namespace PelriRia.Reports.Agents.Shared
             }
         }
 
+        // A report that comes after Finish (the background reporter's last one) writes nothing.
         private void Write(SqlConnection conn, int newProgress, string newMessage)
         {
+            if (finished)
+                return;
             if (newProgress != -1)
             {
                 progress = newProgress;
