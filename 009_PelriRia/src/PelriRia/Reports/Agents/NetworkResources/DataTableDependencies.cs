@@ -6,12 +6,23 @@ namespace PelriRia.Reports.Agents.NetworkResources
 {
     /// <summary>
     /// Dependencies that the DataSet relations do not show: tables filled from the XML of an
-    /// intermediate table, and tables whose collectors read other collected tables.
+    /// intermediate table, tables whose collectors read other collected tables, and the tables
+    /// listing directory objects or computers, whose queries join the OU membership that the
+    /// collection filter may name.
     /// </summary>
     class DataTableDependencies
     {
+        // Account names are looked up among the directory users and groups (UserAccounts).
+        static readonly string[] DirectoryAccounts = { "NetworkResourcesADUsers", "NetworkResourcesADGroups" };
+
         static Dictionary<string, string[]> dependencies = new Dictionary<string, string[]>
         {
+            { "NetworkResourcesNetbiosNames", new string[] { "NetworkResourcesADOUsMembers" } },
+            { "NetworkResourcesADComputers", new string[] { "NetworkResourcesADOUsMembers" } },
+            { "NetworkResourcesADUsers", new string[] { "NetworkResourcesADOUsMembers" } },
+            { "NetworkResourcesADGroups", new string[] { "NetworkResourcesADOUsMembers" } },
+            { "NetworkResourcesADPrinters", new string[] { "NetworkResourcesADOUsMembers" } },
+            { "NetworkResourcesADObjectsGroupsMembership", new string[] { "NetworkResourcesADOUsMembers" } },
             { "NetworkResourcesDiskDrive", new string[] { "NetworkResourcesHardwareXml" } },
             { "NetworkResourcesVideoController", new string[] { "NetworkResourcesHardwareXml" } },
             { "NetworkResourcesProcessor", new string[] { "NetworkResourcesHardwareXml" } },
@@ -27,7 +38,13 @@ namespace PelriRia.Reports.Agents.NetworkResources
             { "NetworkResourcesInstalledFirewall", new string[] { "NetworkResourcesSecurityCenterXml" } },
             { "NetworkResourcesInstalledAntiSpyware", new string[] { "NetworkResourcesSecurityCenterXml" } },
             { "NetworkResourcesServerRole", new string[] { "NetworkResourcesComputers", "NetworkResourcesServices" } },
-            { "NetworkResourcesPrinterPermission", new string[] { "NetworkResourcesLocalUserAccount", "NetworkResourcesLocalUserGroup", "NetworkResourcesADUsers" } },
+            { "NetworkResourcesPrinterPermission", new string[] { "NetworkResourcesLocalUserAccount", "NetworkResourcesLocalUserGroup", "NetworkResourcesADUsers", "NetworkResourcesADGroups" } },
+            { "NetworkResourcesComputers", DirectoryAccounts },
+            { "NetworkResourcesLoggedOnUser", DirectoryAccounts },
+            { "NetworkResourcesStartupCommand", DirectoryAccounts },
+            { "NetworkResourcesServices", DirectoryAccounts },
+            { "NetworkResourcesDiskQuota", DirectoryAccounts },
+            { "NetworkResourcesScheduledTask", DirectoryAccounts },
             { "NetworkResourcesCertificateStoresByServices", new string[] { "NetworkResourcesServices" } },
             { "NetworkResourcesCertificateStoresByUsers", new string[] { "NetworkResourcesADUsers" } },
             { "NetworkResourcesLocalUserGroupMembership", new string[] { "NetworkResourcesLocalUserAccount" } },
