@@ -107,15 +107,19 @@ namespace System.Management
 			var result = new List<ManagementObject>();
 			foreach (var o in objects)
 			{
-				var values = new Dictionary<string, object>(StringComparer.OrdinalIgnoreCase);
-				foreach (string p in selected ?? properties)
+				var all = new Dictionary<string, object>(StringComparer.OrdinalIgnoreCase);
+				foreach (string p in properties)
 				{
 					object v;
 					o.TryGetValue(p, out v);
-					values[p] = v;
+					all[p] = v;
 				}
-				if (where(values))
-					result.Add(new ManagementObject(className, values));
+				if (!where(all))
+					continue;
+				var values = new Dictionary<string, object>(StringComparer.OrdinalIgnoreCase);
+				foreach (string p in selected ?? properties)
+					values[p] = all[p];
+				result.Add(new ManagementObject(className, values));
 			}
 			return result;
 		}

@@ -37,7 +37,7 @@ namespace PelriRia.Reports.Agents.NetworkResources
             { "NetworkResourcesInstalledAntivirus", new string[] { "NetworkResourcesSecurityCenterXml" } },
             { "NetworkResourcesInstalledFirewall", new string[] { "NetworkResourcesSecurityCenterXml" } },
             { "NetworkResourcesInstalledAntiSpyware", new string[] { "NetworkResourcesSecurityCenterXml" } },
-            { "NetworkResourcesServerRole", new string[] { "NetworkResourcesComputers", "NetworkResourcesServices" } },
+            { "NetworkResourcesServerRole", new string[] { "NetworkResourcesComputers", "NetworkResourcesServices", "NetworkResourcesInstalledSoftware" } },
             { "NetworkResourcesPrinterPermission", new string[] { "NetworkResourcesLocalUserAccount", "NetworkResourcesLocalUserGroup", "NetworkResourcesADUsers", "NetworkResourcesADGroups" } },
             { "NetworkResourcesComputers", DirectoryAccounts },
             { "NetworkResourcesLoggedOnUser", DirectoryAccounts },

@@ -79,6 +79,7 @@ namespace PelriRia.Reports.Agents.NetworkResources
             tables.Add(new TablePrinter(connectionString));
             tables.Add(new TablePageFile(connectionString));
             tables.Add(new TableWindowsExperienceIndex(connectionString));
+            tables.Add(new TableInstalledSoftware(connectionString));
             tables.Add(new TableInstalledSoftwareMembership(connectionString));
             tables.Add(new TableServices(connectionString));
             tables.Add(new TableServiceDepends(connectionString));
@@ -164,7 +165,7 @@ namespace PelriRia.Reports.Agents.NetworkResources
 
         private const string GeneralTables = "NetworkResourcesADDomains, NetworkResourcesADObjects, NetworkResourcesADOUs, NetworkResourcesADOUsMembers, NetworkResourcesADComputers, NetworkResourcesNetbiosNames, NetworkResourcesDnsHostNames, NetworkResourcesComputers, NetworkResourcesServerRole, NetworkResourcesServerFeature, NetworkResourcesLoggedOnUser";
         private const string HardwareTables = "NetworkResourcesBIOS, NetworkResourcesProcessor, NetworkResourcesPhysicalMemory, NetworkResourcesDiskDrive, NetworkResourcesDiskPartition, NetworkResourcesLogicalDisk, NetworkResourcesLogicalDiskFreeSpace, NetworkResourcesVideoController, NetworkResourcesSoundDevice, NetworkResourcesMonitor, NetworkResourcesCDROMDrive, NetworkResourcesPointingDevice, NetworkResourcesNetworkAdapter, NetworkResourcesNetworkAdapterIPAddress, NetworkResourcesNetworkAdapterIPGateway, NetworkResourcesNetworkAdapterDnsServer, NetworkResourcesPnPEntity, NetworkResourcesSystemSlot, NetworkResourcesPrinter, NetworkResourcesPageFile, NetworkResourcesWindowsExperienceIndex";
-        private const string SoftwareTables = "NetworkResourcesInstalledSoftwareMembership, NetworkResourcesServices, NetworkResourcesServiceDepends, NetworkResourcesServiceGroupDepends, NetworkResourcesStartupCommand, NetworkResourcesIEExtensions, NetworkResourcesInstalledAntivirus, NetworkResourcesInstalledFirewall, NetworkResourcesInstalledAntiSpyware, NetworkResourcesOutlookProfile, NetworkResourcesOutlookProfileAccount";
+        private const string SoftwareTables = "NetworkResourcesInstalledSoftware, NetworkResourcesInstalledSoftwareMembership, NetworkResourcesServices, NetworkResourcesServiceDepends, NetworkResourcesServiceGroupDepends, NetworkResourcesStartupCommand, NetworkResourcesIEExtensions, NetworkResourcesInstalledAntivirus, NetworkResourcesInstalledFirewall, NetworkResourcesInstalledAntiSpyware, NetworkResourcesOutlookProfile, NetworkResourcesOutlookProfileAccount";
         private const string SecurityTables = "NetworkResourcesADUsers, NetworkResourcesADGroups, NetworkResourcesADObjectsGroupsMembership, NetworkResourcesLocalUserAccount, NetworkResourcesLocalUserGroup, NetworkResourcesLocalUserGroupMembership, NetworkResourcesShare, NetworkResourcesPrinterPermission, NetworkResourcesDiskQuota, NetworkResourcesDiskQuotaStatus";
         private const string SettingsTables = "NetworkResourcesIELanSettings, NetworkResourcesIELanSettingsBypass, NetworkResourcesNetworkProtocol, NetworkResourcesShareDfsLink, NetworkResourcesDfsTarget, NetworkResourcesADPrinters, NetworkResourcesNetworkPrinterCounters";
         private const string EventlogTables = "NetworkResourcesEventLogSettings, NetworkResourcesEventLogSettingsStats, NetworkResourcesDurationEvents";

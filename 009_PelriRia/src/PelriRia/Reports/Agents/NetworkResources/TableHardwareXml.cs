@@ -570,12 +570,12 @@ namespace PelriRia.Reports.Agents.NetworkResources
                     {
                         UInt16 currentVoltage = Convert.ToUInt16(value);
                         decimal currentVoltageValue = decBase;
-                        // With bit 0x80 set, the stored value is the raw value minus 0x80.
-                        // Otherwise the raw value is divided by divider (10), so a raw 33 becomes
-                        // 3.3.
+                        // Both forms are tenths of a volt and are divided by divider (10): with bit
+                        // 0x80 set, a raw 140 (0x80 + 12) becomes 1.2; otherwise a raw 33 becomes 3.3.
                         if ((currentVoltage & 0x80) != 0) //If high bit of CurrentVoltage is set, CurrentVoltage is in tenths of volts
                         {
-                            currentVoltageValue = currentVoltage - 0x80;
+                            decimal decimalDivider = divider;
+                            currentVoltageValue = (currentVoltage - 0x80) / decimalDivider;
                         }
                         else //Otherwise, voltage is in 1/10 volt increments without the high bit set
                         {
