@@ -19,7 +19,8 @@ namespace System.Management
 		internal readonly RegistryData Registry = new RegistryData();
 
 		/// <summary>
-		/// The folder of the host files: WMI_HOSTS_DIR, else WmiHosts beside this assembly.
+		/// The folder of the host files: WMI_HOSTS_DIR, else WmiHosts beside this assembly (where it
+		/// was loaded from, when the host shadow-copies it).
 		/// </summary>
 		static string DataFolder
 		{
@@ -27,7 +28,7 @@ namespace System.Management
 			{
 				string dir = Environment.GetEnvironmentVariable("WMI_HOSTS_DIR");
 				if (string.IsNullOrEmpty(dir))
-					dir = Path.Combine(Path.GetDirectoryName(typeof(HostData).Assembly.Location), "WmiHosts");
+					dir = Path.Combine(Path.GetDirectoryName(new Uri(typeof(HostData).Assembly.CodeBase).LocalPath), "WmiHosts");
 				return dir;
 			}
 		}
