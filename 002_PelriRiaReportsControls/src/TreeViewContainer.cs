@@ -404,6 +404,9 @@ namespace PelriRia.Reports.Controls
 
         private void ForceClickToScroll()
         {
+            // The click goes through user32, which only Windows has.
+            if (Environment.OSVersion.Platform != PlatformID.Win32NT)
+                return;
             IntPtr handle = System.Diagnostics.Process.GetCurrentProcess().MainWindowHandle;
             Point p = this.PointToScreen(this.Location);
             // The point is one pixel right and one pixel below the header, at the top of the

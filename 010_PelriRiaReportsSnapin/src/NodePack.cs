@@ -50,8 +50,10 @@ namespace PelriRia.Reports.Snapin
 					foreach (Type type in Assembly.LoadFrom(path).GetExportedTypes())
 						if (typeof(IAgent).IsAssignableFrom(type) && !type.IsAbstract && type.GetConstructor(Type.EmptyTypes) != null)
 						{
+							// The key is the agent's namespace (e.g. "snmp"), which starts its system
+							// presets' ids and names it in report templates.
 							IAgent agent = (IAgent)Activator.CreateInstance(type);
-							agentConfig[agent.Name.ToLower()] = new AgentConfiguration(agent, folder);
+							agentConfig[type.Namespace.Substring(type.Namespace.LastIndexOf('.') + 1).ToLower()] = new AgentConfiguration(agent, folder);
 						}
 				}
 				catch (Exception)
@@ -96,7 +98,7 @@ namespace PelriRia.Reports.Snapin
 		public PackConfiguration PackConfig { get { return packConfig; } }
 
 		/// <summary>
-		/// The pack's agents by lower-case agent name.
+		/// The pack's agents by the last part of their namespace, in lower case.
 		/// </summary>
 		public Dictionary<string, AgentConfiguration> AgentConfig { get { return agentConfig; } }
 

@@ -59,11 +59,11 @@ namespace PelriRia.Reports.Snapin
 		public override void Initialize()
 		{
 			grid.Rows.Clear();
-			foreach (AgentConfiguration agent in Pack.AgentConfig.Values)
-				foreach (ConfigurationItem item in agent.Configuration)
+			foreach (KeyValuePair<string, AgentConfiguration> agent in Pack.AgentConfig)
+				foreach (ConfigurationItem item in agent.Value.Configuration)
 				{
-					int index = grid.Rows.Add(agent.IAgent.Name, string.IsNullOrEmpty(item.Name) ? item.Id : item.Name, Text(item.Value));
-					grid.Rows[index].Tag = new InternalNames(agent.IAgent.Name, item.Id, agent.IAgent);
+					int index = grid.Rows.Add(agent.Value.IAgent.Name, string.IsNullOrEmpty(item.Name) ? item.Id : item.Name, Text(item.Value));
+					grid.Rows[index].Tag = new InternalNames(agent.Key, item.Id, agent.Value.IAgent);
 					grid.Rows[index].Cells[1].ToolTipText = item.Description;
 				}
 			PropertyPage.Dirty = false;
@@ -94,7 +94,7 @@ namespace PelriRia.Reports.Snapin
 		private ConfigurationItem GetItem(DataGridViewRow row)
 		{
 			InternalNames names = (InternalNames)row.Tag;
-			return Pack.AgentConfig[names.AgentName.ToLower()].Configuration[names.PropertyName];
+			return Pack.AgentConfig[names.AgentName].Configuration[names.PropertyName];
 		}
 
 		/// <summary>
@@ -130,7 +130,7 @@ namespace PelriRia.Reports.Snapin
 					continue;
 				item.Value = Parse(item.Value, text);
 				InternalNames names = (InternalNames)row.Tag;
-				changed[names.AgentName.ToLower()] = Pack.AgentConfig[names.AgentName.ToLower()];
+				changed[names.AgentName] = Pack.AgentConfig[names.AgentName];
 			}
 			foreach (AgentConfiguration agent in changed.Values)
 				if (!agent.Save())

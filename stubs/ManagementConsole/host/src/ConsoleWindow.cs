@@ -35,7 +35,6 @@ namespace Microsoft.ManagementConsole.Host
 
 			SplitContainer outer = new SplitContainer();
 			outer.Dock = DockStyle.Fill;
-			outer.SplitterDistance = 230;
 			SplitContainer inner = new SplitContainer();
 			inner.Dock = DockStyle.Fill;
 			inner.FixedPanel = FixedPanel.Panel2;
@@ -64,6 +63,7 @@ namespace Microsoft.ManagementConsole.Host
 			Controls.Add(statusStrip);
 			Load += delegate
 			{
+				outer.SplitterDistance = 230;
 				inner.SplitterDistance = inner.Width - 200;
 				Start();
 			};
