@@ -55,6 +55,13 @@ namespace DevExpress.Charts.Native
 
 namespace DevExpress.XtraCharts
 {
+    internal static class ChartFonts
+    {
+        public static readonly Font Title = new Font("Tahoma", 18f);
+        public static readonly Font Axis = new Font("Tahoma", 10f);
+        public static readonly Font Small = new Font("Tahoma", 8.25f);
+    }
+
     public class NumericOptions : INumericOptions
     {
         public NumericOptions()
@@ -163,12 +170,10 @@ namespace DevExpress.XtraCharts
 
         public NumericOptions ArgumentNumericOptions { get { return argumentNumericOptions; } }
         public DateTimeOptions ArgumentDateTimeOptions { get { return argumentDateTimeOptions; } }
-        public NumericOptions ValueNumericOptions { get { return valueNumericOptions; } }
-        public DateTimeOptions ValueDateTimeOptions { get { return valueDateTimeOptions; } }
 
         protected virtual ValueToStringConverter CreateValueToStringConverter()
         {
-            return new ValueToStringConverter(ValueNumericOptions, ValueDateTimeOptions);
+            return new ValueToStringConverter(valueNumericOptions, valueDateTimeOptions);
         }
 
         internal string GetValuesText(object[] values)
@@ -179,12 +184,6 @@ namespace DevExpress.XtraCharts
 
     public class SeriesLabelBase
     {
-        public SeriesLabelBase()
-        {
-            Visible = true;
-        }
-
-        public bool Visible { get; set; }
     }
 
     public class SideBySideBarSeriesLabel : SeriesLabelBase
@@ -208,7 +207,6 @@ namespace DevExpress.XtraCharts
         private readonly List<SeriesPoint> items = new List<SeriesPoint>();
 
         public int Count { get { return items.Count; } }
-        public SeriesPoint this[int index] { get { return items[index]; } }
 
         public void Add(SeriesPoint point)
         {
@@ -291,16 +289,6 @@ namespace DevExpress.XtraCharts
             items.Insert(index, series);
         }
 
-        public void Remove(Series series)
-        {
-            items.Remove(series);
-        }
-
-        public void Clear()
-        {
-            items.Clear();
-        }
-
         public int IndexOf(Series series)
         {
             return items.IndexOf(series);
@@ -318,7 +306,7 @@ namespace DevExpress.XtraCharts
 
         public ChartTitle()
         {
-            Font = new Font("Tahoma", 18f);
+            Font = ChartFonts.Title;
             TextColor = Color.Black;
         }
 
@@ -359,13 +347,11 @@ namespace DevExpress.XtraCharts
     {
         public Legend()
         {
-            Visible = true;
-            Font = new Font("Tahoma", 8.25f);
+            Font = ChartFonts.Small;
             TextColor = Color.Black;
             BackColor = Color.White;
         }
 
-        public bool Visible { get; set; }
         public Font Font { get; set; }
         public Color TextColor { get; set; }
         public Color BackColor { get; set; }
@@ -381,7 +367,7 @@ namespace DevExpress.XtraCharts
 
         public AxisTitle()
         {
-            Font = new Font("Tahoma", 10f);
+            Font = ChartFonts.Axis;
             TextColor = Color.Black;
         }
 
@@ -400,7 +386,7 @@ namespace DevExpress.XtraCharts
     {
         public AxisLabel()
         {
-            Font = new Font("Tahoma", 8.25f);
+            Font = ChartFonts.Small;
             TextColor = Color.Black;
         }
 
@@ -439,12 +425,11 @@ namespace DevExpress.XtraCharts
     }
 
     /// <summary>
-    /// A chart window. It shares its model with the report chart (titles, legend, diagram, series).
+    /// A chart window. It shares its model with the report chart (titles, legend, diagram).
     /// </summary>
     public partial class ChartControl : System.Windows.Forms.Control
     {
         private readonly ChartTitleCollection titles = new ChartTitleCollection();
-        private readonly SeriesCollection series = new SeriesCollection();
         private readonly Legend legend = new Legend();
 
         public ChartControl()
@@ -455,7 +440,6 @@ namespace DevExpress.XtraCharts
         }
 
         public ChartTitleCollection Titles { get { return titles; } }
-        public SeriesCollection Series { get { return series; } }
         public Legend Legend { get { return legend; } }
         public Diagram Diagram { get; set; }
         public string PaletteName { get; set; }
