@@ -27,6 +27,18 @@ namespace PelriRia.Reports.Controls
 		}
 
 		/// <summary>
+		/// Mono lays a text box item out at its text box's preferred width, which stays zero;
+		/// the item's own width is kept as the text box's minimum.
+		/// </summary>
+		protected override void OnLayout(LayoutEventArgs e)
+		{
+			foreach (ToolStripItem item in Items)
+				if (item is ToolStripTextBox)
+					((ToolStripTextBox)item).TextBox.MinimumSize = new Size(item.Size.Width, 0);
+			base.OnLayout(e);
+		}
+
+		/// <summary>
 		/// The Dock property should default to DockStyle.None .
 		/// </summary>
 		[DefaultValue(DockStyle.None)]

@@ -50,8 +50,12 @@ namespace PelriRia.Reports.Snapin
 			NodePacks packs = new NodePacks();
 			Children.Add(packs);
 			if (Directory.Exists(Globals.ReportPacksFolder))
-				foreach (string folder in Directory.GetDirectories(Globals.ReportPacksFolder))
+			{
+				string[] folders = Directory.GetDirectories(Globals.ReportPacksFolder);
+				Array.Sort(folders, StringComparer.OrdinalIgnoreCase);
+				foreach (string folder in folders)
 					packs.Children.Add(new NodePack(folder));
+			}
 			LoadReports();
 
 			NodeTasks tasks = new NodeTasks();

@@ -21,6 +21,7 @@ namespace PelriRia.Reports.Snapin
 
 		public PageReportPackAgents(PropertyPageReportPackAgents page) : base(page)
 		{
+			Size = new Size(410, 400);
 			Title = Resources.StrWSDataCollectors;
 
 			grid.SetBounds(6, 6, 400, 360);

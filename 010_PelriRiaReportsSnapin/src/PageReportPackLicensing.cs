@@ -19,6 +19,7 @@ namespace PelriRia.Reports.Snapin
 
 		public PageReportPackLicensing(PropertyPageReportPackLicensing page) : base(page)
 		{
+			Size = new Size(410, 400);
 			Title = Resources.StrWSHeaderLicensing;
 
 			labelLicense.SetBounds(6, 6, 400, 48);

@@ -1,4 +1,5 @@
 using System.Data;
+using System.Drawing;
 using System.Windows.Forms;
 using PelriRia.Reports.Snapin.Properties;
 
@@ -17,6 +18,7 @@ namespace PelriRia.Reports.Snapin
 
 		public PageTaskGeneral(PropertyPageTaskGeneral page) : base(page)
 		{
+			Size = new Size(410, 400);
 			Title = Resources.StrProperties;
 			labelName.Text = Resources.StrName + ":";
 			labelName.SetBounds(8, 12, 100, 16);
@@ -60,6 +62,7 @@ namespace PelriRia.Reports.Snapin
 
 		public PageTaskSystem(PropertyPageTaskSystem page) : base(page)
 		{
+			Size = new Size(410, 400);
 			Title = Resources.StrNodePresets;
 			presets.Dock = DockStyle.Fill;
 			presets.Changed += delegate { PropertyPage.Dirty = presets.Presets.ReportList.Count > 0; };
@@ -110,6 +113,7 @@ namespace PelriRia.Reports.Snapin
 
 		public PageTasksGeneral(PropertyPageTasksGeneral page) : base(page)
 		{
+			Size = new Size(410, 400);
 			Title = Resources.StrProperties;
 			labelInfo.SetBounds(8, 8, 390, 120);
 			Controls.Add(labelInfo);

@@ -90,6 +90,8 @@ namespace PelriRia.Reports.Snapin
 			formView = view;
 			node = (NodeBase)view.ScopeNode;
 
+			// The node takes selections once its view has started
+			disableUpdateSelection = true;
 			DataView data = node.DataSource;
 			baseFilter = data.RowFilter;
 			foreach (DataColumn column in data.Table.Columns)
@@ -111,6 +113,7 @@ namespace PelriRia.Reports.Snapin
 				ReportsResultControlSettingsKeeper.Restore(this, (ReportsResultControlSettingsKeeper)PreferencesSerializer.LoadedPreferences[key].Value,
 					ReportsResultControlSettingsKeeperScope.ColumnWidth | ReportsResultControlSettingsKeeperScope.ColumnSort | ReportsResultControlSettingsKeeperScope.Splitter);
 			dataGrid.ClearSelection();
+			disableUpdateSelection = false;
 		}
 
 		/// <summary>

@@ -58,9 +58,15 @@ namespace Microsoft.ManagementConsole.Host
 
 			StatusStrip statusStrip = new StatusStrip();
 			statusStrip.Items.Add(statusLabel);
+			MenuStrip menu = new MenuStrip();
+			ToolStripMenuItem file = new ToolStripMenuItem("&File");
+			file.DropDownItems.Add("E&xit", null, delegate { Close(); });
+			menu.Items.Add(file);
+			MainMenuStrip = menu;
 
 			Controls.Add(outer);
 			Controls.Add(statusStrip);
+			Controls.Add(menu);
 			Load += delegate
 			{
 				outer.SplitterDistance = 230;
