@@ -109,9 +109,9 @@ namespace System.DirectoryServices
         static readonly Dictionary<string, Dictionary<string, string>> syntaxes = new Dictionary<string, Dictionary<string, string>>(StringComparer.OrdinalIgnoreCase);
         static readonly Dictionary<string, Dictionary<string, string>> rootDses = new Dictionary<string, Dictionary<string, string>>(StringComparer.OrdinalIgnoreCase);
 
-        static string Key(LdapPath p, string user)
+        static string Key(LdapPath p, string user, string password)
         {
-            return p.Host + ":" + p.Port + "|" + user;
+            return p.Host + ":" + p.Port + "|" + user + "|" + password;
         }
 
         /// <summary>
@@ -120,7 +120,7 @@ namespace System.DirectoryServices
         /// </summary>
         public static T Run<T>(LdapPath p, string user, string password, Func<LdapConnection, T> op)
         {
-            string key = Key(p, user);
+            string key = Key(p, user, password);
             LdapConnection conn = null;
             bool reusable = false;
             lock (pool)
@@ -135,7 +135,7 @@ namespace System.DirectoryServices
                 {
                     conn = new LdapConnection();
                     conn.Connect(p.Host, p.Port);
-                    conn.Bind(LdapConnection.Ldap_V3, string.IsNullOrEmpty(user) ? null : user, string.IsNullOrEmpty(user) ? null : password);
+                    conn.Bind(LdapConnection.Ldap_V3, string.IsNullOrEmpty(user) ? null : BindDn(conn, user), string.IsNullOrEmpty(user) ? null : password);
                 }
                 T result = op(conn);
                 reusable = true;
@@ -163,6 +163,35 @@ namespace System.DirectoryServices
                     try { conn.Disconnect(); } catch (Exception) { }
                 }
             }
+        }
+
+        /// <summary>
+        /// A domain controller also takes "DOMAIN\name" and "name@domain" for a simple bind: such a
+        /// name is looked up by sAMAccountName or userPrincipalName in the default naming context.
+        /// An unknown name fails as a wrong password does.
+        /// </summary>
+        static string BindDn(LdapConnection conn, string user)
+        {
+            if (user.IndexOf('=') >= 0)
+                return user;
+            int slash = user.IndexOf('\\');
+            string filter = slash >= 0 ? "(sAMAccountName=" + EscapeFilter(user.Substring(slash + 1)) + ")" : "(userPrincipalName=" + EscapeFilter(user) + ")";
+            string nc = conn.Read("", new string[] { "defaultNamingContext" }).getAttribute("defaultNamingContext").StringValue;
+            LdapSearchResults results = conn.Search(nc, LdapConnection.SCOPE_SUB, filter, new string[] { "1.1" }, false);
+            while (results.hasMore())
+                return results.next().DN;
+            throw new LdapException("Invalid credentials", 49, null);
+        }
+
+        static string EscapeFilter(string value)
+        {
+            StringBuilder sb = new StringBuilder();
+            foreach (char c in value)
+                if (c == '*' || c == '(' || c == ')' || c == '\\' || c == '\0')
+                    sb.Append('\\').Append(((int)c).ToString("x2"));
+                else
+                    sb.Append(c);
+            return sb.ToString();
         }
 
         public static COMException ToCom(LdapException e)
