@@ -148,8 +148,9 @@ namespace PelriRia.Reports.Snapin
         protected override void OnShown(EventArgs e)
         {
             base.OnShown(e);
-            // The Next button shows the StrCreate text instead of its default.
-            SetButtonText(Microsoft.WizardFramework.ButtonType.Next, Properties.Resources.StrCreate);
+            // The Finish button reads Create; the publish, save and last pages put that text back
+            // when they are left.
+            SetButtonText(Microsoft.WizardFramework.ButtonType.Finish, Properties.Resources.StrCreate);
             // PageCount - 1 is WizardPageReport4, the last added page, which is disabled as a step
             // when the wizard is first shown.
             GetPage(PageCount - 1).EnableStep(false);

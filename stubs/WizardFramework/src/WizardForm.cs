@@ -32,6 +32,10 @@ namespace Microsoft.WizardFramework
 			Panel buttons = new Panel();
 			buttons.Dock = DockStyle.Bottom;
 			buttons.Height = 40;
+			buttonBack.Name = "buttonBack";
+			buttonNext.Name = "buttonNext";
+			buttonFinish.Name = "buttonFinish";
+			buttonCancel.Name = "buttonCancel";
 			buttonBack.Text = "< Back";
 			buttonNext.Text = "Next >";
 			buttonFinish.Text = "Finish";
@@ -58,7 +62,7 @@ namespace Microsoft.WizardFramework
 			stepList.SelectionMode = SelectionMode.One;
 			stepList.Click += stepList_Click;
 			orientationPanel.Dock = DockStyle.Left;
-			orientationPanel.Width = 150;
+			orientationPanel.Width = 130;
 			orientationPanel.Padding = new Padding(6);
 			orientationPanel.Controls.Add(stepList);
 
@@ -279,22 +283,29 @@ namespace Microsoft.WizardFramework
 			Show(page);
 		}
 
-		private void Show(WizardPage page)
+		/// <summary>
+		/// Shows the page unless its OnActivate refuses; its step may then be chosen.
+		/// </summary>
+		private bool Show(WizardPage page)
 		{
-			page.OnActivate();
+			if (!page.OnActivate())
+				return false;
 			if (activePage != null)
 				activePage.Visible = false;
 			activePage = page;
 			if (!pagePanel.Controls.Contains(page))
 			{
 				page.Dock = DockStyle.Fill;
+				page.AutoScroll = true;
 				pagePanel.Controls.Add(page);
 			}
 			page.Visible = true;
+			page.EnableStep(true);
 			headline.Text = page.Headline;
 			logoBox.Image = page.Logo;
 			page.OnActivated();
 			UpdateSteps();
+			return true;
 		}
 
 		private void MoveNext()
@@ -402,8 +413,8 @@ namespace Microsoft.WizardFramework
 			Color color = orientationPanel.BackColor;
 			if (GetOrientationPanelBackColor(ref color))
 				orientationPanel.BackColor = stepList.BackColor = color;
-			Show(pages[0]);
-			ShowDialog();
+			if (Show(pages[0]))
+				ShowDialog();
 		}
 
 		/// <summary>

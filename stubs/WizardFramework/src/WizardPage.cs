@@ -105,11 +105,15 @@ namespace Microsoft.WizardFramework
 			page.parentPage = this;
 			if (page.wizard == null)
 				page.wizard = wizard;
+			if (wizard != null)
+				wizard.UpdateSteps();
 		}
 
 		public void RemoveSubPage(string id)
 		{
 			subPages.RemoveAll(delegate(WizardPage page) { return page.Id == id; });
+			if (wizard != null)
+				wizard.UpdateSteps();
 		}
 
 		/// <summary>
