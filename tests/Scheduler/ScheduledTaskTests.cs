@@ -56,12 +56,13 @@ namespace PelriRia.Reports.Tests.Scheduler
         public void TheServiceStartsATaskAtItsTime()
         {
             string name = "At its time " + Guid.NewGuid().ToString("N");
-            DateTime at = DateTime.Now.AddMinutes(1);
+            DateTime now = DateTime.Now;
+            DateTime at = new DateTime(now.Year, now.Month, now.Day, now.Hour, now.Minute, 0).AddMinutes(1);
             SystemTask nothing = new SystemTask();
             nothing.Presets = new string[0];
             service.CreateTask(name, nothing, new DailyTrigger((short)at.Hour, (short)at.Minute, 1));
 
-            Task task = service.WaitForRun(name, at.AddSeconds(-at.Second), 75);
+            Task task = service.WaitForRun(name, at, 75);
             Assert.Equal(0, task.ExitCode);
             Assert.Equal(at.Date.AddDays(1).AddHours(at.Hour).AddMinutes(at.Minute), task.NextRunTime);
         }
