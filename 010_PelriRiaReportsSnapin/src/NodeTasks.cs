@@ -321,6 +321,8 @@ namespace PelriRia.Reports.Snapin
 			parent.disableUpdateSelection = false;
 			// Reached also after the error dialog, so selection updates are always re-enabled.
 			parent.disableTaskDetailsDelay = true;
+			// The rows are new: the selection hands them on
+			parent.UpdateSelectionData();
 		}
 
 		public override void ControlActions(int selectedCount)
