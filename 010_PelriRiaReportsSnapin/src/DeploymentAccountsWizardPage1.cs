@@ -46,7 +46,8 @@ namespace PelriRia.Reports.Snapin
         public override bool OnActivate()
         {
             string currentUser = string.Empty;
-            var nt = WindowsIdentity.GetCurrent().User.Translate(typeof(NTAccount)) as NTAccount;
+            // The identity's name is its account (Mono has no WindowsIdentity.User)
+            var nt = new NTAccount(WindowsIdentity.GetCurrent().Name);
 
             if (nt != null)
                 currentUser = nt.ToString();

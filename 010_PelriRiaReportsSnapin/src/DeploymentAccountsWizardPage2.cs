@@ -31,11 +31,11 @@ namespace PelriRia.Reports.Snapin
         {
             completed = true;
             // Must equal the number of checks added in OnActivate: 3 base checks, plus 2 more when
-            // ExchangeTransport is installed, giving 5.
+            // Exchange is installed, giving 5.
             int requiredPasses = 0;
-            if (config.IsPackInstalled(ReportPackId.ExchangeTransport))
+            if (config.IsPackInstalled(ReportPackId.Exchange))
                 requiredPasses = 5;
-            else if (config.IsPackInstalled(ReportPackId.ExchangeDatabase) || config.IsPackInstalled(ReportPackId.ExchangeSecurity) || config.IsPackInstalled(ReportPackId.WindowsEventLog))
+            else
                 requiredPasses = 3;
             // Only ever sets true here. The summary page reads this value with a default of false,
             // so a partial pass shows as failed.
@@ -75,7 +75,7 @@ namespace PelriRia.Reports.Snapin
                 new DetailedCheckControl.DetailedCheckOperation(CheckAdAccess), new DeploymentAccountsWizard.LogonInfo(account, password));
 
             // These two extra checks are what raise requiredPasses to 5; keep both places in step.
-            if (config.IsPackInstalled(ReportPackId.ExchangeTransport))
+            if (config.IsPackInstalled(ReportPackId.Exchange))
             {
                 detailedCheckAdAccount.AddCheckItem(Resources.StrDeploymentCheckIIS,
                     new DetailedCheckControl.DetailedCheckOperation(CheckServerBindings), new DeploymentAccountsWizard.LogonInfo(account, password));

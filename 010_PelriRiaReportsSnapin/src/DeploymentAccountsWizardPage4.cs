@@ -35,8 +35,8 @@ namespace PelriRia.Reports.Snapin
             // as failed.
             textSummary.Text += Resources.StrDeploymentFirstAccountShort + ": " + (((bool)Wizard.GetUserData(DeploymentAccountsWizard.UserData.AccountAdResult,
                 false)) ? Resources.StrSucceeded : Resources.StrFailed);
-            // The mailboxes account result is listed only when ExchangeTransport is installed.
-            if (config.IsPackInstalled(ReportPackId.ExchangeTransport))
+            // The mailboxes account result is listed only when Exchange is installed.
+            if (config.IsPackInstalled(ReportPackId.Exchange))
             {
                 textSummary.Text += "\r\n";
                 textSummary.Text += Resources.StrDeploymentSecondAccountShort + ": " + (((bool)Wizard.GetUserData(DeploymentAccountsWizard.UserData.AccountMailboxesResult,

@@ -110,12 +110,12 @@ namespace PelriRia.Reports.Snapin
 
             // Directory information is collected for either directory pack, but is added only once
             // even when both are installed.
-            if (config.IsPackInstalled(ReportPackId.ADDSDNS) || config.IsPackInstalled(ReportPackId.ADInfrastructure))
+            if (config.IsPackInstalled(ReportPackId.ActiveDirectory) || config.IsPackInstalled(ReportPackId.DomainSecurity))
             {
                 this.AddPage(new DeploymentCreateTasksWizardPage2(this, DeploymentScheduledTasksConfig.ScheduledTaskId.ActiveDirectoryInformation, Properties.Resources.StrTaskActiveDirectoryInformation, Properties.Resources.StrTaskActiveDirectoryInformation));
             }
 
-            if (config.IsPackInstalled(ReportPackId.ADInfrastructure))
+            if (config.IsPackInstalled(ReportPackId.DomainSecurity))
             {
                 this.AddPage(new DeploymentCreateTasksWizardPage2(this, DeploymentScheduledTasksConfig.ScheduledTaskId.DomainSecurityInformation, Properties.Resources.StrTaskDomainSecurityInformation, Properties.Resources.StrTaskDomainSecurityInformation));
             }

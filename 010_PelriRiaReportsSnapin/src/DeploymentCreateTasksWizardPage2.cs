@@ -143,7 +143,8 @@ namespace PelriRia.Reports.Snapin
             string user = "";
             // Current Windows user as the last fallback account; stays empty if the SID cannot be
             // translated.
-            NTAccount userAcc = WindowsIdentity.GetCurrent().User.Translate(typeof(NTAccount)) as NTAccount;
+            // The identity's name is its account (Mono has no WindowsIdentity.User)
+            NTAccount userAcc = new NTAccount(WindowsIdentity.GetCurrent().Name);
             if (userAcc != null)
             {
                 user = userAcc.ToString();

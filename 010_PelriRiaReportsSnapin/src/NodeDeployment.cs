@@ -12,6 +12,9 @@ namespace PelriRia.Reports.Snapin
 		{
 			DisplayName = Resources.StrDeploymentNodeName;
 			SubItemDisplayNames.Add(Resources.StrDeploymentNodeDescription);
+			FormViewDescription view = new FormViewDescription(typeof(ReportsDeploymentControl));
+			view.ViewType = typeof(FormView);
+			ViewDescriptions.Add(view);
 		}
 	}
 }

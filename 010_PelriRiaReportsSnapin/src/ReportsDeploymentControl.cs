@@ -272,6 +272,7 @@ namespace PelriRia.Reports.Snapin
             {
                 // FileMode.Create truncates the previous state. Write errors are swallowed so that
                 // saving never interrupts a refresh.
+                Directory.CreateDirectory(Globals.CommonAppDataFolder);
                 using (var stream = new FileStream(DeploymentSettingsFile, FileMode.Create, FileAccess.Write, FileShare.Read))
                 {
                     var deploymentState = new DeploymentControl.DeploymentState(this.deploymentControlReports);

@@ -80,7 +80,8 @@ namespace PelriRia.Reports.Snapin.WelcomeScreen
             NodeTasks nodeTasks = param.GetNode<NodeTasks>();
             bool isStepScheduleSettingsCompleted = false;
             bool isStepFirstDataCollectionCompleted = false;
-            string scheduledTasksStatus = this.CheckScheduledTasks(nodeTasks, out isStepScheduleSettingsCompleted, out isStepFirstDataCollectionCompleted);
+            bool taskErrors;
+            string scheduledTasksStatus = this.CheckScheduledTasks(nodeTasks, out isStepScheduleSettingsCompleted, out isStepFirstDataCollectionCompleted, out taskErrors);
 
             bool isStepTroublesDiagnosticCompleted = this.CheckReportGenerated();
 
@@ -132,7 +133,7 @@ namespace PelriRia.Reports.Snapin.WelcomeScreen
             return false;
         }
 
-        public string CheckScheduledTasks(NodeTasks nodeTasks, out bool taskExists, out bool taskCompleted)
+        public string CheckScheduledTasks(NodeTasks nodeTasks, out bool taskExists, out bool taskCompleted, out bool taskErrors)
         {
             int taskCount = 0;
             taskExists = false;
@@ -261,6 +262,7 @@ namespace PelriRia.Reports.Snapin.WelcomeScreen
             {
                 taskExists = true;
             }
+            taskErrors = errorTaskCount > 0;
             return status;
         }
 

@@ -14,8 +14,8 @@ namespace PelriRia.Common.Deployment.Controls
 
         public DeploymentControl()
         {
-            this.AutoScroll = true;
             this.items = new DeploymentStepCollection(this);
+            this.AutoScroll = true;
         }
 
         public DeploymentStepCollection Items

@@ -140,6 +140,13 @@ namespace PelriRia.Common.Deployment.Controls
             }
         }
 
+        internal static void DrawStatusMark(Graphics graphics, Rectangle mark, DeploymentItemStatus status)
+        {
+            using (var brush = new SolidBrush(GetStatusColor(status)))
+                graphics.FillEllipse(brush, mark);
+            graphics.DrawEllipse(SystemPens.ControlDark, mark);
+        }
+
         private static Color GetStatusColor(DeploymentItemStatus status)
         {
             switch (status)
@@ -170,10 +177,7 @@ namespace PelriRia.Common.Deployment.Controls
             int x = 0;
             if (showStatusImage)
             {
-                var mark = new Rectangle(2, (Height - 12) / 2, 11, 11);
-                using (var brush = new SolidBrush(GetStatusColor(status)))
-                    e.Graphics.FillEllipse(brush, mark);
-                e.Graphics.DrawEllipse(SystemPens.ControlDark, mark);
+                DrawStatusMark(e.Graphics, new Rectangle(2, (Height - 12) / 2, 11, 11), status);
                 x = 18;
             }
 

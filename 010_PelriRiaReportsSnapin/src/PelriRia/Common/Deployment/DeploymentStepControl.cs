@@ -52,7 +52,7 @@ namespace PelriRia.Common.Deployment.Controls
         public DeploymentItemStatus Status
         {
             get { return statusItem.Status; }
-            set { statusItem.Status = value; }
+            set { statusItem.Status = value; Invalidate(); }
         }
 
         /// <summary>
@@ -143,8 +143,9 @@ namespace PelriRia.Common.Deployment.Controls
         protected override void OnPaint(PaintEventArgs e)
         {
             base.OnPaint(e);
+            DeploymentItemControl.DrawStatusMark(e.Graphics, new Rectangle(6, 12, 12, 12), Status);
             using (var font = new Font(Font.FontFamily, Font.Size + 2, FontStyle.Bold))
-                TextRenderer.DrawText(e.Graphics, displayName ?? Text, font, new Rectangle(6, 6, actionButton.Left - 12, 24), Enabled ? ForeColor : SystemColors.GrayText, TextFormatFlags.VerticalCenter | TextFormatFlags.SingleLine | TextFormatFlags.EndEllipsis);
+                TextRenderer.DrawText(e.Graphics, displayName ?? Text, font, new Rectangle(24, 6, actionButton.Left - 30, 24), Enabled ? ForeColor : SystemColors.GrayText, TextFormatFlags.VerticalCenter | TextFormatFlags.SingleLine | TextFormatFlags.EndEllipsis);
             e.Graphics.DrawLine(SystemPens.ControlDark, 0, Height - 1, Width, Height - 1);
         }
     }
