@@ -4507,17 +4507,19 @@ namespace PelriRia.Reports.Agents.Exchange {
             
             private global::System.Data.DataColumn columnDistinguishedName;
             
-            private global::System.Data.DataColumn columnLegacyExchangeDN;
-            
-            private global::System.Data.DataColumn columnDisplayName;
-            
             private global::System.Data.DataColumn columnObjectMasterClassName;
             
             private global::System.Data.DataColumn columnObjectGUID;
             
+            private global::System.Data.DataColumn columnDisplayName;
+            
             private global::System.Data.DataColumn columnCanonicalName;
             
             private global::System.Data.DataColumn columnCommonName;
+            
+            private global::System.Data.DataColumn columnLegacyExchangeDN;
+            
+            private global::System.Data.DataColumn columnSAMAccountName;
             
             public event ExchangeADObjectsRowChangeEventHandler ExchangeADObjectsRowChanging;
             
@@ -4580,20 +4582,6 @@ namespace PelriRia.Reports.Agents.Exchange {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public global::System.Data.DataColumn LegacyExchangeDNColumn {
-                get {
-                    return this.columnLegacyExchangeDN;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public global::System.Data.DataColumn DisplayNameColumn {
-                get {
-                    return this.columnDisplayName;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn ObjectMasterClassNameColumn {
                 get {
                     return this.columnObjectMasterClassName;
@@ -4608,6 +4596,13 @@ namespace PelriRia.Reports.Agents.Exchange {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn DisplayNameColumn {
+                get {
+                    return this.columnDisplayName;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn CanonicalNameColumn {
                 get {
                     return this.columnCanonicalName;
@@ -4618,6 +4613,20 @@ namespace PelriRia.Reports.Agents.Exchange {
             public global::System.Data.DataColumn CommonNameColumn {
                 get {
                     return this.columnCommonName;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn LegacyExchangeDNColumn {
+                get {
+                    return this.columnLegacyExchangeDN;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn SAMAccountNameColumn {
+                get {
+                    return this.columnSAMAccountName;
                 }
             }
             
@@ -4664,12 +4673,13 @@ namespace PelriRia.Reports.Agents.Exchange {
                 this.columnDateStamp = base.Columns["DateStamp"];
                 this.columnDomain = base.Columns["Domain"];
                 this.columnDistinguishedName = base.Columns["DistinguishedName"];
-                this.columnLegacyExchangeDN = base.Columns["LegacyExchangeDN"];
-                this.columnDisplayName = base.Columns["DisplayName"];
                 this.columnObjectMasterClassName = base.Columns["ObjectMasterClassName"];
                 this.columnObjectGUID = base.Columns["ObjectGUID"];
+                this.columnDisplayName = base.Columns["DisplayName"];
                 this.columnCanonicalName = base.Columns["CanonicalName"];
                 this.columnCommonName = base.Columns["CommonName"];
+                this.columnLegacyExchangeDN = base.Columns["LegacyExchangeDN"];
+                this.columnSAMAccountName = base.Columns["SAMAccountName"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -4682,18 +4692,20 @@ namespace PelriRia.Reports.Agents.Exchange {
                 base.Columns.Add(this.columnDomain);
                 this.columnDistinguishedName = new global::System.Data.DataColumn("DistinguishedName", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnDistinguishedName);
-                this.columnLegacyExchangeDN = new global::System.Data.DataColumn("LegacyExchangeDN", typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnLegacyExchangeDN);
-                this.columnDisplayName = new global::System.Data.DataColumn("DisplayName", typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnDisplayName);
                 this.columnObjectMasterClassName = new global::System.Data.DataColumn("ObjectMasterClassName", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnObjectMasterClassName);
                 this.columnObjectGUID = new global::System.Data.DataColumn("ObjectGUID", typeof(global::System.Guid), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnObjectGUID);
+                this.columnDisplayName = new global::System.Data.DataColumn("DisplayName", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnDisplayName);
                 this.columnCanonicalName = new global::System.Data.DataColumn("CanonicalName", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnCanonicalName);
                 this.columnCommonName = new global::System.Data.DataColumn("CommonName", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnCommonName);
+                this.columnLegacyExchangeDN = new global::System.Data.DataColumn("LegacyExchangeDN", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnLegacyExchangeDN);
+                this.columnSAMAccountName = new global::System.Data.DataColumn("SAMAccountName", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnSAMAccountName);
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("ExchangeADObjects_Constraint1", new global::System.Data.DataColumn[] {
                                 this.columnID}, true));
                 this.columnID.AutoIncrement = true;
@@ -4702,11 +4714,12 @@ namespace PelriRia.Reports.Agents.Exchange {
                 this.columnID.Unique = true;
                 this.columnDateStamp.AllowDBNull = false;
                 this.columnDistinguishedName.MaxLength = 2147483647;
-                this.columnLegacyExchangeDN.MaxLength = 2147483647;
-                this.columnDisplayName.MaxLength = 2147483647;
                 this.columnObjectMasterClassName.MaxLength = 2147483647;
+                this.columnDisplayName.MaxLength = 2147483647;
                 this.columnCanonicalName.MaxLength = 2147483647;
                 this.columnCommonName.MaxLength = 2147483647;
+                this.columnLegacyExchangeDN.MaxLength = 2147483647;
+                this.columnSAMAccountName.MaxLength = 2147483647;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -4818,36 +4831,6 @@ namespace PelriRia.Reports.Agents.Exchange {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public string LegacyExchangeDN {
-                get {
-                    try {
-                        return ((string)(this[this.tableExchangeADObjects.LegacyExchangeDNColumn]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'LegacyExchangeDN\' in table \'ExchangeADObjects\' is DBNull.", e);
-                    }
-                }
-                set {
-                    this[this.tableExchangeADObjects.LegacyExchangeDNColumn] = value;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public string DisplayName {
-                get {
-                    try {
-                        return ((string)(this[this.tableExchangeADObjects.DisplayNameColumn]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'DisplayName\' in table \'ExchangeADObjects\' is DBNull.", e);
-                    }
-                }
-                set {
-                    this[this.tableExchangeADObjects.DisplayNameColumn] = value;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string ObjectMasterClassName {
                 get {
                     try {
@@ -4878,6 +4861,21 @@ namespace PelriRia.Reports.Agents.Exchange {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string DisplayName {
+                get {
+                    try {
+                        return ((string)(this[this.tableExchangeADObjects.DisplayNameColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'DisplayName\' in table \'ExchangeADObjects\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableExchangeADObjects.DisplayNameColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string CanonicalName {
                 get {
                     try {
@@ -4904,6 +4902,36 @@ namespace PelriRia.Reports.Agents.Exchange {
                 }
                 set {
                     this[this.tableExchangeADObjects.CommonNameColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string LegacyExchangeDN {
+                get {
+                    try {
+                        return ((string)(this[this.tableExchangeADObjects.LegacyExchangeDNColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'LegacyExchangeDN\' in table \'ExchangeADObjects\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableExchangeADObjects.LegacyExchangeDNColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string SAMAccountName {
+                get {
+                    try {
+                        return ((string)(this[this.tableExchangeADObjects.SAMAccountNameColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'SAMAccountName\' in table \'ExchangeADObjects\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableExchangeADObjects.SAMAccountNameColumn] = value;
                 }
             }
         }

@@ -12,7 +12,7 @@ using System.Runtime.Remoting.Channels;
 
 namespace PelriRia.Reports.Agents.Exchange
 {
-    internal class PowerShellProxy: IDisposable
+    internal partial class PowerShellProxy: IDisposable
     {
         private Mutex _proxyNeeded = null;
         private bool _usePlatformProxy = false;

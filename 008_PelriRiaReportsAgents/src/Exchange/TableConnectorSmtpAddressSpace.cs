@@ -137,7 +137,7 @@ namespace PelriRia.Reports.Agents.Exchange
 
                         // Flushing every nSQLPageSize rows keeps the buffered table small.
                         if (rowsCnt > 0 && rowsCnt % nSQLPageSize == 0)
-                            InsertDataIntoTempTable(ref smtpAddrSpaceTable);
+                            { System.Data.DataTable page = smtpAddrSpaceTable; InsertDataIntoTempTable(ref page); }
 
                         // A true result ends both loops and keeps the rows gathered so far.
                         if (ReportProgress(this, connName,
@@ -150,7 +150,7 @@ namespace PelriRia.Reports.Agents.Exchange
 
                 // The final partial page is written here.
                 if (smtpAddrSpaceTable.Rows.Count > 0)
-                    InsertDataIntoTempTable(ref smtpAddrSpaceTable);
+                    { System.Data.DataTable page = smtpAddrSpaceTable; InsertDataIntoTempTable(ref page); }
 
                 rdr.Close();
 

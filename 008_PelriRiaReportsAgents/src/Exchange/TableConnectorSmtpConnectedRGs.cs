@@ -182,7 +182,7 @@ namespace PelriRia.Reports.Agents.Exchange
 
                             // Flushes every nSQLPageSize rows to keep the in-memory table small.
                             if (result > 0 && result % nSQLPageSize == 0)
-                                InsertDataIntoTempTable(ref tbl);
+                                { System.Data.DataTable page = tbl; InsertDataIntoTempTable(ref page); }
 
                             // A true return from progress means stop; doBreak also ends the outer
                             // connector loop.
@@ -197,7 +197,7 @@ namespace PelriRia.Reports.Agents.Exchange
 
                 //flush the rest
                 if (tbl.Rows.Count > 0)
-                    InsertDataIntoTempTable(ref tbl);
+                    { System.Data.DataTable page = tbl; InsertDataIntoTempTable(ref page); }
 
                 r.Close();
                 cnn1.Close();

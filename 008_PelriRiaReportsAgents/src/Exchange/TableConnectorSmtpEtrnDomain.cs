@@ -117,7 +117,7 @@ namespace PelriRia.Reports.Agents.Exchange
                         // The buffer is flushed every nSQLPageSize rows so that large directories
                         // are not held in memory.
                         if (rowsCnt > 0 && rowsCnt % nSQLPageSize == 0)
-                            InsertDataIntoTempTable(ref smtpEtrnDomainTable);
+                            { System.Data.DataTable page = smtpEtrnDomainTable; InsertDataIntoTempTable(ref page); }
 
                         // A true result from ReportProgress stops the step; the flag also ends the
                         // outer loop.
@@ -131,7 +131,7 @@ namespace PelriRia.Reports.Agents.Exchange
 
                 // Any remaining rows are written after the loops, including after a stop.
                 if (smtpEtrnDomainTable.Rows.Count > 0)
-                    InsertDataIntoTempTable(ref smtpEtrnDomainTable);
+                    { System.Data.DataTable page = smtpEtrnDomainTable; InsertDataIntoTempTable(ref page); }
                 rdr.Close();
 
                 conn.Close();

@@ -136,7 +136,7 @@ namespace PelriRia.Reports.Agents.Exchange
                                 connName + " - " + Convert.ToString(adObjectOriginalID));
 
                             if (rowsCnt > 0 && rowsCnt % nSQLPageSize == 0)
-                                InsertDataIntoTempTable(ref smtpRestrictionsTable);
+                                { System.Data.DataTable page = smtpRestrictionsTable; InsertDataIntoTempTable(ref page); }
 
                             if (ReportProgress(this, connName,
                                 pc.CurrentProgress))
@@ -191,7 +191,7 @@ namespace PelriRia.Reports.Agents.Exchange
                                 connName + " - " + Convert.ToString(adObjectOriginalID));
 
                             if (rowsCnt > 0 && rowsCnt % nSQLPageSize == 0)
-                                InsertDataIntoTempTable(ref smtpRestrictionsTable);
+                                { System.Data.DataTable page = smtpRestrictionsTable; InsertDataIntoTempTable(ref page); }
 
                             // This call passes no progress value, unlike the allowed-sender loop.
                             if (ReportProgress(this, connName))
@@ -210,7 +210,7 @@ namespace PelriRia.Reports.Agents.Exchange
 
                 // Leftover rows are written once, after the reader loop ends.
                 if (smtpRestrictionsTable.Rows.Count > 0)
-                    InsertDataIntoTempTable(ref smtpRestrictionsTable);
+                    { System.Data.DataTable page = smtpRestrictionsTable; InsertDataIntoTempTable(ref page); }
                 rdr.Close();
 
                 conn.Close();

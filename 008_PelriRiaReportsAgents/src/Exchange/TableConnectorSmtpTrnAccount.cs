@@ -130,7 +130,7 @@ namespace PelriRia.Reports.Agents.Exchange
                         // memory bounded; for example, with a page size of 500, flushes happen at
                         // rows 500, 1000 and so on.
                         if (rowsCnt > 0 && rowsCnt % nSQLPageSize == 0)
-                            InsertDataIntoTempTable(ref smtpTrnAccTable);
+                            { System.Data.DataTable page = smtpTrnAccTable; InsertDataIntoTempTable(ref page); }
 
                         // A true result from ReportProgress asks the step to stop; the flag also
                         // ends the outer reader loop on its next pass.
@@ -144,7 +144,7 @@ namespace PelriRia.Reports.Agents.Exchange
                 // Rows left over after the last full page are flushed here, including after an
                 // early stop.
                 if (smtpTrnAccTable.Rows.Count > 0)
-                    InsertDataIntoTempTable(ref smtpTrnAccTable);
+                    { System.Data.DataTable page = smtpTrnAccTable; InsertDataIntoTempTable(ref page); }
                 rdr.Close();
 
                 conn.Close();

@@ -124,7 +124,7 @@ namespace PelriRia.Reports.Agents.Exchange
                     result = dataCollector.GetResultCount();
 
                     if (tbl.Rows.Count > 0)
-                        InsertDataIntoTempTable(ref tbl);
+                        { System.Data.DataTable page = tbl; InsertDataIntoTempTable(ref page); }
                 }
             }
             return result;

@@ -101,7 +101,7 @@ namespace PelriRia.Reports.Agents.Exchange
 
                 // Flushes rows left over after the last full page.
                 if (tbl.Rows.Count > 0)
-                    InsertDataIntoTempTable(ref tbl);
+                    { System.Data.DataTable page = tbl; InsertDataIntoTempTable(ref page); }
 
                 r.Close();
                 cnn.Close();

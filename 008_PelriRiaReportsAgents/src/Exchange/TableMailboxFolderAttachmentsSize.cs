@@ -148,7 +148,7 @@ namespace PelriRia.Reports.Agents.Exchange
 						r++;
 						// The row count r runs across all mailboxes, so a batch is written every
 						// nSQLPageSize rows in total.
-						if (r > 0 && r % Table.nSQLPageSize == 0)
+						if (r > 0 && r % nSQLPageSize == 0)
 						{
 							pageTable = table;
 							InsertDataIntoTempTable(ref pageTable);
