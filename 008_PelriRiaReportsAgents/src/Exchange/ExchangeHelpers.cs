@@ -10,6 +10,16 @@ namespace PelriRia.Reports.Agents.Exchange
 	class ExchangeWmiHelpers
 	{
 		/// <summary>
+		/// A WMI (CIM) date "yyyyMMddHHmmss.ffffff+UUU", UUU the offset from UTC in minutes, in UTC.
+		/// </summary>
+		static public DateTime ParseWmiDate(string value)
+		{
+			DateTime local = DateTime.ParseExact(value.Substring(0, 21), "yyyyMMddHHmmss.ffffff", System.Globalization.CultureInfo.InvariantCulture);
+			int offset = Convert.ToInt32(value.Substring(21));
+			return DateTime.SpecifyKind(local.AddMinutes(-offset), DateTimeKind.Utc);
+		}
+
+		/// <summary>
 		/// Returns null when the query yields no row or the row has no WindowsDirectory value. A
 		/// connection failure is logged and then rethrown, so callers still see the exception.
 		/// </summary>

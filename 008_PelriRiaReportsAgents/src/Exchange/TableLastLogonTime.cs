@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Data;
 using System.Data.SqlClient;
-using System.Management;
 
 using PelriRia.Reports.Agents.Shared;
 
@@ -120,9 +119,9 @@ namespace PelriRia.Reports.Agents.Exchange
 					if (mailbox.GetValue("LegacyDN", ref value))
 						logon["LegacyDN"] = value;
 					if (mailbox.GetValue("LastLogonTime", ref value))
-						logon["LastLogonTime"] = ManagementDateTimeConverter.ToDateTime(Convert.ToString(value)).ToUniversalTime();
+						logon["LastLogonTime"] = ExchangeWmiHelpers.ParseWmiDate(Convert.ToString(value));
 					if (mailbox.GetValue("LastLogoffTime", ref value))
-						logon["LastLogoffTime"] = ManagementDateTimeConverter.ToDateTime(Convert.ToString(value)).ToUniversalTime();
+						logon["LastLogoffTime"] = ExchangeWmiHelpers.ParseWmiDate(Convert.ToString(value));
 					if (mailbox.GetValue("LastLoggedOnUserAccount", ref value))
 						logon["LastLoggedOnUserAccount"] = value;
 					logons.Add(logon);

@@ -2,7 +2,6 @@ using System;
 using System.Collections;
 using System.Collections.Generic;
 using System.Data.SqlClient;
-using System.Management;
 
 using PelriRia.Reports.Agents.Shared;
 
@@ -91,7 +90,7 @@ namespace PelriRia.Reports.Agents.Exchange
 					if (mailbox.GetValue("TotalItems", ref value))
 						stat.ItemsCount = Convert.ToInt64(value);
 					if (mailbox.GetValue("DateDiscoveredAbsentInDS", ref value))
-						stat.disconnectedDate = ManagementDateTimeConverter.ToDateTime(Convert.ToString(value));
+						stat.disconnectedDate = ExchangeWmiHelpers.ParseWmiDate(Convert.ToString(value));
 					if (stat.LegacyDN != null)
 						stats.Add(stat);
 				}
