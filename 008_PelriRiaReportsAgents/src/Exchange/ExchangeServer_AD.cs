@@ -678,6 +678,60 @@ namespace PelriRia.Reports.Agents.Exchange
             identityColumns.Add("AccountName");
             Initialize<AllTables.ExchangeMailboxPermissionDataTable>();
         }
+
+        /// <summary>
+        /// One row per account that keeps rights in the mailbox security descriptor of the mailbox user (msExchMailboxSecurityDescriptor).
+        /// </summary>
+        protected override int CollectDataImpl(ConfigurationItemCollection conf)
+        {
+            string connectionString = GetConfigurationItem<ConnectionString>(conf, "Connection String").ToString();
+            List<KeyValuePair<int, string>> objects = new List<KeyValuePair<int, string>>();
+            using (SqlConnection connection = new SqlConnection(connectionString))
+            {
+                connection.Open();
+                using (SqlDataReader reader = new SqlCommand("SELECT ExchangeMailbox.ID, ExchangeADObjects.DistinguishedName FROM ExchangeMailbox INNER JOIN ExchangeADUsers ON ExchangeMailbox.UserID = ExchangeADUsers.ID INNER JOIN ExchangeADObjects ON ExchangeADUsers.ObjectID = ExchangeADObjects.ID", connection).ExecuteReader())
+                    while (reader.Read())
+                        objects.Add(new KeyValuePair<int, string>(Convert.ToInt32(reader[0]), Convert.ToString(reader[1])));
+            }
+
+            AllTables.ExchangeMailboxPermissionDataTable table = new AllTables.ExchangeMailboxPermissionDataTable();
+            int count = 0;
+            foreach (KeyValuePair<int, string> item in objects)
+            {
+                DirectoryEntry entry = ADSI.GetDirectoryEntry("LDAP://" + item.Value);
+                if (entry == null)
+                    continue;
+                byte[] descriptor;
+                using (entry)
+                    descriptor = entry.Properties["msExchMailboxSecurityDescriptor"].Value as byte[];
+                foreach (AccountRights account in AccountRights.FromDescriptor(descriptor, connectionString))
+                {
+                    AllTables.ExchangeMailboxPermissionRow row = table.NewExchangeMailboxPermissionRow();
+                    row.DateStamp = DateTime.UtcNow;
+                    row.MailboxID = item.Key;
+                    row.MailboxPermissionMask = account.Rights;
+                    row.AccountName = account.AccountName;
+                    if (account.ObjectID.HasValue)
+                        row.ObjectID = account.ObjectID.Value;
+                    if (account.KnownSID.HasValue)
+                        row.KnownSID = account.KnownSID.Value;
+                    table.AddExchangeMailboxPermissionRow(row);
+                    if (++count % nSQLPageSize == 0)
+                    {
+                        DataTable page = table;
+                        InsertDataIntoTempTable(ref page);
+                    }
+                }
+                if (ReportProgress(this, item.Value))
+                    break;
+            }
+            if (table.Rows.Count > 0)
+            {
+                DataTable page = table;
+                InsertDataIntoTempTable(ref page);
+            }
+            return count;
+        }
     }
 
     public class TableMailboxStorePermission : Shared.Table
@@ -689,6 +743,60 @@ namespace PelriRia.Reports.Agents.Exchange
             identityColumns.Add("AccountName");
             Initialize<AllTables.ExchangeMailboxStorePermissionDataTable>();
         }
+
+        /// <summary>
+        /// One row per account that keeps rights in the mailbox store's security descriptor.
+        /// </summary>
+        protected override int CollectDataImpl(ConfigurationItemCollection conf)
+        {
+            string connectionString = GetConfigurationItem<ConnectionString>(conf, "Connection String").ToString();
+            List<KeyValuePair<int, string>> objects = new List<KeyValuePair<int, string>>();
+            using (SqlConnection connection = new SqlConnection(connectionString))
+            {
+                connection.Open();
+                using (SqlDataReader reader = new SqlCommand("SELECT ID, DistinguishedName FROM ExchangeMailboxStore", connection).ExecuteReader())
+                    while (reader.Read())
+                        objects.Add(new KeyValuePair<int, string>(Convert.ToInt32(reader[0]), Convert.ToString(reader[1])));
+            }
+
+            AllTables.ExchangeMailboxStorePermissionDataTable table = new AllTables.ExchangeMailboxStorePermissionDataTable();
+            int count = 0;
+            foreach (KeyValuePair<int, string> item in objects)
+            {
+                DirectoryEntry entry = ADSI.GetDirectoryEntry("LDAP://" + item.Value);
+                if (entry == null)
+                    continue;
+                byte[] descriptor;
+                using (entry)
+                    descriptor = entry.ObjectSecurity.GetSecurityDescriptorBinaryForm();
+                foreach (AccountRights account in AccountRights.FromDescriptor(descriptor, connectionString))
+                {
+                    AllTables.ExchangeMailboxStorePermissionRow row = table.NewExchangeMailboxStorePermissionRow();
+                    row.DateStamp = DateTime.UtcNow;
+                    row.MailboxStoreID = item.Key;
+                    row.StorePermissionMask = account.Rights;
+                    row.AccountName = account.AccountName;
+                    if (account.ObjectID.HasValue)
+                        row.ADObjectID = account.ObjectID.Value;
+                    if (account.KnownSID.HasValue)
+                        row.KnownSID = account.KnownSID.Value;
+                    table.AddExchangeMailboxStorePermissionRow(row);
+                    if (++count % nSQLPageSize == 0)
+                    {
+                        DataTable page = table;
+                        InsertDataIntoTempTable(ref page);
+                    }
+                }
+                if (ReportProgress(this, item.Value))
+                    break;
+            }
+            if (table.Rows.Count > 0)
+            {
+                DataTable page = table;
+                InsertDataIntoTempTable(ref page);
+            }
+            return count;
+        }
     }
 
     public class TablePublicStorePermission : Shared.Table
@@ -699,6 +807,60 @@ namespace PelriRia.Reports.Agents.Exchange
             identityColumns.Add("PublicStoreID");
             identityColumns.Add("AccountName");
             Initialize<AllTables.ExchangePublicStorePermissionDataTable>();
+        }
+
+        /// <summary>
+        /// One row per account that keeps rights in the public store's security descriptor.
+        /// </summary>
+        protected override int CollectDataImpl(ConfigurationItemCollection conf)
+        {
+            string connectionString = GetConfigurationItem<ConnectionString>(conf, "Connection String").ToString();
+            List<KeyValuePair<int, string>> objects = new List<KeyValuePair<int, string>>();
+            using (SqlConnection connection = new SqlConnection(connectionString))
+            {
+                connection.Open();
+                using (SqlDataReader reader = new SqlCommand("SELECT ID, DistinguishedName FROM ExchangePublicStore", connection).ExecuteReader())
+                    while (reader.Read())
+                        objects.Add(new KeyValuePair<int, string>(Convert.ToInt32(reader[0]), Convert.ToString(reader[1])));
+            }
+
+            AllTables.ExchangePublicStorePermissionDataTable table = new AllTables.ExchangePublicStorePermissionDataTable();
+            int count = 0;
+            foreach (KeyValuePair<int, string> item in objects)
+            {
+                DirectoryEntry entry = ADSI.GetDirectoryEntry("LDAP://" + item.Value);
+                if (entry == null)
+                    continue;
+                byte[] descriptor;
+                using (entry)
+                    descriptor = entry.ObjectSecurity.GetSecurityDescriptorBinaryForm();
+                foreach (AccountRights account in AccountRights.FromDescriptor(descriptor, connectionString))
+                {
+                    AllTables.ExchangePublicStorePermissionRow row = table.NewExchangePublicStorePermissionRow();
+                    row.DateStamp = DateTime.UtcNow;
+                    row.PublicStoreID = item.Key;
+                    row.StorePermissionMask = account.Rights;
+                    row.AccountName = account.AccountName;
+                    if (account.ObjectID.HasValue)
+                        row.ADObjectID = account.ObjectID.Value;
+                    if (account.KnownSID.HasValue)
+                        row.KnownSID = account.KnownSID.Value;
+                    table.AddExchangePublicStorePermissionRow(row);
+                    if (++count % nSQLPageSize == 0)
+                    {
+                        DataTable page = table;
+                        InsertDataIntoTempTable(ref page);
+                    }
+                }
+                if (ReportProgress(this, item.Value))
+                    break;
+            }
+            if (table.Rows.Count > 0)
+            {
+                DataTable page = table;
+                InsertDataIntoTempTable(ref page);
+            }
+            return count;
         }
     }
 

@@ -164,6 +164,17 @@ namespace PelriRia.Reports.Agents.Exchange
 			}
 		}
 		
+		/// <summary>
+		/// The directory object that has this SMTP proxy address; null for outside addresses.
+		/// </summary>
+		public static Nullable<int> GetObjectIDBySmtpAddress(SqlConnection connection, string address)
+		{
+			SqlCommand cmd = new SqlCommand("SELECT TOP 1 ObjectID FROM ExchangeADObjectsProxyAddresses WHERE LOWER(ProxyAddressType) = 'smtp' AND LOWER(ProxyAddressValue) = @address", connection);
+			cmd.Parameters.AddWithValue("@address", address.ToLowerInvariant());
+			object id = cmd.ExecuteScalar();
+			return id == null || id is DBNull ? (Nullable<int>)null : Convert.ToInt32(id);
+		}
+
 		public static Nullable<int> GetObjectIDBySid(string connectionString, string sid)
 		{
 			{

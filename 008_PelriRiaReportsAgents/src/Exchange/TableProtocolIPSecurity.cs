@@ -270,8 +270,9 @@ namespace PelriRia.Reports.Agents.Exchange
     }
 
     /// <summary>
-    /// Declares only the table shape and its identity columns. This type does no collection of its
-    /// own.
+    /// Records, for every SMTP virtual server before Exchange 2007, the accounts its relay
+    /// restrictions let relay: the accounts granted the extended (relay) right on the virtual
+    /// server object.
     /// </summary>
     public class TableProtocolSmtpIPRelayUsers : Table
     {
@@ -282,6 +283,57 @@ namespace PelriRia.Reports.Agents.Exchange
             identityColumns.Add("AccountName");
 
             base.Initialize<AllTables.ExchangeProtocolSmtpIPRelayUsersDataTable>();
+        }
+
+        protected override Int32 CollectDataImpl(ConfigurationItemCollection conf)
+        {
+            string strConn = AgentTemplate.GetConfigurationItem<ConnectionString>(conf, "Connection String").ToString();
+            List<KeyValuePair<Int32, string>> servers = new List<KeyValuePair<Int32, string>>();
+            using (SqlConnection conn = new SqlConnection(strConn))
+            {
+                conn.Open();
+                SqlCommand cmd = new SqlCommand("SELECT ExchangeProtocolSmtp.ID, ExchangeProtocols.DistinguishedName " +
+                    "FROM ExchangeProtocolSmtp INNER JOIN ExchangeProtocols ON ExchangeProtocolSmtp.ProtocolID = ExchangeProtocols.ID INNER JOIN ExchangeServer ON ExchangeProtocols.ServerID = ExchangeServer.ID WHERE (ExchangeServer.ExchangeVersion < 8)", conn);
+                using (SqlDataReader dr = cmd.ExecuteReader())
+                    while (dr.Read())
+                        servers.Add(new KeyValuePair<Int32, string>(Convert.ToInt32(dr[0]), Convert.ToString(dr[1])));
+            }
+
+            AllTables.ExchangeProtocolSmtpIPRelayUsersDataTable dt = new AllTables.ExchangeProtocolSmtpIPRelayUsersDataTable();
+            Int32 nRowsAdded = 0;
+            foreach (KeyValuePair<Int32, string> server in servers)
+            {
+                DirectoryEntry de = ADSI.GetDirectoryEntry("LDAP://" + server.Value);
+                if (de == null) continue;
+                byte[] descriptor;
+                using (de)
+                    descriptor = de.ObjectSecurity.GetSecurityDescriptorBinaryForm();
+                foreach (AccountRights account in AccountRights.FromDescriptor(descriptor, strConn))
+                {
+                    if ((account.Rights & (int)ActiveDirectoryRights.ExtendedRight) == 0)
+                        continue;
+                    AllTables.ExchangeProtocolSmtpIPRelayUsersRow r = dt.NewExchangeProtocolSmtpIPRelayUsersRow();
+                    r.DateStamp = DateTime.UtcNow;
+                    r.SmtpProtocolID = server.Key;
+                    r.AccountName = account.AccountName;
+                    if (account.ObjectID.HasValue)
+                        r.ObjectID = account.ObjectID.Value;
+                    dt.AddExchangeProtocolSmtpIPRelayUsersRow(r);
+                    if (++nRowsAdded % nSQLPageSize == 0)
+                    {
+                        DataTable dtPage = dt;
+                        InsertDataIntoTempTable(ref dtPage);
+                    }
+                }
+                if (ReportProgress(this, server.Value))
+                    break;
+            }
+            if (dt.Rows.Count > 0)
+            {
+                DataTable dtRest = dt;
+                InsertDataIntoTempTable(ref dtRest);
+            }
+            return nRowsAdded;
         }
     }
 

@@ -32,6 +32,160 @@ namespace PelriRia.Reports.Agents.Exchange
 
         #endregion
 
+        #region Collection
+
+        /// <summary>
+        /// Recreates ExchangeServerTrackingLogsTemp and fills it with the message tracking log
+        /// lines of every server (and, from Exchange 2007 on, the content filter agent's log), newer
+        /// than the configured limit and outside the time range ExchangeServerTrackingLogs3 holds.
+        /// </summary>
+        protected override int CollectDataImpl(ConfigurationItemCollection conf)
+        {
+            string connectionString = AgentTemplate.GetConfigurationItem<ConnectionString>(conf, "Connection String").ToString();
+            DateTime logMinAge = AgentTemplate.GetConfigurationItem<DateTime>(conf, "Do not collect data older than").ToUniversalTime();
+            LogFoldersContainer container = new LogFoldersContainer(AgentTemplate.GetConfigurationItem<ExchangeLogFolders>(conf, "Exchange log folders").ToString(), connectionString);
+            DateTime? firstDate = null, lastDate = null;
+            List<object[]> servers = new List<object[]>();
+
+            using (SqlConnection connection = new SqlConnection(connectionString))
+            {
+                connection.Open();
+                new SqlCommand("IF EXISTS (select name from sysobjects where xtype='u' and name = 'ExchangeServerTrackingLogsTemp') DROP TABLE ExchangeServerTrackingLogsTemp", connection).ExecuteNonQuery();
+                new SqlCommand(@"CREATE TABLE [dbo].[ExchangeServerTrackingLogsTemp](
+                    [ID] [int] IDENTITY(1,1) NOT NULL,
+                    [RecipientAddress] [varchar](8000) NULL,
+                    [EventID] [varchar](255) NULL,
+                    [MSGID] [varchar](255) NULL,
+                    [TotalBytes] [varchar](255) NULL,
+                    [MsgTimeStamp] [datetime] NULL,
+                    [SenderAddress] [varchar](255) NULL,
+                    [MessageSubject] [varchar](255) NULL,
+                    [ServerID] [int] NOT NULL,
+                    CONSTRAINT [PK_ExchangeServerTrackingLogsTemp] PRIMARY KEY CLUSTERED ([ID] ASC))", connection).ExecuteNonQuery();
+
+                if (Queries.DataTableExists(connectionString, "ExchangeServerTrackingLogs3"))
+                {
+                    using (SqlDataReader range = new SqlCommand("SELECT MIN(MailTimeReceived), MAX(MailTimeReceived) FROM ExchangeServerTrackingLogs3", connection).ExecuteReader())
+                    {
+                        if (range.Read() && !range.IsDBNull(0))
+                        {
+                            firstDate = range.GetDateTime(0);
+                            lastDate = range.GetDateTime(1);
+                        }
+                    }
+                }
+
+                string sql = new QueryBuilder(dataCollectionFilter).Build("SELECT ExchangeServer.ID, ExchangeServer.Name, ExchangeServer.ServerAddress, ExchangeServer.ExchangeVersion, ExchangeServer.InstallPath, ExchangeServer.MessageTrackingPath FROM ExchangeServer",
+                    "ExchangeRoutingGroups", "ExchangeAdministrativeGroups");
+                using (SqlDataReader reader = new SqlCommand(sql, connection).ExecuteReader())
+                {
+                    while (reader.Read())
+                    {
+                        object[] server = new object[6];
+                        reader.GetValues(server);
+                        servers.Add(server);
+                    }
+                }
+            }
+
+            int nRowsAdded = 0;
+            ProgressCounter pc = new ProgressCounter(100, servers.Count);
+            foreach (object[] server in servers)
+            {
+                pc.Increment();
+                int serverId = Convert.ToInt32(server[0]);
+                string serverName = Convert.ToString(server[1]), serverAddress = Convert.ToString(server[2]);
+                decimal version = server[3] is DBNull ? 0 : Convert.ToDecimal(server[3]);
+                string installPath = Convert.ToString(server[4]).TrimEnd('\\');
+                // Before 2007 the logs lie in <install path>\<SERVER>.log, from 2007 on where the
+                // server's message tracking path says; both reached through the admin share.
+                string localFolder = version >= 8 ? Convert.ToString(server[5]) : installPath + @"\" + serverName + ".log";
+                string defaultFolder = String.IsNullOrEmpty(localFolder) ? null : @"\\" + serverAddress + @"\" + localFolder.Replace(':', '$');
+
+                foreach (string folder in GetTrackingLogFolders(false, container, defaultFolder, serverId, version, false, null))
+                    nRowsAdded += ImportTrackingLogs(serverId, version, connectionString, folder.TrimEnd('\\'), firstDate, lastDate, logMinAge);
+
+                if (version >= 8)
+                {
+                    List<string> agentFolders = container.LogFolders.ContainsKey(serverId) ? container.LogFolders[serverId].FindAll(LogFoldersContainer.IsValidTransportAgentLogsFolder) : new List<string>();
+                    if (agentFolders.Count == 0)
+                        agentFolders.Add(@"\\" + serverAddress + @"\" + installPath.Replace(':', '$') + @"\TransportRoles\Logs\AgentLog");
+                    foreach (string folder in agentFolders)
+                    {
+                        int added = 0;
+                        unsafe
+                        {
+                            nRowsAdded += CollectContentFilterData(serverId, serverName, connectionString, folder, null, &added, firstDate, lastDate, logMinAge);
+                        }
+                    }
+                }
+                if (ReportProgress(this, serverName, pc.CurrentProgress))
+                    break;
+            }
+            return nRowsAdded;
+        }
+
+        /// <summary>
+        /// Copies one folder's message tracking logs into the temp table with Log Parser: the CSV
+        /// MSGTRK*.LOG files from Exchange 2007 on, the tab-separated daily files before.
+        /// </summary>
+        private int ImportTrackingLogs(int serverId, decimal version, string connectionString, string logFolder, DateTime? firstDate, DateTime? lastDate, DateTime logMinAge)
+        {
+            object input;
+            string query;
+            if (version >= 8)
+            {
+                COMCSVInputContextClassClass csv = new COMCSVInputContextClassClass();
+                csv.dtLines = 0;
+                csv.nSkipLines = 4;
+                input = csv;
+                query = String.Format("SELECT SUBSTR([recipient-address], 0, 8000) AS RecipientAddress, SUBSTR([event-id], 0, 255) AS EventID, SUBSTR([message-id], 0, 255) AS MSGID, [total-bytes] AS TotalBytes, " +
+                    "TO_TIMESTAMP([#Fields: date-time], 'yyyy-MM-dd?HH:mm:ss?????') AS MsgTimeStamp, SUBSTR([sender-address], 0, 255) AS SenderAddress, SUBSTR([message-subject], 0, 255) AS MessageSubject, {0} AS ServerID " +
+                    "INTO ExchangeServerTrackingLogsTemp FROM '{1}\\MSGTRK*.LOG' WHERE (MsgTimeStamp > TO_TIMESTAMP('{2}', 'yyyy-MM-dd HH:mm:ss') /*LFTIME*/)", serverId, logFolder, logMinAge.ToString("yyyy-MM-dd HH:mm:ss"));
+            }
+            else
+            {
+                COMTSVInputContextClassClass tsv = new COMTSVInputContextClassClass();
+                tsv.nSkipLines = 2;
+                input = tsv;
+                query = String.Format("SELECT SUBSTR([Recipient-Address], 0, 8000) AS RecipientAddress, [Event-ID] AS EventID, SUBSTR(MSGID, 0, 255) AS MSGID, [total-bytes] AS TotalBytes, " +
+                    "TO_TIMESTAMP(TO_TIMESTAMP([# Date], 'yyyy-M-d'), TO_TIMESTAMP(Time, 'H:m:s GMT')) AS MsgTimeStamp, SUBSTR([Sender-Address], 0, 255) AS SenderAddress, SUBSTR([Message-Subject], 0, 255) AS MessageSubject, {0} AS ServerID " +
+                    "INTO ExchangeServerTrackingLogsTemp FROM '{1}\\????????.log' WHERE (MsgTimeStamp > TO_TIMESTAMP('{2}', 'yyyy-MM-dd HH:mm:ss') /*LFTIME*/)", serverId, logFolder, logMinAge.ToString("yyyy-MM-dd HH:mm:ss"));
+            }
+            // Lines inside the range already stored are left out.
+            if (firstDate != null && lastDate != null)
+                query = query.Replace("/*LFTIME*/", String.Format(" AND (MsgTimeStamp < TO_TIMESTAMP('{0}', 'yyyy-MM-dd HH:mm:ss') OR MsgTimeStamp > TO_TIMESTAMP('{1}', 'yyyy-MM-dd HH:mm:ss'))", ((DateTime)firstDate).ToString("yyyy-MM-dd HH:mm:ss"), ((DateTime)lastDate).ToString("yyyy-MM-dd HH:mm:ss")));
+
+            COMSQLOutputContextClassClass output = new COMSQLOutputContextClassClass();
+            output.clearTable = false;
+            output.createTable = false;
+            output.fixColNames = true;
+            output.ignoreIdCols = true;
+            output.maxStrFieldLen = 8000;
+            output.transactionRowCount = this.nSQLPageSize;
+            SqlConnectionStringBuilder sqlcsb = new SqlConnectionStringBuilder(connectionString);
+            output.server = sqlcsb.DataSource;
+            output.database = sqlcsb.InitialCatalog;
+            output.username = sqlcsb.UserID;
+            output.password = sqlcsb.Password;
+
+            LogQueryClassClass logQuery = new LogQueryClassClass();
+            try
+            {
+                logQuery.ExecuteBatch(query, input, output);
+            }
+            catch (Exception ex)
+            {
+                if (!(ex is COMException || ex is IOException || ex is UnauthorizedAccessException || ex is SecurityException))
+                    throw;
+                LogFile.Log(LogLevels.LogError, "Message tracking logs: error executing query, {0}", ex.Message);
+                LogFile.Log(LogLevels.LogError, "Query string: {0}", query);
+            }
+            return logQuery.outputUnitsProcessed;
+        }
+
+        #endregion
+
         #region Public Methods
 
         /// <summary>
