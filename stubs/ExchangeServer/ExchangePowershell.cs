@@ -64,14 +64,22 @@ namespace PelriRia.Reports.Agents.Exchange.PlatformProxy
         {
             if (property == "TotalItemSize")
             {
-                long bytes = Int64.Parse(mailbox.GetAttribute("sizeBytes"), CultureInfo.InvariantCulture);
+                long bytes = 0;
+                foreach (XmlElement item in mailbox.SelectNodes(".//item|.//contact"))
+                {
+                    bytes += item.GetAttribute("size").Length > 0 ? Int64.Parse(item.GetAttribute("size"), CultureInfo.InvariantCulture) : 0;
+                    foreach (XmlElement attachment in item.SelectNodes("attachment"))
+                        bytes += Int64.Parse(attachment.GetAttribute("size"), CultureInfo.InvariantCulture);
+                }
                 return String.Format(CultureInfo.InvariantCulture, "{0:0.#} KB ({1:N0} bytes)", bytes / 1024.0, bytes);
             }
+            if (property == "ItemCount")
+                return mailbox.SelectNodes(".//item|.//contact").Count.ToString(CultureInfo.InvariantCulture);
             string attribute = Char.ToLowerInvariant(property[0]) + property.Substring(1);
             return mailbox.GetAttribute(attribute);
         }
 
-        private static string DataFile
+        internal static string DataFile
         {
             get
             {

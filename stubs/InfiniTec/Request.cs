@@ -110,8 +110,12 @@ namespace InfiniTec.Exchange.WebDav.Request
 				}
 				if (settings.Request != null)
 				{
+					MemoryStream buffer = new MemoryStream();
+					settings.Request.CopyTo(buffer);
+					request.ServicePoint.Expect100Continue = false;
+					request.ContentLength = buffer.Length;
 					using (Stream body = request.GetRequestStream())
-						settings.Request.CopyTo(body);
+						buffer.WriteTo(body);
 				}
 				else
 					request.ContentLength = 0;

@@ -108,8 +108,8 @@ namespace PelriRia.Reports.Agents.Exchange
                             
                             int GUID = -1;
                             // Members that are not stored as objects are skipped; so is a stored
-                            // ID of -1.
-                            if (objectsList.TryGetValue(addr, out GUID) && GUID != -1)
+                            // ID of -1. The object list is keyed by ADsPath (LDAP://dn).
+                            if (objectsList.TryGetValue("LDAP://" + addr, out GUID) && GUID != -1)
                             {
                                 newRow = newTable.NewExchangeADObjectsGroupsMembershipRow();
 
