@@ -1,0 +1,174 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.IO;
+using System.Linq;
+using PelriRia.Reports.Agents;
+using PelriRia.Reports.Agents.Exchange;
+using PelriRia.Reports.Report;
+using PelriRia.Reports.Report.Filter;
+using Xunit;
+
+namespace PelriRia.Reports.Tests.Agents.Exchange
+{
+    [Collection("Agents")]
+    public class ExchangeAgentTests : IClassFixture<ExchangeFixture>
+    {
+        const string Mailboxes = "SELECT ExchangeMailbox.MailboxAlias, ExchangeMailbox.Size, ExchangeMailbox.MailboxItemsTotal, ExchangeMailboxStore.Name AS StoreName, ExchangeServer.Name AS ServerName, ExchangeADUsers.SAMAccountName " +
+            "FROM ExchangeMailbox INNER JOIN ExchangeADUsers ON ExchangeADUsers.ID = ExchangeMailbox.UserID INNER JOIN ExchangeMailboxStore ON ExchangeMailboxStore.ID = ExchangeMailbox.MailboxStoreID " +
+            "INNER JOIN ExchangeStorageGroup ON ExchangeStorageGroup.ID = ExchangeMailboxStore.StorageGroupID INNER JOIN ExchangeServer ON ExchangeServer.ID = ExchangeStorageGroup.ServerID";
+
+        readonly ExchangeFixture ex;
+
+        public ExchangeAgentTests(ExchangeFixture fixture)
+        {
+            ex = fixture;
+        }
+
+        [Fact]
+        public void ConfigurationHasTheSettingsTheCollectorsRead()
+        {
+            ConfigurationItemCollection conf = ex.Agent.GetConfiguration();
+            Assert.IsType<ConnectionString>(conf["Connection String"].Value);
+            Assert.IsType<FolderPath>(conf["Log folder"].Value);
+            Assert.IsType<byte>(conf["Threads count"].Value);
+            Assert.IsType<DateTime>(conf["Do not collect data older than"].Value);
+            Assert.IsType<ExchangeLogFolders>(conf["Exchange log folders"].Value);
+            Assert.IsType<ExchangeEwsUrl>(conf[ExchangeAgent.ExchangeEwsUrl].Value);
+        }
+
+        [Fact]
+        public void PresetsAndTablesBelongToTheAgent()
+        {
+            Assert.Equal(new[] { "ExchangeGeneral", "ExchangeMailbox", "ExchangePublicFolder", "ExchangeTrackingLogs", "ExchangeAttachments", "ExchangeSecurity" },
+                ex.Agent.GetSystemPresets().Select(p => p.Id));
+            string[] tables = ex.Agent.GetTables();
+            Assert.Contains("exchangemailbox", tables);
+            Assert.DoesNotContain(tables, t => t.EndsWith("temp"));
+            Assert.Equal(LicenseMode.SeatBased, ex.Agent.GetLicenseInfo(false).Mode);
+        }
+
+        [Fact]
+        public void ColumnsGetLocalizedNamesTypesAndEnumValues()
+        {
+            var columns = new Dictionary<string, ColumnDescription>
+            {
+                { "MailboxAlias", new ColumnDescription() },
+                { "SpamTypeEnum", new ColumnDescription() },
+                { "NoSuchColumn", new ColumnDescription() },
+            };
+            Assert.Equal(2, ex.Agent.GetColumns(ref columns));
+            Assert.Equal("Mailbox Alias", columns["MailboxAlias"].Name);
+            Assert.Equal(typeof(string), columns["MailboxAlias"].Type);
+            Assert.Equal("Rejected", columns["SpamTypeEnum"].Values[1]);
+        }
+
+        [Fact]
+        public void FilterColumnsSuggestTheServersAndGroupsOfTheOrganisation()
+        {
+            Dictionary<string, ColumnDescription> filter = ex.Agent.GetFilterColumns();
+            ex.Agent.FillSuggestions(filter);
+            Assert.Equal(new object[] { "EXCH1" }, filter["ExchangeServer.Name"].Values.Keys.Cast<object>());
+            Assert.Equal(new object[] { "First Administrative Group" }, filter["ExchangeAdministrativeGroups.CommonName"].Values.Keys.Cast<object>());
+            Assert.Contains("Mailbox Store (EXCH1)", filter["ExchangeMailboxStore.Name"].Values.Keys.Cast<object>());
+        }
+
+        [Fact]
+        public void GeneralPresetCollectsTheMailboxesWithTheirStoresAndServers()
+        {
+            DataTable rows = ex.Collect(Mailboxes, CollectMode.DoNotCollectData);
+            Assert.Equal(new[] { "acarter", "bdean", "cevans" }, rows.Rows.Cast<DataRow>().Select(r => (string)r["MailboxAlias"]).OrderBy(a => a));
+            DataRow alice = rows.Select("MailboxAlias = 'acarter'")[0];
+            Assert.Equal("Mailbox Store (EXCH1)", alice["StoreName"]);
+            Assert.Equal("EXCH1", alice["ServerName"]);
+            Assert.Equal("acarter", alice["SAMAccountName"]);
+            // Size (KB) and items as the server's WMI reports them.
+            Assert.Equal(60L, Convert.ToInt64(alice["Size"]));
+            Assert.Equal(9, Convert.ToInt32(alice["MailboxItemsTotal"]));
+        }
+
+        [Fact]
+        public void GeneralPresetCollectsTheConnectorsAndTheRecipientPolicies()
+        {
+            DataTable connectors = ex.Collect("SELECT ExchangeConnectorSmtp.DisplayName, ExchangeConnectorSmtpAddressSpace.AddressSpaceType, ExchangeConnectorSmtpAddressSpace.AddressSpaceAddress, ExchangeConnectorSmtpAddressSpace.AddressSpaceCost " +
+                "FROM ExchangeConnectorSmtp INNER JOIN ExchangeConnectorSmtpAddressSpace ON ExchangeConnectorSmtpAddressSpace.SmtpConnectorID = ExchangeConnectorSmtp.ID", CollectMode.DoNotCollectData);
+            DataRow internet = Assert.Single(connectors.Rows.Cast<DataRow>());
+            Assert.Equal("Internet Connector", internet["DisplayName"]);
+            Assert.Equal("SMTP", internet["AddressSpaceType"]);
+            Assert.Equal("*", internet["AddressSpaceAddress"]);
+            Assert.Equal(1, Convert.ToInt32(internet["AddressSpaceCost"]));
+
+            DataTable policies = ex.Collect("SELECT ExchangeRecipientPolicy.Name, ExchangeRecipientPolicyProxyAddresses.ProxyAddress, ExchangeRecipientPolicyProxyAddresses.ProxyAddressEnabled " +
+                "FROM ExchangeRecipientPolicy INNER JOIN ExchangeRecipientPolicyProxyAddresses ON ExchangeRecipientPolicyProxyAddresses.RecipientPolicyID = ExchangeRecipientPolicy.ID", CollectMode.CollectDataIfNeed);
+            // Name is the entry's relative name, as DirectoryEntry.Name gives it.
+            Assert.Equal(new[] { "CN=Default Policy", "CN=Sales Policy" }, policies.Rows.Cast<DataRow>().Select(r => (string)r["Name"]).Distinct().OrderBy(n => n), StringComparer.OrdinalIgnoreCase);
+            Assert.Contains(policies.Rows.Cast<DataRow>(), r => ((string)r["Name"]).EndsWith("Sales Policy") && (string)r["ProxyAddress"] == "SMTP:@sales.example.com" && (bool)r["ProxyAddressEnabled"]);
+            Assert.Contains(policies.Rows.Cast<DataRow>(), r => ((string)r["Name"]).EndsWith("Sales Policy") && (string)r["ProxyAddress"] == "smtp:@old.example.com" && !(bool)r["ProxyAddressEnabled"]);
+        }
+
+        [Fact]
+        public void ProxyAddressesAreSplitIntoTypeValueAndPrimaryFlag()
+        {
+            DataTable addresses = ex.Collect("SELECT ExchangeADObjectsProxyAddresses.ProxyAddressType, ExchangeADObjectsProxyAddresses.ProxyAddressValue, ExchangeADObjectsProxyAddresses.ProxyAddressIsPrimary " +
+                "FROM ExchangeADObjectsProxyAddresses INNER JOIN ExchangeADObjects ON ExchangeADObjects.ID = ExchangeADObjectsProxyAddresses.ObjectID WHERE ExchangeADObjects.SAMAccountName = 'acarter'", CollectMode.DoNotCollectData);
+            var alice = addresses.Rows.Cast<DataRow>().ToDictionary(r => (string)r["ProxyAddressValue"], r => r["ProxyAddressType"] + " " + r["ProxyAddressIsPrimary"]);
+            Assert.Equal("SMTP True", alice["acarter@example.com"]);
+            Assert.Equal("smtp False", alice["acarter@sales.example.com"]);
+            Assert.Equal("X400 True", alice["c=US;a= ;p=Example Org;o=Exchange;s=acarter;"]);
+            Assert.Equal(3, alice.Count);
+        }
+
+        [Fact]
+        public void GeneralReportOfThePackListsTheMailboxes()
+        {
+            string folder = AppDomain.CurrentDomain.BaseDirectory;
+            while (!Directory.Exists(Path.Combine(folder, "install")))
+                folder = Path.GetDirectoryName(folder.TrimEnd(Path.DirectorySeparatorChar));
+            string template = Path.Combine(folder, "install", "Report Packs", "Exchange Server", "en", "General.mprt");
+            DataTable rows = ex.Collect(ReportFile.GetReportInfo(template).SQLTemplate, CollectMode.DoNotCollectData);
+            string csv = Path.Combine(Path.GetTempPath(), "exchange-agent-tests", Guid.NewGuid().ToString("N") + ".csv");
+            new ReportFile().Create(rows, template, "Default", null, null, null, null, null, csv);
+            string text = File.ReadAllText(csv);
+            Assert.Contains("Mailbox Store (EXCH1)", text);
+            Assert.Contains("Alice Carter", text);
+            Assert.Contains("Carol Evans", text);
+        }
+
+        [Fact]
+        public void DeploymentFiltersSplitAtOrAndMatchServersDomainsAndUnits()
+        {
+            const string server = "CN=EXCH1,CN=Servers,CN=First Administrative Group,CN=Administrative Groups,CN=Example Org,CN=Microsoft Exchange,CN=Services,CN=Configuration,DC=example,DC=com";
+            var filter = new DeploymentFilters(new ExpressionCollection
+            {
+                new Expression(null, "ExchangeServer.Name", Condition.Equal, "exch1"),
+                new Expression(Logic.And, "ExchangeADDomains.DomainName", Condition.Equal, "example.com"),
+                new Expression(Logic.Or, "ExchangeRoutingGroups.CommonName", Condition.Equal, "First Routing Group"),
+                new Expression(Logic.And, "ExchangeADOUs.Name", Condition.Begin, "Head (Office"),
+                new Expression(Logic.Or, "ExchangeServer.Name", Condition.Equal, "EXCH2"),
+            });
+            List<Guid> groups = filter.IsExchangeServerFiltered(server);
+            Assert.Equal(2, groups.Count);
+            Assert.Equal(new[] { "DC=example,DC=com" }, filter.GetFilteredDomains(groups[0]), StringComparer.OrdinalIgnoreCase);
+            Assert.Null(filter.GetOUsSearchFilter(groups[0]));
+            Assert.Empty(filter.GetFilteredDomains(groups[1]));
+            Assert.Equal(@"(&(objectClass=organizationalUnit)(ou=Head \28Office*))", filter.GetOUsSearchFilter(groups[1]));
+        }
+
+        [Fact]
+        public void AnExpiredTrialIsRefused()
+        {
+            var expired = new LicenseItemCollection(LicenseMode.EnterpriseLicense);
+            expired.LastCheck = DateTime.Now.AddDays(-31);
+            Assert.Throws<LicenseViolationAgentException>(() => ex.Collect(ex.NewConfiguration(), Mailboxes, CollectMode.ForceDataCollection, null, expired));
+        }
+
+        [Fact]
+        public void ADomainFilterLeavesOutTheMailboxesOfOtherDomains()
+        {
+            var other = new ExpressionCollection { new Expression(null, "ExchangeADDomains.DomainName", Condition.Equal, "branch.example.com") };
+            Assert.Empty(ex.Collect(ex.NewConfiguration(), Mailboxes, CollectMode.ForceDataCollection, other, ex.Licensing).Rows);
+            var own = new ExpressionCollection { new Expression(null, "ExchangeADDomains.DomainName", Condition.Equal, "example.com") };
+            Assert.Equal(3, ex.Collect(ex.NewConfiguration(), Mailboxes, CollectMode.ForceDataCollection, own, ex.Licensing).Rows.Count);
+        }
+    }
+}

@@ -1,0 +1,64 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.IO;
+using PelriRia.Reports.Agents;
+using PelriRia.Reports.Agents.Exchange;
+using PelriRia.Reports.Report.Filter;
+
+namespace PelriRia.Reports.Tests.Agents.Exchange
+{
+    /// <summary>
+    /// The agent as the console runs it against the Exchange organisation's directory (stubs/Ldap
+    /// with the Exchange seed, started on 127.0.0.1:3896 by stubs/ExchangeServer/serve.sh), the
+    /// Exchange server stand-in and SQL Server stand-in, with a fresh database; the General preset is
+    /// collected once. The directory setting is restored afterwards for the other agents' tests.
+    /// </summary>
+    public class ExchangeFixture : IDisposable
+    {
+        public readonly IAgent Agent;
+        public readonly ConfigurationItemCollection Configuration;
+        public readonly LicenseItemCollection Licensing;
+        readonly string directory;
+
+        public ExchangeFixture()
+        {
+            directory = Environment.GetEnvironmentVariable("LDAPURI");
+            Environment.SetEnvironmentVariable("LDAPURI", Environment.GetEnvironmentVariable("EXCHANGE_LDAPURI") ?? "ldap://127.0.0.1:3896");
+            Agent = new ExchangeAgent(typeof(ExchangeAgent).Assembly.Location);
+            Configuration = NewConfiguration();
+            // A licence check made today, as the console passes it after checking the keys.
+            Licensing = new LicenseItemCollection(LicenseMode.EnterpriseLicense);
+            Licensing.LastCheck = DateTime.Now;
+            Collect(Agent.GetSystemPresets()["ExchangeGeneral"].SqlQuery, CollectMode.ForceDataCollection);
+        }
+
+        /// <summary>
+        /// The agent's settings with a database of its own.
+        /// </summary>
+        public ConfigurationItemCollection NewConfiguration()
+        {
+            ConfigurationItemCollection conf = Agent.GetConfiguration();
+            conf["Connection String"].Value = new ConnectionString("Data Source=127.0.0.1,14330;Initial Catalog=ex" + DateTime.Now.Ticks + ";User ID=sa;Password=x");
+            string logs = Path.Combine(Path.GetTempPath(), "exchange-agent-tests");
+            Directory.CreateDirectory(logs);
+            conf["Log folder"].Value = new FolderPath(logs);
+            return conf;
+        }
+
+        public DataTable Collect(string sql, CollectMode mode)
+        {
+            return Collect(Configuration, sql, mode, null, Licensing);
+        }
+
+        public DataTable Collect(ConfigurationItemCollection conf, string sql, CollectMode mode, ExpressionCollection filter, LicenseItemCollection licensing)
+        {
+            return Agent.CollectData(conf, sql, true, mode, null, null, new Dictionary<string, ColumnDescription>(), filter, licensing);
+        }
+
+        public void Dispose()
+        {
+            Environment.SetEnvironmentVariable("LDAPURI", directory);
+        }
+    }
+}
