@@ -197,6 +197,11 @@ namespace Microsoft.ManagementConsole.Host
 			});
 		}
 
+		public DialogResult ShowDialog(Advanced.MessageBoxParameters parameters)
+		{
+			return MessageBox.Show(this, parameters.Text, parameters.Caption, parameters.Buttons, parameters.Icon, parameters.DefaultButton);
+		}
+
 		public void SelectScopeNode(ScopeNode node)
 		{
 			RunOnUi(delegate

@@ -20,6 +20,11 @@ namespace Microsoft.ManagementConsole
 		void SelectScopeNode(ScopeNode node);
 
 		/// <summary>
+		/// Shows a message box on the console's behalf
+		/// </summary>
+		DialogResult ShowDialog(Advanced.MessageBoxParameters parameters);
+
+		/// <summary>
 		/// Actions, verbs or the selection changed; the actions pane is drawn again
 		/// </summary>
 		void ActionsChanged();

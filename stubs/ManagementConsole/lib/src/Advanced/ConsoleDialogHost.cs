@@ -14,8 +14,9 @@ namespace Microsoft.ManagementConsole.Advanced
 
 		public DialogResult ShowDialog(MessageBoxParameters parameters)
 		{
-			IWin32Window owner = snapIn.Host == null ? null : snapIn.Host.Owner;
-			return MessageBox.Show(owner, parameters.Text, parameters.Caption, parameters.Buttons, parameters.Icon, parameters.DefaultButton);
+			if (snapIn.Host != null)
+				return snapIn.Host.ShowDialog(parameters);
+			return MessageBox.Show(parameters.Text, parameters.Caption, parameters.Buttons, parameters.Icon, parameters.DefaultButton);
 		}
 
 		public DialogResult ShowDialog(Form form)
