@@ -8,7 +8,8 @@ namespace PelriRia.Reports.Tests.Agents
     /// </summary>
     static class AgentsDatabase
     {
-        public const string ConnectionString = "Data Source=127.0.0.1,14330;Initial Catalog=AgentsTests;User ID=sa;Password=sa;";
+        // One database per run, so runs that share the server do not meet.
+        public static readonly string ConnectionString = "Data Source=127.0.0.1,14330;Initial Catalog=agents" + System.DateTime.Now.Ticks + ";User ID=sa;Password=sa;";
 
         public static void Drop(string table)
         {
