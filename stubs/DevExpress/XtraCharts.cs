@@ -344,6 +344,11 @@ namespace DevExpress.XtraCharts
             items.Add(title);
         }
 
+        public void AddRange(ChartTitle[] titles)
+        {
+            items.AddRange(titles);
+        }
+
         public void Clear()
         {
             items.Clear();

@@ -95,6 +95,7 @@ namespace DevExpress.XtraPrinting
         internal void SetDocument(Document document)
         {
             this.document = document;
+            OnDocumentChanged();
         }
     }
 
