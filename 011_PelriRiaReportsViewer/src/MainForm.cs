@@ -1,6 +1,4 @@
 using System;
-using System.Collections;
-using System.Collections.Generic;
 using System.ComponentModel;
 using System.Drawing.Imaging;
 using System.IO;
@@ -114,14 +112,6 @@ namespace PelriRia.Reports.Viewer
             PelriRia.Reports.Controls.ReportFilter filter = new PelriRia.Reports.Controls.ReportFilter();
             if (!filter.Initialize(currentReport.Filter.Fields, currentReport.Filter.Expressions, false))
                 return;
-            // The values found in the rows are offered for the text columns.
-            if (currentReport.FilterDataFields != null)
-            {
-                foreach (KeyValuePair<string, Hashtable> values in currentReport.FilterDataFields)
-                    if (currentReport.Filter.Fields.ContainsKey(values.Key) && currentReport.Filter.Fields[values.Key].Values == null)
-                        currentReport.Filter.Fields[values.Key].Values = values.Value;
-                filter.SetSuggestions(currentReport.Filter.Fields);
-            }
             if (ShowInDialog(filter, filterMenuItem.Text))
             {
                 currentReport.Filter.Expressions = filter.Filter;
@@ -294,7 +284,10 @@ namespace PelriRia.Reports.Viewer
                 dialog.Controls.Add(buttons);
                 dialog.AcceptButton = ok;
                 dialog.CancelButton = cancel;
-                return dialog.ShowDialog(this) == DialogResult.OK;
+                bool result = dialog.ShowDialog(this) == DialogResult.OK;
+                // The caller reads the control's result after the dialog is gone.
+                dialog.Controls.Remove(control);
+                return result;
             }
         }
     }
