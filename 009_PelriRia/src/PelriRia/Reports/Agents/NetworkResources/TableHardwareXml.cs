@@ -184,7 +184,7 @@ namespace PelriRia.Reports.Agents.NetworkResources
                     {
                         try
                         {
-                            DateTime driverDate = Helpers.ParseCimDateTimeFormat(Convert.ToString(value));
+                            DateTime driverDate = Module1.ParseWMIDate(Convert.ToString(value));
                             videoController.DriverDate = driverDate;
                         }
                         catch (Exception)
@@ -570,12 +570,12 @@ namespace PelriRia.Reports.Agents.NetworkResources
                     {
                         UInt16 currentVoltage = Convert.ToUInt16(value);
                         decimal currentVoltageValue = decBase;
-                        // With bit 0x80 set, the stored value is the raw value minus 0x80.
-                        // Otherwise the raw value is divided by divider (10), so a raw 33 becomes
-                        // 3.3.
+                        // Both forms are tenths of a volt and are divided by divider (10): with bit
+                        // 0x80 set, a raw 140 (0x80 + 12) becomes 1.2; otherwise a raw 33 becomes 3.3.
                         if ((currentVoltage & 0x80) != 0) //If high bit of CurrentVoltage is set, CurrentVoltage is in tenths of volts
                         {
-                            currentVoltageValue = currentVoltage - 0x80;
+                            decimal decimalDivider = divider;
+                            currentVoltageValue = (currentVoltage - 0x80) / decimalDivider;
                         }
                         else //Otherwise, voltage is in 1/10 volt increments without the high bit set
                         {
@@ -1204,7 +1204,7 @@ namespace PelriRia.Reports.Agents.NetworkResources
                                     String _DHCPLeaseExpires = Convert.ToString(value);
                                     try
                                     {
-                                        DateTime expirationDate = Helpers.ParseCimDateTimeFormat(_DHCPLeaseExpires);
+                                        DateTime expirationDate = Module1.ParseWMIDate(_DHCPLeaseExpires);
                                         na.DHCPLeaseExpires = expirationDate;
                                     }
                                     catch (Exception)
@@ -1216,7 +1216,7 @@ namespace PelriRia.Reports.Agents.NetworkResources
                                     String DHCPLeaseObtained = Convert.ToString(value);
                                     try
                                     {
-                                        DateTime obtainedDate = Helpers.ParseCimDateTimeFormat(DHCPLeaseObtained);
+                                        DateTime obtainedDate = Module1.ParseWMIDate(DHCPLeaseObtained);
                                         na.DHCPLeaseObtained = obtainedDate;
                                     }
                                     catch (Exception)
