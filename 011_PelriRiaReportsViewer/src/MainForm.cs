@@ -193,13 +193,13 @@ namespace PelriRia.Reports.Viewer
         /// <summary>
         /// Writes the shown pages in the format the file's extension names.
         /// </summary>
-        private void Export(string file)
+        internal void Export(string file)
         {
             switch (Path.GetExtension(file).ToLower())
             {
-                case ".pdf": currentPreview.ExportToPdf(file); break;
-                case ".html": currentPreview.ExportToHtml(file); break;
-                case ".mht": currentPreview.ExportToMht(file); break;
+                case ".pdf": currentPreview.ExportToPdf(file, currentPreview.ExportOptions.Pdf); break;
+                case ".html": currentPreview.ExportToHtml(file, currentPreview.ExportOptions.Html); break;
+                case ".mht": currentPreview.ExportToMht(file, currentPreview.ExportOptions.Mht); break;
                 case ".rtf": currentPreview.ExportToRtf(file); break;
                 case ".xls": currentPreview.ExportToXls(file); break;
                 case ".csv": currentPreview.ExportToCsv(file); break;

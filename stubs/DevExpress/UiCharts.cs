@@ -122,8 +122,11 @@ namespace DevExpress.XtraCharts
     public partial class ChartControl : ISupportInitialize, IChartContainer
     {
         private static readonly Color[] palette = { Color.SteelBlue, Color.IndianRed, Color.OliveDrab, Color.Goldenrod, Color.MediumPurple, Color.Teal };
+        private readonly SeriesCollection series = new SeriesCollection();
         private Chart chart;
         private object selected;
+
+        public SeriesCollection Series { get { return series; } }
 
         Chart IChartContainer.Chart
         {
@@ -146,7 +149,6 @@ namespace DevExpress.XtraCharts
             }
             set
             {
-                Series.Clear();
                 foreach (Series s in value)
                     Series.Add(s);
             }
@@ -198,7 +200,7 @@ namespace DevExpress.XtraCharts
                 area.Height -= size.Height + 4;
             }
 
-            if (Legend.Visible && Series.Count > 0)
+            if (Series.Count > 0)
             {
                 int width = 0, height = 4;
                 foreach (Series s in Series)
