@@ -1,5 +1,7 @@
 using System;
 using System.Data;
+using System.IO;
+using System.Xml.Serialization;
 using System.Linq;
 using System.Windows.Forms;
 using Microsoft.ManagementConsole;
@@ -67,6 +69,42 @@ namespace PelriRia.Reports.Tests.Snapin
         }
 
         [Fact]
+        public void RestoreNameBringsBackTheTemplatesName()
+        {
+            ReportFile.SetName(SnapinFixture.Users, "Renamed", null);
+            NodeSnapin root = SnapinFixture.Start();
+            ReportsFormView view = SnapinFixture.Show(root.GetNode<NodePacks>());
+            ReportsResultControl list = (ReportsResultControl)view.Control;
+            DataGridViewRow row = list.DataGrid.Rows.Cast<DataGridViewRow>().Single(r => (string)r.Cells["columnName"].Value == "Renamed");
+            row.Selected = true;
+
+            view.DoSelectionAction(NodeBase.CreateAction(Locals.Action.RestoreName));
+            Assert.Equal("Example users", row.Cells["columnName"].Value);
+            string description = "";
+            Assert.Equal("Example users", ReportFile.GetName(SnapinFixture.Users, true, ref description));
+        }
+
+        [Fact]
+        public void DeletedPresetIsGoneFromDiskAndList()
+        {
+            string folder = Path.Combine(Globals.AppDataFolder, Globals.Constants.PresetsFolder);
+            Directory.CreateDirectory(folder);
+            string file = Path.Combine(folder, "Snapin test preset." + Globals.Constants.ReportPresetExtension);
+            using (FileStream stream = File.Create(file))
+                new XmlSerializer(typeof(ReportPreset)).Serialize(stream, new ReportPreset { Report = "Hard and Soft/en/Users.mprt" });
+
+            ReportsFormView view = SnapinFixture.Show(SnapinFixture.Start().GetNode<NodePresets>());
+            DataGridViewRow row = ((ReportsResultControl)view.Control).DataGrid.Rows.Cast<DataGridViewRow>()
+                .Single(r => (string)r.Cells["columnName"].Value == "Snapin test preset");
+            row.Selected = true;
+            Assert.Equal(StandardVerbs.Delete, view.SelectionData.EnabledStandardVerbs);
+
+            view.DoDelete();
+            Assert.False(File.Exists(file));
+            Assert.DoesNotContain(((ReportsResultControl)view.Control).DataGrid.Rows.Cast<DataGridViewRow>(), r => (string)r.Cells["columnName"].Value == "Snapin test preset");
+        }
+
+        [Fact]
         public void AgentSettingIsSavedAndAWrongTypeIsRefused()
         {
             NodePack pack = (NodePack)SnapinFixture.Start().GetNode<NodePacks>().Children[0];
@@ -119,6 +157,20 @@ namespace PelriRia.Reports.Tests.Snapin
             SmtpSettings smtp = GlobalConfiguration.Load().SmtpSettings;
             Assert.Equal("127.0.0.1", smtp.Server);
             Assert.Equal("reports@example.test", smtp.From);
+        }
+
+        [Fact]
+        public void LogFolderMustExist()
+        {
+            NodeSnapin root = SnapinFixture.Start();
+            PropertyPage page = SnapinFixture.Open(root, null, null).Single(p => p is PropertyPageSnapinLogs);
+            TextBox path = SnapinFixture.Find<TextBox>(page.Control, "textLogPath");
+
+            path.Text = Path.Combine(Globals.BaseFolder, "no such folder");
+            Assert.False(page.Dirty);
+            path.Text = Globals.BaseFolder;
+            Assert.True(page.DoApply());
+            Assert.Equal(Globals.BaseFolder, GlobalConfiguration.Load().SchedulerLogPath);
         }
 
         [Fact]

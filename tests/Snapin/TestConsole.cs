@@ -6,7 +6,7 @@ using Microsoft.ManagementConsole.Advanced;
 namespace PelriRia.Reports.Tests.Snapin
 {
     /// <summary>
-    /// The console as the tests play it: it keeps the messages the snap-in shows and answers OK.
+    /// The console as the tests play it: it keeps the messages the snap-in shows and answers OK (Yes to a question).
     /// </summary>
     class TestConsole : IConsoleHost
     {
@@ -21,7 +21,7 @@ namespace PelriRia.Reports.Tests.Snapin
         public DialogResult ShowDialog(MessageBoxParameters parameters)
         {
             Messages.Add(parameters.Text);
-            return DialogResult.OK;
+            return parameters.Buttons == MessageBoxButtons.YesNo ? DialogResult.Yes : DialogResult.OK;
         }
     }
 }
