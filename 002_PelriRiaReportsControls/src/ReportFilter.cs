@@ -186,6 +186,7 @@ namespace PelriRia.Reports.Controls
 			
 			columnField.DisplayMember = "DisplayName";
 			columnField.ValueMember = "Id";
+			gridFilter.CellFormatting += Utilities.FormatComboValue;
 
 			ControlButtons();
 		}

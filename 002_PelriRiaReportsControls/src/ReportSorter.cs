@@ -36,6 +36,7 @@ namespace PelriRia.Reports.Controls
 
 			columnField.DisplayMember = "DisplayName";
 			columnField.ValueMember = "Id";
+			gridSort.CellFormatting += Utilities.FormatComboValue;
 		}
 
 		#region Public members

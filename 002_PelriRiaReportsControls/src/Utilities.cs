@@ -3,6 +3,9 @@ using System;
 using System.Runtime.InteropServices;
 using System.Drawing;
 using System.Drawing.Text;
+using System.Collections;
+using System.ComponentModel;
+using System.Windows.Forms;
 
 namespace PelriRia.Reports.Controls
 {
@@ -20,6 +23,30 @@ namespace PelriRia.Reports.Controls
         {
             using (Icon x = new Icon(icon, size))
                 return x.ToBitmap();
+        }
+
+        /// <summary>
+        /// CellFormatting handler: a combo box cell bound to a list of items shows its item's
+        /// display member instead of the value, which Mono's cells do not do themselves.
+        /// </summary>
+        public static void FormatComboValue(object sender, DataGridViewCellFormattingEventArgs e)
+        {
+            if (e.RowIndex < 0 || e.Value == null || e.FormattingApplied)
+                return;
+            DataGridViewComboBoxCell cell = ((DataGridView)sender).Rows[e.RowIndex].Cells[e.ColumnIndex] as DataGridViewComboBoxCell;
+            if (cell == null || string.IsNullOrEmpty(cell.ValueMember) || string.IsNullOrEmpty(cell.DisplayMember))
+                return;
+            foreach (object item in (cell.DataSource as IList) ?? cell.Items)
+            {
+                PropertyDescriptorCollection properties = TypeDescriptor.GetProperties(item);
+                PropertyDescriptor value = properties[cell.ValueMember];
+                if (value != null && Equals(value.GetValue(item), e.Value))
+                {
+                    e.Value = properties[cell.DisplayMember].GetValue(item);
+                    e.FormattingApplied = true;
+                    return;
+                }
+            }
         }
 
         private static PrivateFontCollection privateFonts;

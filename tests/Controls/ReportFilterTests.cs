@@ -60,6 +60,7 @@ namespace PelriRia.Reports.Tests.Controls
             {
                 Assert.True(control.Initialize(Columns(), new List<string> { "-T.Size", "+T.Name" }));
                 Assert.Equal(new[] { "-T.Size", "+T.Name" }, control.Sorting.ToArray());
+                Assert.Equal("[Size] Descending, [Name] Ascending", control.Description);
 
                 Dictionary<string, ColumnDescription> unsortable = Columns();
                 unsortable.Remove("T.Name");
