@@ -222,7 +222,18 @@ namespace Microsoft.ManagementConsole.Host
 			Control control;
 			if (!viewControls.TryGetValue(node, out control))
 			{
-				control = CreateView(node);
+				try
+				{
+					control = CreateView(node);
+				}
+				catch (Exception ex)
+				{
+					// As MMC does, a view that fails shows the snap-in's error and stays empty
+					MessageBox.Show(this, ex.ToString(), "Snap-in error", MessageBoxButtons.OK, MessageBoxIcon.Error);
+					control = new Panel();
+					control.Dock = DockStyle.Fill;
+					resultPanel.Controls.Add(control);
+				}
 				viewControls[node] = control;
 			}
 
