@@ -24,10 +24,10 @@ namespace PelriRia.Reports.Tests.Snapin
 
             Assert.Equal(new[] { typeof(NodePacks), typeof(NodeRecent), typeof(NodePresets), typeof(NodeTasks), typeof(NodeDeployment) },
                 root.Children.Cast<ScopeNode>().Select(node => node.GetType()).ToArray());
-            NodePack pack = (NodePack)root.GetNode<NodePacks>().Children[0];
+            NodePack pack = SnapinFixture.Pack(root);
             Assert.Equal("Test pack", pack.DisplayName);
             Assert.True(pack.AgentConfig.ContainsKey("snmp"));
-            Assert.Equal(2, root.Reports.Reports.Rows.Count);
+            Assert.Equal(2, root.Reports.Reports.Select("Pack = '" + SnapinFixture.PackName + "'").Length);
             Assert.Equal(2, pack.DataSource.Count);
             Assert.Contains(root.GetNode<NodeTasks>().SystemPresets, preset => preset.Id == "SnmpGeneral");
         }
@@ -36,7 +36,7 @@ namespace PelriRia.Reports.Tests.Snapin
         public void SearchTextFiltersTheReportList()
         {
             NodeSnapin root = SnapinFixture.Start();
-            ReportsFormView view = SnapinFixture.Show(root.GetNode<NodePacks>());
+            ReportsFormView view = SnapinFixture.Show(SnapinFixture.Pack(root));
             ReportsResultControl list = (ReportsResultControl)view.Control;
             ToolStripItem search = list.Controls.OfType<ViewFilter>().Single().Controls.OfType<ToolStrip>().Single().Items["textSearch"];
 
@@ -50,7 +50,7 @@ namespace PelriRia.Reports.Tests.Snapin
         public void ReportRenameIsKeptAndAnEmptyNameIsRefused()
         {
             NodeSnapin root = SnapinFixture.Start();
-            ReportsFormView view = SnapinFixture.Show(root.GetNode<NodePacks>());
+            ReportsFormView view = SnapinFixture.Show(SnapinFixture.Pack(root));
             DataGridViewRow row = ((ReportsResultControl)view.Control).DataGrid.Rows.Cast<DataGridViewRow>()
                 .Single(r => (string)r.Cells["columnFileName"].Value == SnapinFixture.Users);
             PropertyPage page = SnapinFixture.Open(view.ScopeNode, view, row).Single();
@@ -73,7 +73,7 @@ namespace PelriRia.Reports.Tests.Snapin
         {
             ReportFile.SetName(SnapinFixture.Users, "Renamed", null);
             NodeSnapin root = SnapinFixture.Start();
-            ReportsFormView view = SnapinFixture.Show(root.GetNode<NodePacks>());
+            ReportsFormView view = SnapinFixture.Show(SnapinFixture.Pack(root));
             ReportsResultControl list = (ReportsResultControl)view.Control;
             DataGridViewRow row = list.DataGrid.Rows.Cast<DataGridViewRow>().Single(r => (string)r.Cells["columnName"].Value == "Renamed");
             row.Selected = true;
@@ -107,7 +107,7 @@ namespace PelriRia.Reports.Tests.Snapin
         [Fact]
         public void AgentSettingIsSavedAndAWrongTypeIsRefused()
         {
-            NodePack pack = (NodePack)SnapinFixture.Start().GetNode<NodePacks>().Children[0];
+            NodePack pack = SnapinFixture.Pack(SnapinFixture.Start());
             PropertyPage page = SnapinFixture.Open(pack, null, null).Single(p => p is PropertyPageReportPackAgents);
             DataGridView grid = (DataGridView)page.Control.Controls[0];
             DataGridViewRow threads = grid.Rows.Cast<DataGridViewRow>().Single(r => (string)r.Cells[1].Value == "Threads count");
@@ -120,7 +120,7 @@ namespace PelriRia.Reports.Tests.Snapin
 
             threads.Cells[2].Value = "3";
             Assert.True(page.DoApply());
-            NodePack again = (NodePack)SnapinFixture.Start().GetNode<NodePacks>().Children[0];
+            NodePack again = SnapinFixture.Pack(SnapinFixture.Start());
             Assert.Equal(3, Convert.ToInt32(again.AgentConfig["snmp"].Configuration["Threads count"].Value));
         }
 
@@ -128,7 +128,7 @@ namespace PelriRia.Reports.Tests.Snapin
         public void UnknownLicenceKeyIsRefusedAndNotKept()
         {
             TestConsole console = new TestConsole();
-            NodePack pack = (NodePack)SnapinFixture.Start(console).GetNode<NodePacks>().Children[0];
+            NodePack pack = SnapinFixture.Pack(SnapinFixture.Start(console));
             PropertyPage page = SnapinFixture.Open(pack, null, null).Single(p => p is PropertyPageReportPackLicensing);
             DataGridView grid = page.Control.Controls.OfType<DataGridView>().Single();
 

@@ -18,19 +18,21 @@ namespace PelriRia.Reports.Tests.Snapin
     }
 
     /// <summary>
-    /// A "Hard and Soft" pack in the test base folder (its resources name the SNMP agent) with two
-    /// reports, and the steps the console takes to start the snap-in, show a view and open a sheet.
+    /// A pack of its own in the test base folder (its resources name the SNMP agent) with two
+    /// reports, beside whatever packs other tests put there; and the steps the console takes to
+    /// start the snap-in, show a view and open a sheet.
     /// </summary>
     public class SnapinFixture
     {
-        public static readonly string PackFolder = Path.Combine(Globals.ReportPacksFolder, "Hard and Soft");
+        public const string PackName = "Snapin Tests";
+        public static readonly string PackFolder = Path.Combine(Globals.ReportPacksFolder, PackName);
         public static readonly string Users = Path.Combine(PackFolder, "en", "Users.mprt");
         public static readonly string Computers = Path.Combine(PackFolder, "en", "Computers.mprt");
 
         public SnapinFixture()
         {
-            if (Directory.Exists(Globals.ReportPacksFolder))
-                Directory.Delete(Globals.ReportPacksFolder, true);
+            if (Directory.Exists(PackFolder))
+                Directory.Delete(PackFolder, true);
             Directory.CreateDirectory(Path.Combine(PackFolder, "en"));
             using (PreserializedResourceWriter writer = new PreserializedResourceWriter(Path.Combine(PackFolder, Globals.PackResources.Resources)))
             {
@@ -60,6 +62,14 @@ namespace PelriRia.Reports.Tests.Snapin
         /// <summary>
         /// The node's list view, in a form so that its grid binds.
         /// </summary>
+        internal static NodePack Pack(NodeSnapin root)
+        {
+            foreach (NodePack pack in root.GetNode<NodePacks>().Children)
+                if (pack.PackName == PackName)
+                    return pack;
+            return null;
+        }
+
         internal static ReportsFormView Show(NodeBase node)
         {
             ReportsFormView view = new ReportsFormView();

@@ -30,6 +30,8 @@ namespace PelriRia.Reports.Tests.Wizard
             while (!Directory.Exists(Path.Combine(install, "install")))
                 install = Path.GetDirectoryName(install.TrimEnd(Path.DirectorySeparatorChar));
             install = Path.Combine(install, "install");
+            // A folder of its own, not a link, so that packs other tests add stay out of the install folder
+            Directory.CreateDirectory(Globals.ReportPacksFolder);
             foreach (string name in new[] { "Report Packs", "Visual Schemes", "Viewer.exe" })
                 Link(Path.Combine(install, name), Path.Combine(Globals.BaseFolder, name));
 
