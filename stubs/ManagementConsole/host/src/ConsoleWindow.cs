@@ -58,9 +58,15 @@ namespace Microsoft.ManagementConsole.Host
 
 			StatusStrip statusStrip = new StatusStrip();
 			statusStrip.Items.Add(statusLabel);
+			MenuStrip menu = new MenuStrip();
+			ToolStripMenuItem file = new ToolStripMenuItem("&File");
+			file.DropDownItems.Add("E&xit", null, delegate { Close(); });
+			menu.Items.Add(file);
+			MainMenuStrip = menu;
 
 			Controls.Add(outer);
 			Controls.Add(statusStrip);
+			Controls.Add(menu);
 			Load += delegate
 			{
 				outer.SplitterDistance = 230;
@@ -189,6 +195,11 @@ namespace Microsoft.ManagementConsole.Host
 					tree.EndUpdate();
 				}
 			});
+		}
+
+		public DialogResult ShowDialog(Advanced.MessageBoxParameters parameters)
+		{
+			return MessageBox.Show(this, parameters.Text, parameters.Caption, parameters.Buttons, parameters.Icon, parameters.DefaultButton);
 		}
 
 		public void SelectScopeNode(ScopeNode node)
