@@ -44,6 +44,37 @@ namespace PelriRia.Reports.Tests.Wizard
         }
 
         [Fact]
+        public void CreateOnTheFirstPageCollectsTheDeviceAndOpensTheReportInTheViewer()
+        {
+            WizardReport wizard = NewWizard();
+            Run(wizard, delegate
+            {
+                Press(wizard, "buttonFinish");
+                Press(wizard, "buttonFinish");
+            });
+
+            Assert.True(wizard.DoesUserDataExist(WizardReport.UserData.Succeeded));
+            int viewer = 0;
+            string file = null;
+            for (int i = 0; i < 50 && viewer == 0; i++, System.Threading.Thread.Sleep(100))
+                foreach (string dir in Directory.GetDirectories("/proc"))
+                {
+                    string[] args;
+                    try { args = File.ReadAllText(Path.Combine(dir, "cmdline")).Split('\0'); }
+                    catch (Exception) { continue; }
+                    int at = Array.IndexOf(args, Path.Combine(Globals.BaseFolder, "Viewer.exe"));
+                    if (at >= 0 && args.Length > at + 2 && args[at + 1] == "/t")
+                    {
+                        viewer = int.Parse(Path.GetFileName(dir));
+                        file = args[at + 2];
+                    }
+                }
+            Assert.NotEqual(0, viewer);
+            System.Diagnostics.Process.GetProcessById(viewer).Kill();
+            Assert.Equal("snmp-device", Rows(file).Rows[0]["SysName"]);
+        }
+
+        [Fact]
         public void PublishSavesAndExportsTheReportOfTheDevice()
         {
             string saveFile = NewFile(".mprd"), exportFile = NewFile(".html");
