@@ -1,5 +1,7 @@
 using System;
 using System.Data;
+using System.IO;
+using System.Xml.Serialization;
 using System.Linq;
 using System.Windows.Forms;
 using Microsoft.ManagementConsole;
@@ -22,10 +24,10 @@ namespace PelriRia.Reports.Tests.Snapin
 
             Assert.Equal(new[] { typeof(NodePacks), typeof(NodeRecent), typeof(NodePresets), typeof(NodeTasks), typeof(NodeDeployment) },
                 root.Children.Cast<ScopeNode>().Select(node => node.GetType()).ToArray());
-            NodePack pack = (NodePack)root.GetNode<NodePacks>().Children[0];
+            NodePack pack = SnapinFixture.Pack(root);
             Assert.Equal("Test pack", pack.DisplayName);
             Assert.True(pack.AgentConfig.ContainsKey("snmp"));
-            Assert.Equal(2, root.Reports.Reports.Rows.Count);
+            Assert.Equal(2, root.Reports.Reports.Select("Pack = '" + SnapinFixture.PackName + "'").Length);
             Assert.Equal(2, pack.DataSource.Count);
             Assert.Contains(root.GetNode<NodeTasks>().SystemPresets, preset => preset.Id == "SnmpGeneral");
         }
@@ -34,7 +36,7 @@ namespace PelriRia.Reports.Tests.Snapin
         public void SearchTextFiltersTheReportList()
         {
             NodeSnapin root = SnapinFixture.Start();
-            ReportsFormView view = SnapinFixture.Show(root.GetNode<NodePacks>());
+            ReportsFormView view = SnapinFixture.Show(SnapinFixture.Pack(root));
             ReportsResultControl list = (ReportsResultControl)view.Control;
             ToolStripItem search = list.Controls.OfType<ViewFilter>().Single().Controls.OfType<ToolStrip>().Single().Items["textSearch"];
 
@@ -48,7 +50,7 @@ namespace PelriRia.Reports.Tests.Snapin
         public void ReportRenameIsKeptAndAnEmptyNameIsRefused()
         {
             NodeSnapin root = SnapinFixture.Start();
-            ReportsFormView view = SnapinFixture.Show(root.GetNode<NodePacks>());
+            ReportsFormView view = SnapinFixture.Show(SnapinFixture.Pack(root));
             DataGridViewRow row = ((ReportsResultControl)view.Control).DataGrid.Rows.Cast<DataGridViewRow>()
                 .Single(r => (string)r.Cells["columnFileName"].Value == SnapinFixture.Users);
             PropertyPage page = SnapinFixture.Open(view.ScopeNode, view, row).Single();
@@ -67,9 +69,45 @@ namespace PelriRia.Reports.Tests.Snapin
         }
 
         [Fact]
+        public void RestoreNameBringsBackTheTemplatesName()
+        {
+            ReportFile.SetName(SnapinFixture.Users, "Renamed", null);
+            NodeSnapin root = SnapinFixture.Start();
+            ReportsFormView view = SnapinFixture.Show(SnapinFixture.Pack(root));
+            ReportsResultControl list = (ReportsResultControl)view.Control;
+            DataGridViewRow row = list.DataGrid.Rows.Cast<DataGridViewRow>().Single(r => (string)r.Cells["columnName"].Value == "Renamed");
+            row.Selected = true;
+
+            view.DoSelectionAction(NodeBase.CreateAction(Locals.Action.RestoreName));
+            Assert.Equal("Example users", row.Cells["columnName"].Value);
+            string description = "";
+            Assert.Equal("Example users", ReportFile.GetName(SnapinFixture.Users, true, ref description));
+        }
+
+        [Fact]
+        public void DeletedPresetIsGoneFromDiskAndList()
+        {
+            string folder = Path.Combine(Globals.AppDataFolder, Globals.Constants.PresetsFolder);
+            Directory.CreateDirectory(folder);
+            string file = Path.Combine(folder, "Snapin test preset." + Globals.Constants.ReportPresetExtension);
+            using (FileStream stream = File.Create(file))
+                new XmlSerializer(typeof(ReportPreset)).Serialize(stream, new ReportPreset { Report = "Hard and Soft/en/Users.mprt" });
+
+            ReportsFormView view = SnapinFixture.Show(SnapinFixture.Start().GetNode<NodePresets>());
+            DataGridViewRow row = ((ReportsResultControl)view.Control).DataGrid.Rows.Cast<DataGridViewRow>()
+                .Single(r => (string)r.Cells["columnName"].Value == "Snapin test preset");
+            row.Selected = true;
+            Assert.Equal(StandardVerbs.Delete, view.SelectionData.EnabledStandardVerbs);
+
+            view.DoDelete();
+            Assert.False(File.Exists(file));
+            Assert.DoesNotContain(((ReportsResultControl)view.Control).DataGrid.Rows.Cast<DataGridViewRow>(), r => (string)r.Cells["columnName"].Value == "Snapin test preset");
+        }
+
+        [Fact]
         public void AgentSettingIsSavedAndAWrongTypeIsRefused()
         {
-            NodePack pack = (NodePack)SnapinFixture.Start().GetNode<NodePacks>().Children[0];
+            NodePack pack = SnapinFixture.Pack(SnapinFixture.Start());
             PropertyPage page = SnapinFixture.Open(pack, null, null).Single(p => p is PropertyPageReportPackAgents);
             DataGridView grid = (DataGridView)page.Control.Controls[0];
             DataGridViewRow threads = grid.Rows.Cast<DataGridViewRow>().Single(r => (string)r.Cells[1].Value == "Threads count");
@@ -82,7 +120,7 @@ namespace PelriRia.Reports.Tests.Snapin
 
             threads.Cells[2].Value = "3";
             Assert.True(page.DoApply());
-            NodePack again = (NodePack)SnapinFixture.Start().GetNode<NodePacks>().Children[0];
+            NodePack again = SnapinFixture.Pack(SnapinFixture.Start());
             Assert.Equal(3, Convert.ToInt32(again.AgentConfig["snmp"].Configuration["Threads count"].Value));
         }
 
@@ -90,7 +128,7 @@ namespace PelriRia.Reports.Tests.Snapin
         public void UnknownLicenceKeyIsRefusedAndNotKept()
         {
             TestConsole console = new TestConsole();
-            NodePack pack = (NodePack)SnapinFixture.Start(console).GetNode<NodePacks>().Children[0];
+            NodePack pack = SnapinFixture.Pack(SnapinFixture.Start(console));
             PropertyPage page = SnapinFixture.Open(pack, null, null).Single(p => p is PropertyPageReportPackLicensing);
             DataGridView grid = page.Control.Controls.OfType<DataGridView>().Single();
 
@@ -119,6 +157,20 @@ namespace PelriRia.Reports.Tests.Snapin
             SmtpSettings smtp = GlobalConfiguration.Load().SmtpSettings;
             Assert.Equal("127.0.0.1", smtp.Server);
             Assert.Equal("reports@example.test", smtp.From);
+        }
+
+        [Fact]
+        public void LogFolderMustExist()
+        {
+            NodeSnapin root = SnapinFixture.Start();
+            PropertyPage page = SnapinFixture.Open(root, null, null).Single(p => p is PropertyPageSnapinLogs);
+            TextBox path = SnapinFixture.Find<TextBox>(page.Control, "textLogPath");
+
+            path.Text = Path.Combine(Globals.BaseFolder, "no such folder");
+            Assert.False(page.Dirty);
+            path.Text = Globals.BaseFolder;
+            Assert.True(page.DoApply());
+            Assert.Equal(Globals.BaseFolder, GlobalConfiguration.Load().SchedulerLogPath);
         }
 
         [Fact]
