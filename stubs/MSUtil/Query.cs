@@ -327,6 +327,14 @@ namespace MSUtil
 				@"(?<M>\d{1,2})", @"(?<d>\d{1,2})", @"(?<H>\d{1,2})", @"(?<H>\d{1,2})", @"(?<m>\d{1,2})", @"(?<s>\d{1,2})" };
 			for (int i = 0; i < format.Length; )
 			{
+				// A word with letters that are no specifiers (e.g. "GMT") is literal text.
+				Match word = Regex.Match(format.Substring(i), "^[A-Za-z]+");
+				if (word.Success && Regex.IsMatch(word.Value, "[^yMdhHmsf]"))
+				{
+					pattern.Append(Regex.Escape(word.Value));
+					i += word.Length;
+					continue;
+				}
 				int k = Array.FindIndex(parts, p => String.CompareOrdinal(format, i, p, 0, p.Length) == 0);
 				if (k >= 0)
 				{

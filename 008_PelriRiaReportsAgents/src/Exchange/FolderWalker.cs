@@ -69,7 +69,7 @@ namespace PelriRia.Reports.Agents.Exchange
 				string sql = "SELECT ExchangeMailbox.ID FROM ExchangeMailbox INNER JOIN ExchangeMailboxStore ON ExchangeMailbox.MailboxStoreID = ExchangeMailboxStore.ID " +
 					"INNER JOIN ExchangeStorageGroup ON ExchangeMailboxStore.StorageGroupID = ExchangeStorageGroup.ID INNER JOIN ExchangeServer ON ExchangeStorageGroup.ServerID = ExchangeServer.ID " +
 					"WHERE (ExchangeServer.ID = " + serverId + ")";
-				sql = new QueryBuilder(filter).Build(sql, new string[] { "ExchangeADDomains", "ExchangeADObjects", "ExchangeADOUs", "ExchangeADUsers", "ExchangeRoutingGroups", "ExchangeAdministrativeGroups" });
+				sql = new QueryBuilder(filter).Build(sql, new string[] { "ExchangeADDomains", "ExchangeADObects", "ExchangeADOUs", "ExchangeADUsers", "ExchangeRoutingGroups", "ExchangeAdministrativeGroups" });
 				using (SqlDataReader reader = new SqlCommand(sql, connection).ExecuteReader())
 					while (reader.Read())
 						mailboxes.Add(Convert.ToInt32(reader[0]));

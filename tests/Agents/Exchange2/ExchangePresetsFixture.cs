@@ -1,0 +1,72 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.IO;
+using PelriRia.Reports.Agents;
+using PelriRia.Reports.Agents.Exchange;
+
+namespace PelriRia.Reports.Tests.Agents.Exchange2
+{
+    /// <summary>
+    /// The agent as the console runs it against the Exchange organisation's directory (127.0.0.1:3896),
+    /// the Exchange server stand-in (stubs/ExchangeServer: its web service, WMI data and message
+    /// tracking logs) and the SQL Server stand-in, with a fresh database; the Mailbox, PublicFolder,
+    /// Attachments, TrackingLogs and Security presets are collected once.
+    /// </summary>
+    public class ExchangePresetsFixture : IDisposable
+    {
+        public static readonly string[] Presets = { "ExchangeMailbox", "ExchangePublicFolder", "ExchangeAttachments", "ExchangeTrackingLogs", "ExchangeSecurity" };
+
+        public readonly IAgent Agent;
+        public readonly ConfigurationItemCollection Configuration;
+        public readonly LicenseItemCollection Licensing;
+        readonly string directory;
+
+        public ExchangePresetsFixture()
+        {
+            directory = Environment.GetEnvironmentVariable("LDAPURI");
+            Environment.SetEnvironmentVariable("LDAPURI", Environment.GetEnvironmentVariable("EXCHANGE_LDAPURI") ?? "ldap://127.0.0.1:3896");
+            Agent = new ExchangeAgent(typeof(ExchangeAgent).Assembly.Location);
+            Configuration = Agent.GetConfiguration();
+            Configuration["Connection String"].Value = new ConnectionString("Data Source=127.0.0.1,14330;Initial Catalog=expresets" + DateTime.Now.Ticks + ";User ID=sa;Password=x");
+            string logs = Path.Combine(Path.GetTempPath(), "exchange-agent-tests");
+            Directory.CreateDirectory(logs);
+            Configuration["Log folder"].Value = new FolderPath(logs);
+            // The server's message tracking logs, as the console's log folder editor names them.
+            Configuration["Exchange log folders"].Value = new ExchangeLogFolders("EXCH1=" + TrackingLogFolder);
+            Configuration["Do not collect data older than"].Value = new DateTime(2026, 11, 1);
+            // A licence check made today, as the console passes it after checking the keys.
+            Licensing = new LicenseItemCollection(LicenseMode.EnterpriseLicense);
+            Licensing.LastCheck = DateTime.Now;
+            foreach (string preset in Presets)
+                Agent.CollectData(Configuration, Agent.GetSystemPresets()[preset].SqlQuery, false, CollectMode.ForceDataCollection, null, null, new Dictionary<string, ColumnDescription>(), null, Licensing);
+        }
+
+        public static string TrackingLogFolder
+        {
+            get { return Path.Combine(RepositoryFolder, "stubs", "ExchangeServer", "Logs", "EXCH1.log"); }
+        }
+
+        public static string RepositoryFolder
+        {
+            get
+            {
+                string folder = AppDomain.CurrentDomain.BaseDirectory;
+                while (!Directory.Exists(Path.Combine(folder, "install")))
+                    folder = Path.GetDirectoryName(folder.TrimEnd(Path.DirectorySeparatorChar));
+                return folder;
+            }
+        }
+
+        /// <summary>Runs sql on the collected tables.</summary>
+        public DataTable Query(string sql)
+        {
+            return Agent.CollectData(Configuration, sql, true, CollectMode.DoNotCollectData, null, null, new Dictionary<string, ColumnDescription>(), null, Licensing);
+        }
+
+        public void Dispose()
+        {
+            Environment.SetEnvironmentVariable("LDAPURI", directory);
+        }
+    }
+}
