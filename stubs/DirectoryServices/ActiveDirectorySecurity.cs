@@ -1,5 +1,7 @@
 // Stand-in for System.DirectoryServices (.NET Framework 4.8): the security descriptor of a directory object (nTSecurityDescriptor), over System.Security.AccessControl.
 using System.Security.AccessControl;
+using System.Text;
+using Novell.Directory.Ldap;
 using System.Security.Principal;
 
 namespace System.DirectoryServices
@@ -37,7 +39,54 @@ namespace System.DirectoryServices
 
     public class ActiveDirectorySecurity : DirectoryObjectSecurity
     {
+        // The object the descriptor was read from; its directory names the domain's accounts.
+        internal DirectoryEntry Entry;
+
         public ActiveDirectorySecurity() { }
+
+        /// <summary>
+        /// The rules with their accounts as NTAccount when asked: well-known SIDs by name, the
+        /// domain's SIDs as DOMAIN\sAMAccountName from the directory (a domain member asks its
+        /// domain controller); a SID nobody knows stays a SecurityIdentifier.
+        /// </summary>
+        public new AuthorizationRuleCollection GetAccessRules(bool includeExplicit, bool includeInherited, Type targetType)
+        {
+            if (targetType != typeof(NTAccount))
+                return base.GetAccessRules(includeExplicit, includeInherited, targetType);
+            AuthorizationRuleCollection rules = new AuthorizationRuleCollection();
+            foreach (ActiveDirectoryAccessRule r in base.GetAccessRules(includeExplicit, includeInherited, typeof(SecurityIdentifier)))
+                rules.AddRule(new ActiveDirectoryAccessRule(ToAccount((SecurityIdentifier)r.IdentityReference), r.ActiveDirectoryRights, r.AccessControlType,
+                    r.ObjectType, r.IsInherited, r.InheritanceFlags, r.PropagationFlags, r.InheritedObjectType));
+            return rules;
+        }
+
+        IdentityReference ToAccount(SecurityIdentifier sid)
+        {
+            try
+            {
+                return sid.Translate(typeof(NTAccount));
+            }
+            catch (IdentityNotMappedException)
+            {
+            }
+            if (Entry == null || sid.AccountDomainSid == null)
+                return sid;
+            byte[] bytes = new byte[sid.BinaryLength];
+            sid.GetBinaryForm(bytes, 0);
+            StringBuilder filter = new StringBuilder("(objectSid=");
+            foreach (byte b in bytes)
+                filter.AppendFormat("\\{0:x2}", b);
+            filter.Append(")");
+            Collections.Generic.Dictionary<string, string> rootDse = Ldap.RootDse(Entry.Parsed, Entry.User, Entry.Pwd);
+            string domain = rootDse["defaultNamingContext"];
+            foreach (LdapEntry account in Ldap.Search(Entry.Parsed, Entry.User, Entry.Pwd, domain, LdapConnection.SCOPE_SUB, filter.ToString(), new string[] { "sAMAccountName" }, 0, 1, 0))
+            {
+                foreach (LdapEntry crossRef in Ldap.Search(Entry.Parsed, Entry.User, Entry.Pwd, "CN=Partitions," + rootDse["configurationNamingContext"], LdapConnection.SCOPE_ONE,
+                    "(&(objectClass=crossRef)(nCName=" + domain + "))", new string[] { "nETBIOSName" }, 0, 1, 0))
+                    return new NTAccount(crossRef.getAttribute("nETBIOSName").StringValue, account.getAttribute("sAMAccountName").StringValue);
+            }
+            return sid;
+        }
 
         public override Type AccessRightType { get { return typeof(ActiveDirectoryRights); } }
         public override Type AccessRuleType { get { return typeof(ActiveDirectoryAccessRule); } }

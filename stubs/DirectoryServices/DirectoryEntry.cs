@@ -72,6 +72,8 @@ namespace System.DirectoryServices
                 return i > 0 ? path.Substring(0, i) : "LDAP";
             }
         }
+        // An IIS:// path names a key of the IIS metabase (Metabase.cs), not a directory object.
+        bool IsMetabase { get { return string.Equals(Provider, "IIS", StringComparison.OrdinalIgnoreCase); } }
         internal string User { get { return user; } }
         internal string Pwd { get { return password; } }
 
@@ -82,7 +84,10 @@ namespace System.DirectoryServices
                 if (properties == null)
                 {
                     PropertyCollection p = new PropertyCollection(this);
-                    p.Fill(Read(Parsed.RootDse ? new string[] { "*", "+" } : new string[] { "*" }));
+                    if (IsMetabase)
+                        p.Fill(Metabase.Properties(Metabase.Key(Parsed)));
+                    else
+                        p.Fill(Read(Parsed.RootDse ? new string[] { "*", "+" } : new string[] { "*" }));
                     properties = p;
                 }
                 return properties;
@@ -97,13 +102,14 @@ namespace System.DirectoryServices
 
         public string Name
         {
-            get { return Parsed.RootDse ? "rootDSE" : Ldap.Rdn(Dn); }
+            get { return IsMetabase ? Metabase.Key(Parsed).GetAttribute("name") : Parsed.RootDse ? "rootDSE" : Ldap.Rdn(Dn); }
         }
 
         public string SchemaClassName
         {
             get
             {
+                if (IsMetabase) return Metabase.Key(Parsed).GetAttribute("class");
                 if (Parsed.RootDse) return "rootDSE";
                 PropertyValueCollection oc = Properties["objectClass"];
                 return oc.Count == 0 ? "" : oc[oc.Count - 1].ToString();
@@ -112,7 +118,12 @@ namespace System.DirectoryServices
 
         public DirectoryEntry Parent
         {
-            get { return new DirectoryEntry(Parsed.Child(Provider, Ldap.ParentDn(Dn)), user, password, authenticationType); }
+            get
+            {
+                if (IsMetabase)
+                    return new DirectoryEntry(path.Substring(0, path.TrimEnd('/').LastIndexOf('/')), user, password, authenticationType);
+                return new DirectoryEntry(Parsed.Child(Provider, Ldap.ParentDn(Dn)), user, password, authenticationType);
+            }
         }
 
         public DirectoryEntries Children { get { return new DirectoryEntries(this); } }
@@ -128,7 +139,15 @@ namespace System.DirectoryServices
 
         public string NativeGuid { get { return Guid.ToString("N"); } }
 
-        public object NativeObject { get { throw new NotSupportedException("There are no ADSI objects here."); } }
+        /// <summary>The object's ADSI interface: IADs.Get reads a property as InvokeGet does.</summary>
+        public object NativeObject { get { return new NativeAds(this); } }
+
+        class NativeAds : ActiveDs.IADs
+        {
+            readonly DirectoryEntry entry;
+            internal NativeAds(DirectoryEntry entry) { this.entry = entry; }
+            public object Get(string bstrName) { return entry.InvokeGet(bstrName); }
+        }
 
         public ActiveDirectorySecurity ObjectSecurity
         {
@@ -136,6 +155,7 @@ namespace System.DirectoryServices
             {
                 RefreshCache(new string[] { "nTSecurityDescriptor" });
                 ActiveDirectorySecurity s = new ActiveDirectorySecurity();
+                s.Entry = this;
                 byte[] sd = Properties["nTSecurityDescriptor"].Value as byte[];
                 if (sd != null) s.SetSecurityDescriptorBinaryForm(sd);
                 return s;
@@ -151,6 +171,7 @@ namespace System.DirectoryServices
         /// <summary>Loads the named attributes too, constructed and operational ones included.</summary>
         public void RefreshCache(string[] propertyNames)
         {
+            if (IsMetabase) { RefreshCache(); return; }
             PropertyCollection p = Properties;
             p.Fill(Read(propertyNames));
         }
@@ -174,8 +195,11 @@ namespace System.DirectoryServices
             return v.Value;
         }
 
+        /// <summary>IIS objects answer Get, as InvokeGet; there are no other ADSI methods here.</summary>
         public object Invoke(string methodName, params object[] args)
         {
+            if (IsMetabase && methodName == "Get" && args.Length == 1)
+                return InvokeGet((string)args[0]);
             throw new NotSupportedException("There are no ADSI objects here: " + methodName);
         }
 
@@ -240,6 +264,12 @@ namespace System.DirectoryServices
         readonly Dictionary<string, PropertyValueCollection> values = new Dictionary<string, PropertyValueCollection>(StringComparer.OrdinalIgnoreCase);
 
         internal PropertyCollection(DirectoryEntry entry) { this.entry = entry; }
+
+        internal void Fill(Dictionary<string, object[]> metabase)
+        {
+            foreach (KeyValuePair<string, object[]> p in metabase)
+                values[p.Key] = new PropertyValueCollection(p.Key, p.Value);
+        }
 
         internal void Fill(LdapEntry e)
         {

@@ -81,7 +81,10 @@ namespace System.DirectoryServices
             }
             int scope = searchScope == SearchScope.Base ? LdapConnection.SCOPE_BASE : searchScope == SearchScope.OneLevel ? LdapConnection.SCOPE_ONE : LdapConnection.SCOPE_SUB;
             int timeLimit = ClientTimeout > TimeSpan.Zero ? (int)ClientTimeout.TotalMilliseconds : 0;
-            List<LdapEntry> found = Ldap.Search(root.Parsed, root.User, root.Pwd, root.Dn, scope, filter, attrs, PageSize, sizeLimit, timeLimit);
+            // A domain controller reads (objectCategory=<class name>) as that class's default
+            // category; each class of the seed is its own category, so the class is matched.
+            string ldapFilter = System.Text.RegularExpressions.Regex.Replace(filter, @"\(objectCategory=([A-Za-z0-9-]+)\)", "(objectClass=$1)");
+            List<LdapEntry> found = Ldap.Search(root.Parsed, root.User, root.Pwd, root.Dn, scope, ldapFilter, attrs, PageSize, sizeLimit, timeLimit);
             List<SearchResult> results = new List<SearchResult>();
             foreach (LdapEntry e in found)
                 results.Add(new SearchResult(root, e));

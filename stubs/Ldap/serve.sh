@@ -1,7 +1,8 @@
 #!/usr/bin/env bash
 # Stand-in for an Active Directory domain controller: slapd on 127.0.0.1:3890 with the AD-like
-# schema, rootDSE and seed data of this folder. serve.sh start|stop. A server already listening
-# on the port is reused (and left running by stop).
+# schema, rootDSE and seed data of this folder; LDAP_SEED=exchange adds the Exchange organisation
+# (exchange-*.ldif). serve.sh start|stop. A server already listening on the port is reused (and
+# left running by stop).
 set -u
 here=$(cd "$(dirname "$0")" && pwd)
 port=${LDAP_PORT:-3890}
@@ -29,8 +30,10 @@ start)
       -e "s/SYNTAX '$s.38'/EQUALITY objectIdentifierMatch &/" \
       /etc/ldap/schema/msuser.schema > "$run/msuser.schema"
   sed -e "s|@RUN@|$run|g" -e "s|@HERE@|$here|g" "$here/slapd.conf.in" > "$run/slapd.conf"
-  /usr/sbin/slapadd -q -f "$run/slapd.conf" -b "CN=Configuration,DC=example,DC=com" -l "$here/configuration.ldif" || exit 1
-  /usr/sbin/slapadd -q -f "$run/slapd.conf" -b "DC=example,DC=com" -l "$here/domain.ldif" || exit 1
+  for seed in "" ${LDAP_SEED:+$LDAP_SEED-}; do
+    /usr/sbin/slapadd -q -f "$run/slapd.conf" -b "CN=Configuration,DC=example,DC=com" -l "$here/${seed}configuration.ldif" || exit 1
+    /usr/sbin/slapadd -q -f "$run/slapd.conf" -b "DC=example,DC=com" -l "$here/${seed}domain.ldif" || exit 1
+  done
   /usr/sbin/slapd -f "$run/slapd.conf" -h "ldap://127.0.0.1:$port/" || exit 1
   for i in $(seq 50); do listening && { echo "ldap: slapd on 127.0.0.1:$port"; exit 0; }; sleep 0.1; done
   echo "ldap: slapd did not start"; exit 1

@@ -967,6 +967,10 @@ namespace PelriRia.Reports.Agents.Shared {
 			}
 			throw new AgentException (String.Format ("Can't find \"{0}\" in the specified configuration", itemId));
 		}
+
+		public static object GetConfigurationItem(ConfigurationItemCollection conf, string itemId) {
+			return GetConfigurationItem<object>(conf, itemId);
+		}
 		#endregion
 	}
 }

@@ -17,8 +17,6 @@ namespace PelriRia.Reports.Agents.Exchange
             : base(connectionString)
         {
             identityColumns.Add("ProtocolID");
-            identityColumns.Add("ServerAddress");
-            identityColumns.Add("ServerPort");
             Initialize<AllTables.ExchangeProtocolSmtpDataTable>();
         }
 
@@ -399,8 +397,6 @@ namespace PelriRia.Reports.Agents.Exchange
             : base(connectionString)
         {
             identityColumns.Add("ProtocolID");
-            identityColumns.Add("ServerAddress");
-            identityColumns.Add("ServerPort");
             Initialize<AllTables.ExchangeProtocolPOP3DataTable>();
         }
 

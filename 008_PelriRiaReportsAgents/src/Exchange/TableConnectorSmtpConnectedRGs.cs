@@ -15,7 +15,7 @@ namespace PelriRia.Reports.Agents.Exchange
             : base(connectionString)
         {
             identityColumns.Add("SmtpConnectorID");
-            identityColumns.Add("ProtocolSmtpID");
+            identityColumns.Add("RoutingGroupID");
             Initialize<AllTables.ExchangeConnectorSmtpConnectedRGsDataTable>();
         }
 

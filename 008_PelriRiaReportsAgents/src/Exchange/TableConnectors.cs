@@ -40,15 +40,14 @@ namespace PelriRia.Reports.Agents.Exchange
             table = new AllTables.ExchangeConnectorsDataTable();
             rgList = new Dictionary<string, int>();
 
-            // Without any routing groups there is nothing to enumerate, so the method logs, closes
-            // the log and returns zero.
+            // Without any routing groups there is nothing to enumerate, so the method logs and
+            // returns zero.
             if (CommonList.GetRoutingGroupsList(
                     name,
                     Shared.AgentTemplate.GetConfigurationItem<ConnectionString>(conf, "Connection String").ToString(),
                     rgList) == 0)
             {
                 LogFile.Log(LogLevels.LogError, "No Routing Groups in ExchangeRoutingGroups");
-                LogFile.Close();
                 return 0;
             }
 

@@ -13,15 +13,12 @@ namespace PelriRia.Reports.Agents.Exchange
 	public class TableProtocolIMAP4 : Table
 	{
 		/// <summary>
-		/// Rows are keyed by protocol ID plus server address and port, so the same protocol seen on
-		/// another endpoint makes a separate row.
+		/// Rows are keyed by protocol ID: one settings row per protocol node.
 		/// </summary>
 		public TableProtocolIMAP4(string connectionString)
 			: base(connectionString)
 		{
 			identityColumns.Add("ProtocolID");
-			identityColumns.Add("ServerAddress");
-			identityColumns.Add("ServerPort");
 
             Initialize<AllTables.ExchangeProtocolIMAP4DataTable>();
 		}

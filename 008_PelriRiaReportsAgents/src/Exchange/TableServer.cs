@@ -67,7 +67,6 @@ namespace PelriRia.Reports.Agents.Exchange
             if (CommonList.GetRoutingGroupsList(name, sConnectionString, RoutingGroups) == 0)
             {
                 LogFile.Log(LogLevels.LogError, "No Routing Groups in ExchangeRoutingGroups");
-                LogFile.Close();
                 return 0;
             }
 

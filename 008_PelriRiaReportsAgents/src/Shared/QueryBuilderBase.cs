@@ -132,7 +132,7 @@ namespace PelriRia.Reports.Agents.Shared
         /// <summary>
         /// Adds filter clause to sql query
         /// </summary>
-        public String Build(String query, String[] tablesForJoin)
+        public String Build(String query, params String[] tablesForJoin)
         {
             String resultQuery;
 

@@ -24,6 +24,18 @@ namespace PelriRia.Reports.Agents.Shared
                 return wellKnownSid.ContainsKey(sid) ? wellKnownSid[sid] : -1;
         }
 
+        public static int GetWellKnownSID(string sid, bool useDomainMasks)
+        {
+            int result = GetWellKnownSID(sid);
+            if (result == -1 && useDomainMasks && !String.IsNullOrEmpty(sid))
+            {
+                foreach (KeyValuePair<string, int> mask in domainWellKnownSidMasks)
+                    if (System.Text.RegularExpressions.Regex.IsMatch(sid, "^" + mask.Key + "$"))
+                        return mask.Value;
+            }
+            return result;
+        }
+
         /// <summary>
         /// The static constructor fills both tables once, before first use, and Add throws if a SID
         /// key is ever listed twice.

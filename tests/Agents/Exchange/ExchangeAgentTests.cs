@@ -107,6 +107,30 @@ namespace PelriRia.Reports.Tests.Agents.Exchange
         }
 
         [Fact]
+        public void GeneralPresetReadsTheWebAccessDirectoriesFromTheMetabaseAndTheirUsageFromTheSiteLogs()
+        {
+            DataTable owa = ex.Collect("SELECT ExchangeOutlookWebAccess.DirectoryName, ExchangeOutlookWebAccess.WebSiteDisplayName, ExchangeOutlookWebAccess.AuthFlags, ExchangeOutlookWebAccess.DefaultLogonDomain FROM ExchangeOutlookWebAccess", CollectMode.DoNotCollectData);
+            Assert.Equal(new[] { "Exadmin Default Web Site 4 ", "Exchange Default Web Site 6 EXAMPLE" },
+                owa.Rows.Cast<DataRow>().Select(r => r["DirectoryName"] + " " + r["WebSiteDisplayName"] + " " + r["AuthFlags"] + " " + r["DefaultLogonDomain"]).OrderBy(r => r));
+            // Successful GETs into the web access directories only; the mailbox from the path.
+            DataTable usage = ex.Collect("SELECT ExchangeOutlookWebAccess.DirectoryName, ExchangeWebAccessUsage.Username, ExchangeMailbox.MailboxAlias FROM ExchangeWebAccessUsage " +
+                "INNER JOIN ExchangeOutlookWebAccess ON ExchangeOutlookWebAccess.ID = ExchangeWebAccessUsage.OutlookWebAccessID LEFT JOIN ExchangeMailbox ON ExchangeMailbox.ID = ExchangeWebAccessUsage.MailboxID", CollectMode.DoNotCollectData);
+            Assert.Equal(new[] { "Exadmin EXAMPLE\\Administrator ", "Exchange EXAMPLE\\acarter acarter", "Exchange EXAMPLE\\acarter acarter", "Exchange EXAMPLE\\bdean bdean" },
+                usage.Rows.Cast<DataRow>().Select(r => r["DirectoryName"] + " " + r["Username"] + " " + r["MailboxAlias"]).OrderBy(r => r, StringComparer.Ordinal));
+        }
+
+        [Fact]
+        public void GeneralPresetCollectsTheProtocolSecurityOfTheServerAndItsAdministrators()
+        {
+            DataTable relay = ex.Collect("SELECT ExchangeProtocolSmtpIPRelay.IPRelayType, ExchangeProtocolSmtpIPRelay.IPRelayAccess, ExchangeProtocolSmtpIPRelay.IPRelayAddress FROM ExchangeProtocolSmtpIPRelay", CollectMode.DoNotCollectData);
+            Assert.Equal(new[] { "0 0 10.0.0.0, 255.255.255.0", "1 0 partner.example.org" }, relay.Rows.Cast<DataRow>().Select(r => r["IPRelayType"] + " " + r["IPRelayAccess"] + " " + r["IPRelayAddress"]).OrderBy(r => r));
+            DataTable denied = ex.Collect("SELECT ExchangeProtocols.DisplayName, ExchangeProtocolIPSecurity.IPSecurityAddress FROM ExchangeProtocolIPSecurity INNER JOIN ExchangeProtocols ON ExchangeProtocols.ID = ExchangeProtocolIPSecurity.ProtocolID WHERE ExchangeProtocolIPSecurity.IPSecurityAccess = 1", CollectMode.DoNotCollectData);
+            Assert.Equal("192.168.66.13, 255.255.255.255", Assert.Single(denied.Rows.Cast<DataRow>())["IPSecurityAddress"]);
+            DataTable administrators = ex.Collect("SELECT ExchangeADUsers.SAMAccountName FROM ExchangeAdministrators INNER JOIN ExchangeADUsers ON ExchangeADUsers.ObjectID = ExchangeAdministrators.ObjectID", CollectMode.DoNotCollectData);
+            Assert.Equal("Administrator", Assert.Single(administrators.Rows.Cast<DataRow>())["SAMAccountName"]);
+        }
+
+        [Fact]
         public void ProxyAddressesAreSplitIntoTypeValueAndPrimaryFlag()
         {
             DataTable addresses = ex.Collect("SELECT ExchangeADObjectsProxyAddresses.ProxyAddressType, ExchangeADObjectsProxyAddresses.ProxyAddressValue, ExchangeADObjectsProxyAddresses.ProxyAddressIsPrimary " +

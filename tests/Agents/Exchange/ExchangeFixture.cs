@@ -30,7 +30,8 @@ namespace PelriRia.Reports.Tests.Agents.Exchange
             // A licence check made today, as the console passes it after checking the keys.
             Licensing = new LicenseItemCollection(LicenseMode.EnterpriseLicense);
             Licensing.LastCheck = DateTime.Now;
-            Collect(Agent.GetSystemPresets()["ExchangeGeneral"].SqlQuery, CollectMode.ForceDataCollection);
+            // As the scheduler collects a preset: the tables only, no rows returned.
+            Agent.CollectData(Configuration, Agent.GetSystemPresets()["ExchangeGeneral"].SqlQuery, false, CollectMode.ForceDataCollection, null, null, new Dictionary<string, ColumnDescription>(), null, Licensing);
         }
 
         /// <summary>
@@ -43,6 +44,9 @@ namespace PelriRia.Reports.Tests.Agents.Exchange
             string logs = Path.Combine(Path.GetTempPath(), "exchange-agent-tests");
             Directory.CreateDirectory(logs);
             conf["Log folder"].Value = new FolderPath(logs);
+            // The web site logs of the server, as the console's log folder editor names them.
+            conf["Exchange log folders"].Value = new ExchangeLogFolders("EXCH1=" + Path.Combine(Exchange2.ExchangePresetsFixture.RepositoryFolder, "stubs", "ExchangeServer", "Logs", "W3SVC1"));
+            conf["Do not collect data older than"].Value = new DateTime(2026, 11, 1);
             return conf;
         }
 
