@@ -113,7 +113,7 @@ namespace PelriRia.Reports.Snapin
 			using (ScheduledTasks tasks = new ScheduledTasks())
 			{
 				Task task = tasks.CreateTask(TaskPathPrefix + name);
-				task.ApplicationName = Globals.Constants.SchedulerExe;
+				task.ApplicationName = Globals.BaseFolder + System.IO.Path.DirectorySeparatorChar + Globals.Constants.SchedulerExe;
 				task.Parameters = "\"" + name + "\"";
 				task.Comment = (string)GetUserData(UserData.Description);
 				task.Creator = Environment.UserName;

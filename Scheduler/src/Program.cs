@@ -24,7 +24,8 @@ namespace PelriRia.Reports.Scheduler
     static class Program
     {
         /// <summary>
-        /// A report pack: its configuration and its agents by lower-case agent name.
+        /// A report pack: its configuration and its agents by the last part of their namespace,
+        /// lower case (e.g. "snmp"), as report templates name them.
         /// </summary>
         private class Pack
         {
@@ -291,7 +292,7 @@ namespace PelriRia.Reports.Scheduler
                         if (typeof(IAgent).IsAssignableFrom(type) && !type.IsAbstract && type.GetConstructor(Type.EmptyTypes) != null)
                         {
                             IAgent agent = (IAgent)Activator.CreateInstance(type);
-                            pack.Agents[agent.Name.ToLower()] = new AgentConfiguration(agent, folder);
+                            pack.Agents[type.Namespace.Substring(type.Namespace.LastIndexOf('.') + 1).ToLower()] = new AgentConfiguration(agent, folder);
                             if (first == null)
                                 first = agent;
                         }

@@ -60,10 +60,13 @@ namespace PelriRia.Reports.Snapin.TaskDetailsHelpers
 			}
 			
 			// The cell text is painted empty because the LinkLabel laid over the cell shows the
-			// text. The label is then moved to the cell's bounds.
+			// text. The label is then moved to the cell's bounds, when they changed (moving it
+			// repaints the grid behind it, which paints this cell again).
 			base.Paint (graphics, clipBounds, cellBounds, rowIndex, cellState, "", "", errorText, cellStyle, advancedBorderStyle, paintParts);
-			_linkControl.Location = cellBounds.Location;
-			_linkControl.Size = cellBounds.Size;
+			if (_linkControl.Bounds != cellBounds) {
+				_linkControl.Location = cellBounds.Location;
+				_linkControl.Size = cellBounds.Size;
+			}
 		}
 
 		protected override Size GetPreferredSize (Graphics graphics, DataGridViewCellStyle cellStyle, int rowIndex, Size constraintSize)
