@@ -1,7 +1,7 @@
 using System;
 using System.Collections.Generic;
-using System.Data;
-using System.Data.SqlClient;
+using System.IO;
+using System.Xml.Serialization;
 using PelriRia.Reports.Agents;
 using PelriRia.Reports.Common;
 using PelriRia.Reports.Scheduler;
@@ -20,36 +20,26 @@ namespace PelriRia.Reports.Tests.Scheduler
             this.service = service;
         }
 
-        static SystemTask Snmp()
-        {
-            SystemTask system = new SystemTask();
-            system.Presets = new string[] { "SnmpGeneral" };
-            system.CollectMode = CollectMode.ForceDataCollection;
-            return system;
-        }
-
         [Fact]
-        public void RunNowCollectsTheSystemPresetsIntoTheDatabaseAndTheTaskLog()
+        public void AReportTaskCollectsBuildsAndWritesTheReportOfEachPreset()
         {
-            string name = "Run now " + Guid.NewGuid().ToString("N");
-            Task task = service.CreateTask(name, Snmp(), new DailyTrigger(3, 0, 1));
+            string name = "Report " + Guid.NewGuid().ToString("N");
+            string folder = Path.Combine(Path.GetTempPath(), name);
+            Directory.CreateDirectory(folder);
+            string preset = Path.Combine(folder, "Devices.preset");
+            using (FileStream stream = File.Create(preset))
+                new XmlSerializer(typeof(ReportPreset)).Serialize(stream, new ReportPreset("Hard and Soft/en/SNMP devices.mprt", "", "Default",
+                    CollectMode.ForceDataCollection, null, ActualityType.ReturnLatestResults, null, AgingType.UseDefaultAgingSettings, null, null, null,
+                    true, Path.Combine(folder, "%n.mprd"), null, Path.Combine(folder, "%n.html"), null));
+            Task task = service.CreateTask(name, new string[] { preset }, new DailyTrigger(3, 0, 1));
             DateTime asked = DateTime.Now.AddSeconds(-1);
             task.Run();
             task = service.WaitForRun(name, asked, 60);
 
             Assert.Equal(0, task.ExitCode);
-            AgentLogParser parser = new AgentLogParser(service.LogFile(name), new List<string>());
-            parser.UpdateState();
-            AgentLogTask run = Assert.Single(parser.GetState().agentLogTasks);
-            Assert.Equal(AgentLogStatus.Finished, run.Status);
-            AgentLogTable table = Assert.Single(run.Presets["SnmpGeneral"].tables);
-            Assert.Equal("SnmpGeneral", table.tableName);
-            Assert.Equal(1, table.rowsAffected);
-
-            DataTable rows = new DataTable();
-            using (SqlConnection conn = new SqlConnection(TaskServiceFixture.ConnectionString))
-                new SqlDataAdapter("SELECT SysName FROM SnmpGeneral WHERE IPAddress = '127.0.0.1'", conn).Fill(rows);
-            Assert.Equal("snmp-device", rows.Rows[0][0]);
+            Assert.True(File.Exists(Path.Combine(folder, "SNMP devices.mprd")));
+            Assert.Contains("snmp-device", File.ReadAllText(Path.Combine(folder, "SNMP devices.html")));
+            Directory.Delete(folder, true);
         }
 
         [Fact]

@@ -15,8 +15,8 @@ namespace PelriRia.Reports.Tests.Scheduler
     /// <summary>
     /// The task service stand-in on a task folder of its own (named to this process and to the
     /// programs the service starts by PELRIRIA_TASKS_FOLDER), and the install folder's
-    /// Scheduler.exe; the "Hard and Soft" pack's SNMP agent collects from 127.0.0.1 into the
-    /// agent tests' database while the tests run.
+    /// Scheduler.exe; the "Hard and Soft" pack's SNMP agent collects from 127.0.0.1 into a
+    /// database of these tests while they run.
     /// </summary>
     public class TaskServiceFixture : IDisposable
     {
@@ -48,6 +48,10 @@ namespace PelriRia.Reports.Tests.Scheduler
             LogFolder = File.Exists(globalConfig) ? Load<GlobalConfiguration>(globalConfig).SchedulerLogPath : null;
             if (string.IsNullOrEmpty(LogFolder))
                 LogFolder = Path.Combine(Globals.AppDataFolder, "Logs");
+
+            // The sign-in stand-in beside the program's assemblies, as in the install folder
+            foreach (string file in new[] { "libadvapi32.so", "libkernel32.so", "WindowsLogon.accounts" })
+                File.Copy(Path.Combine(Install, file), Path.Combine(Globals.BaseFolder, file), true);
 
             string pack = Path.Combine(Install, "Report Packs", "Hard and Soft");
             IAgent agent = new PelriRia.Reports.Agents.Snmp.SnmpAgent(Path.Combine(pack, "PelriRia.Reports.Agents.dll"));
