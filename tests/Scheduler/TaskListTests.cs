@@ -137,8 +137,12 @@ namespace PelriRia.Reports.Tests.Scheduler
             system.Presets = new string[] { "SnmpGeneral" };
             system.CollectMode = CollectMode.ForceDataCollection;
             service.CreateTask(name, system, new DailyTrigger(3, 0, 1));
+            // The console reads the task logs where Scheduler.exe writes them
+            GlobalConfiguration config = GlobalConfiguration.Load();
+            config.SchedulerLogPath = service.LogFolder;
+            config.Save();
             NodeSnapin root = SnapinFixture.Start();
-            root.Configuration.SchedulerLogPath = service.LogFolder;
+            File.Delete(GlobalConfiguration.FileName);
             ReportsFormView view = Show(root);
 
             Select(view, name);
