@@ -56,11 +56,19 @@ namespace PelriRia.Reports.Tests.Scheduler
         static void RunWizard(ReportsFormView view, Locals.Action action, Action<WizardTask> script)
         {
             Exception failure = null;
+            bool ran = false;
             EventHandler idle = delegate
             {
+                // A message the wizard shows ends the script
+                foreach (Form box in Application.OpenForms.Cast<Form>().Where(f => f.Visible && f.GetType().Name == "MessageBoxForm").ToArray())
+                {
+                    failure = failure ?? new Exception("The wizard showed a message: " + box.Text);
+                    box.Close();
+                }
                 WizardTask wizard = Application.OpenForms.OfType<WizardTask>().FirstOrDefault(f => f.Visible);
-                if (wizard == null)
+                if (wizard == null || ran)
                     return;
+                ran = true;
                 try
                 {
                     script(wizard);
@@ -137,7 +145,9 @@ namespace PelriRia.Reports.Tests.Scheduler
             system.Presets = new string[] { "SnmpGeneral" };
             system.CollectMode = CollectMode.ForceDataCollection;
             service.CreateTask(name, system, new DailyTrigger(3, 0, 1));
-            // The console reads the task logs where Scheduler.exe writes them
+            // The console reads the task logs where Scheduler.exe writes them, its workers
+            // report back to this thread as to the console's window
+            System.Threading.SynchronizationContext.SetSynchronizationContext(new WindowsFormsSynchronizationContext());
             GlobalConfiguration config = GlobalConfiguration.Load();
             config.SchedulerLogPath = service.LogFolder;
             config.Save();
