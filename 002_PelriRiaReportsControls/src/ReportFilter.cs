@@ -96,6 +96,8 @@ namespace PelriRia.Reports.Controls
 		{
 			EnumValue.InitializeList(allLogic, typeof(Logic));
 			EnumValue.InitializeList(allConditions, typeof(Condition));
+			// NoValueNeeded is a mask of conditions, not one to choose.
+			allConditions.RemoveAll(delegate(EnumValue value) { return value.Value == (int)Condition.NoValueNeeded; });
 
 			List<EnumValue> conditionBool = new List<EnumValue>();
 			List<EnumValue> conditionNumber = new List<EnumValue>();
@@ -175,6 +177,13 @@ namespace PelriRia.Reports.Controls
 			buttonAdd.Image = Utilities.GetIconBitmap(Images.Add, toolStrip.ImageScalingSize);
 			buttonRemove.Image = Utilities.GetIconBitmap(Images.Remove, toolStrip.ImageScalingSize);
 			buttonClear.Image = Utilities.GetIconBitmap(Images.RemoveFilter, toolStrip.ImageScalingSize);
+
+			// Mono rebinds a grid, which ends its edit, when the first editor's list creates the
+			// binding context: the control has its own from the start.
+			BindingContext = new BindingContext();
+			columnLogic.CellTemplate = new DataGridViewValueComboBoxCell();
+			columnField.CellTemplate = new DataGridViewValueComboBoxCell();
+			columnCondition.CellTemplate = new DataGridViewValueComboBoxCell();
 
 			columnLogic.DataSource = allLogic;
 			columnLogic.DisplayMember = "Name";
@@ -589,7 +598,7 @@ namespace PelriRia.Reports.Controls
 						if (field.Type != typeof(string) || ((int)field.Flags & (int)DesignerFlags.Enumerable) != 0)
 						{
 							//numeric type
-							comboCell = new DataGridViewComboBoxCell();
+							comboCell = new DataGridViewValueComboBoxCell();
 							comboCell.DisplayStyle = DataGridViewComboBoxDisplayStyle.Nothing;
 							comboCell.ValueMember = "Id";
 							comboCell.ValueType = field.Type;

@@ -26,6 +26,12 @@ namespace PelriRia.Reports.Controls
 			buttonUp.Image = Utilities.GetIconBitmap(Images.Up, this.toolStrip.ImageScalingSize);
 			buttonDown.Image = Utilities.GetIconBitmap(Images.Down, this.toolStrip.ImageScalingSize);
 
+			// Mono rebinds a grid, which ends its edit, when the first editor's list creates the
+			// binding context: the control has its own from the start.
+			BindingContext = new BindingContext();
+			columnSort.CellTemplate = new DataGridViewValueComboBoxCell();
+			columnField.CellTemplate = new DataGridViewValueComboBoxCell();
+
 			// Initializing data sources of combo boxes
 			columnSort.DataSource = sortModes;
 			// These strings name EnumValue.Name and EnumValue.Value, and below

@@ -31,22 +31,31 @@ namespace PelriRia.Reports.Controls
         /// </summary>
         public static void FormatComboValue(object sender, DataGridViewCellFormattingEventArgs e)
         {
-            if (e.RowIndex < 0 || e.Value == null || e.FormattingApplied)
+            if (e.RowIndex < 0 || e.FormattingApplied)
                 return;
             DataGridViewComboBoxCell cell = ((DataGridView)sender).Rows[e.RowIndex].Cells[e.ColumnIndex] as DataGridViewComboBoxCell;
-            if (cell == null || string.IsNullOrEmpty(cell.ValueMember) || string.IsNullOrEmpty(cell.DisplayMember))
-                return;
+            object item = cell == null ? null : FindComboItem(cell, cell.ValueMember, e.Value);
+            if (item != null)
+            {
+                e.Value = TypeDescriptor.GetProperties(item)[cell.DisplayMember].GetValue(item);
+                e.FormattingApplied = true;
+            }
+        }
+
+        /// <summary>
+        /// The item of a combo box cell with value and display members whose member equals the value
+        /// </summary>
+        internal static object FindComboItem(DataGridViewComboBoxCell cell, string member, object value)
+        {
+            if (value == null || string.IsNullOrEmpty(cell.ValueMember) || string.IsNullOrEmpty(cell.DisplayMember))
+                return null;
             foreach (object item in (cell.DataSource as IList) ?? cell.Items)
             {
-                PropertyDescriptorCollection properties = TypeDescriptor.GetProperties(item);
-                PropertyDescriptor value = properties[cell.ValueMember];
-                if (value != null && Equals(value.GetValue(item), e.Value))
-                {
-                    e.Value = properties[cell.DisplayMember].GetValue(item);
-                    e.FormattingApplied = true;
-                    return;
-                }
+                PropertyDescriptor property = TypeDescriptor.GetProperties(item)[member];
+                if (property != null && Equals(property.GetValue(item), value))
+                    return item;
             }
+            return null;
         }
 
         private static PrivateFontCollection privateFonts;

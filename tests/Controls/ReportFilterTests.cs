@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Windows.Forms;
 using PelriRia.Reports.Agents;
 using PelriRia.Reports.Controls;
 using PelriRia.Reports.Report.Filter;
@@ -50,6 +51,44 @@ namespace PelriRia.Reports.Tests.Controls
             {
                 control.Initialize(Columns(), filter, false);
                 Assert.False(control.IsComplete);
+            }
+        }
+
+        /// <summary>
+        /// Chooses the item of a drop-down cell as a click does: the editor opens on the cell's item.
+        /// </summary>
+        private static void Choose(DataGridView grid, int row, int column, string item)
+        {
+            grid.CurrentCell = grid.Rows[row].Cells[column];
+            grid.BeginEdit(true);
+            ComboBox combo = (ComboBox)grid.EditingControl;
+            Assert.Equal(grid.CurrentCell.FormattedValue, combo.Text);
+            combo.SelectedIndex = combo.FindStringExact(item);
+            grid.EndEdit();
+        }
+
+        [Fact]
+        public void ChosenFieldConditionAndOrderAreTheirItemsValues()
+        {
+            ExpressionCollection filter = new ExpressionCollection();
+            filter.Add(new Expression(null, "T.Name", Condition.Equal, "x"));
+
+            using (Form form = new Form())
+            {
+                ReportFilter control = new ReportFilter();
+                ReportSorter sorter = new ReportSorter();
+                form.Controls.AddRange(new Control[] { control, sorter });
+                form.Show();
+                control.Initialize(Columns(), filter, false);
+                sorter.Initialize(Columns(), new List<string> { "+T.Name" });
+
+                Choose(control.gridFilter, 0, 1, "Size");
+                Choose(control.gridFilter, 0, 2, "Is less than");
+                Assert.Equal("T.Size", control.Filter[0].Field);
+                Assert.Equal(Condition.Less, control.Filter[0].Condition);
+
+                Choose((DataGridView)sorter.Controls.Find("gridSort", true)[0], 0, 1, "Descending");
+                Assert.Equal(new[] { "-T.Name" }, sorter.Sorting.ToArray());
             }
         }
 
