@@ -9,6 +9,8 @@ using System.Net.NetworkInformation;
 using System.Runtime.InteropServices;
 using System.Xml;
 
+[assembly: System.Runtime.CompilerServices.InternalsVisibleTo("Microsoft.Win32.TaskScheduler")]
+
 namespace System.Management
 {
 	internal class HostData
@@ -17,6 +19,10 @@ namespace System.Management
 
 		readonly Dictionary<string, Namespace> namespaces = new Dictionary<string, Namespace>(StringComparer.OrdinalIgnoreCase);
 		internal readonly RegistryData Registry = new RegistryData();
+		/// <summary>
+		/// The host's scheduled tasks (element tasks), read by the Task Scheduler stand-in.
+		/// </summary>
+		internal XmlElement Tasks;
 
 		/// <summary>
 		/// The folder of the host files: WMI_HOSTS_DIR, else WmiHosts beside this assembly (where it
@@ -111,6 +117,7 @@ namespace System.Management
 			}
 			foreach (XmlElement keyElement in doc.DocumentElement.SelectNodes("registry/key"))
 				host.Registry.Load(keyElement);
+			host.Tasks = doc.DocumentElement["tasks"];
 			return host;
 		}
 

@@ -36,6 +36,10 @@ namespace System.Management
 	{
 	}
 
+	public class InvokeMethodOptions
+	{
+	}
+
 	public class EnumerationOptions
 	{
 		public TimeSpan Timeout { get; set; }
@@ -181,7 +185,42 @@ namespace System.Management
 
 	public class ManagementObject : ManagementBaseObject
 	{
+		readonly ManagementScope scope;
+		readonly string key, keyValue;
+
 		internal ManagementObject(string className, Dictionary<string, object> values) : base(className, values) { }
+
+		/// <summary>
+		/// The object of a path Class.Key='value' (or "value", backslashes doubled).
+		/// </summary>
+		public ManagementObject(ManagementScope scope, ManagementPath path, ObjectGetOptions options)
+			: base(path.Path.Split('.')[0], new Dictionary<string, object>(StringComparer.OrdinalIgnoreCase))
+		{
+			this.scope = scope;
+			string p = path.Path;
+			int dot = p.IndexOf('.'), equals = p.IndexOf('=');
+			if (dot > 0 && equals > dot)
+			{
+				key = p.Substring(dot + 1, equals - dot - 1).Trim();
+				keyValue = p.Substring(equals + 1).Trim().Trim('\'', '"').Replace(@"\\", @"\").Replace("\\'", "'");
+			}
+		}
+
+		Dictionary<string, object> Instance()
+		{
+			List<Dictionary<string, object>> objects;
+			if (key == null || !scope.Data.Classes.TryGetValue(ClassName, out objects))
+				return null;
+			return objects.Find(o => o.ContainsKey(key) && string.Equals(Convert.ToString(o[key]), keyValue, StringComparison.OrdinalIgnoreCase));
+		}
+
+		public ManagementBaseObject InvokeMethod(string methodName, ManagementBaseObject inParameters, InvokeMethodOptions options)
+		{
+			if (scope != null && string.Equals(ClassName, "Win32_LogicalFileSecuritySetting", StringComparison.OrdinalIgnoreCase)
+				&& string.Equals(methodName, "GetSecurityDescriptor", StringComparison.OrdinalIgnoreCase))
+				return Security.GetSecurityDescriptor(scope.Data, Instance());
+			throw new ManagementException(ManagementStatus.InvalidMethod, "Invalid method");
+		}
 
 		/// <summary>
 		/// Runs a method of the object's class; out parameters are written back into args and the

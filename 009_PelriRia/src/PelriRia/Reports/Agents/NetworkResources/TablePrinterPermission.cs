@@ -81,7 +81,7 @@ namespace PelriRia.Reports.Agents.NetworkResources
 							row.DateStamp = DateTime.UtcNow;
 							row.PrinterID = printer.Value;
 							row.ACType = (int)AceType.AccessAllowed;
-							row.AccountName = GetAccountName(param, perm.sid);
+							row.AccountName = UserAccounts.GetAccountName(param.connectionString, perm.sid, param.ID);
 							row.RightReadPermissions = (rights & READ_CONTROL) != 0;
 							row.RightChangePermissions = (rights & WRITE_DAC) != 0;
 							row.RightTakeOwnership = (rights & WRITE_OWNER) != 0;
@@ -89,13 +89,7 @@ namespace PelriRia.Reports.Agents.NetworkResources
 							row.RightPrint = (rights & PRINTER_ACCESS_USE) != 0;
 							row.RightManagePrinters = (rights & PRINTER_ACCESS_ADMINISTER) != 0;
 
-							List<int> ids = UserAccounts.GetLocalUserIDs(param.connectionString, perm.sid, row.AccountName, param.ID);
-							if (ids.Count == 1)
-								row.LocalUserAccountID = ids[0];
-							else if ((ids = UserAccounts.GetLocalGroupIDs(param.connectionString, perm.sid, row.AccountName, param.ID)).Count == 1)
-								row.LocalUserGroupID = ids[0];
-							else if ((ids = UserAccounts.GetADUserIDs(param.connectionString, row.AccountName)).Count == 1)
-								row.ADObjectID = ids[0];
+							UserAccounts.LinkAccount(row, param.connectionString, perm.sid, row.AccountName, param.ID);
 
 							if (saveHandler(row, param.HostName + " - " + printer.Key))
 								return;
@@ -108,34 +102,6 @@ namespace PelriRia.Reports.Agents.NetworkResources
 				LogFile.Log(LogLevels.LogError, "Cannot get printer permissions on {0} ({1})", param.HostName, ex.Message);
 			}
 			saveHandler(null, param.HostName);
-		}
-
-		/// <summary>
-		/// The name the stored local accounts, local groups or directory users give the SID, else
-		/// the SID itself.
-		/// </summary>
-		private static string GetAccountName(CollectThreadParams param, string sid)
-		{
-			try
-			{
-				using (SqlConnection conn = new SqlConnection(param.connectionString))
-				{
-					conn.Open();
-					SqlCommand cmd = new SqlCommand(
-						"SELECT NetworkResourcesLocalUserAccount.AccountName FROM NetworkResourcesLocalUserAccount WHERE (NetworkResourcesLocalUserAccount.SID = @sid AND NetworkResourcesLocalUserAccount.NetbiosNameID = @NetbiosNameID) " +
-						"UNION ALL SELECT NetworkResourcesLocalUserGroup.AccountName FROM NetworkResourcesLocalUserGroup WHERE (NetworkResourcesLocalUserGroup.SID = @sid AND NetworkResourcesLocalUserGroup.NetbiosNameID = @NetbiosNameID) " +
-						"UNION ALL SELECT NetworkResourcesADUsers.AccountName FROM NetworkResourcesADUsers WHERE (NetworkResourcesADUsers.SID = @sid)", conn);
-					cmd.Parameters.AddWithValue("@sid", sid);
-					cmd.Parameters.AddWithValue("@NetbiosNameID", param.ID);
-					object name = cmd.ExecuteScalar();
-					if (name != null && name != DBNull.Value)
-						return Convert.ToString(name);
-				}
-			}
-			catch (SqlException)
-			{
-			}
-			return sid;
 		}
 	}
 }

@@ -325,6 +325,50 @@ namespace PelriRia.Reports.Agents.NetworkResources
 
 		
 
+		/// <summary>
+		/// The name the stored local accounts, local groups or directory users of the host give
+		/// the SID, else the SID itself.
+		/// </summary>
+		public static string GetAccountName(string connectionString, string sid, int NetbiosNameID)
+		{
+			try
+			{
+				using (var sql = new System.Data.SqlClient.SqlConnection(connectionString))
+				{
+					sql.Open();
+					var cmd = new System.Data.SqlClient.SqlCommand(
+						"SELECT NetworkResourcesLocalUserAccount.AccountName FROM NetworkResourcesLocalUserAccount WHERE (NetworkResourcesLocalUserAccount.SID = @sid AND NetworkResourcesLocalUserAccount.NetbiosNameID = @NetbiosNameID) " +
+						"UNION ALL SELECT NetworkResourcesLocalUserGroup.AccountName FROM NetworkResourcesLocalUserGroup WHERE (NetworkResourcesLocalUserGroup.SID = @sid AND NetworkResourcesLocalUserGroup.NetbiosNameID = @NetbiosNameID) " +
+						"UNION ALL SELECT NetworkResourcesADUsers.AccountName FROM NetworkResourcesADUsers WHERE (NetworkResourcesADUsers.SID = @sid)", sql);
+					cmd.Parameters.AddWithValue("@sid", sid);
+					cmd.Parameters.AddWithValue("@NetbiosNameID", NetbiosNameID);
+					object name = cmd.ExecuteScalar();
+					if (name != null && name != System.DBNull.Value)
+						return System.Convert.ToString(name);
+				}
+			}
+			catch (System.Data.SqlClient.SqlException)
+			{
+			}
+			return sid;
+		}
+
+		/// <summary>
+		/// Links a row (columns LocalUserAccountID, LocalUserGroupID if it has one, ADObjectID) to
+		/// the stored local account, else local group, else directory account of the SID or name,
+		/// when exactly one matches.
+		/// </summary>
+		public static void LinkAccount(System.Data.DataRow row, string connectionString, string sid, string accountName, int NetbiosNameID)
+		{
+			System.Collections.Generic.List<int> ids = GetLocalUserIDs(connectionString, sid, accountName, NetbiosNameID);
+			if (ids.Count == 1)
+				row["LocalUserAccountID"] = ids[0];
+			else if (row.Table.Columns.Contains("LocalUserGroupID") && (ids = GetLocalGroupIDs(connectionString, sid, accountName, NetbiosNameID)).Count == 1)
+				row["LocalUserGroupID"] = ids[0];
+			else if ((ids = GetADUserIDs(connectionString, accountName)).Count == 1)
+				row["ADObjectID"] = ids[0];
+		}
+
 		#region translating accounts
 		/// <summary>
 		/// Resolves an account name to its SID string
