@@ -176,7 +176,16 @@ internal class Module1
             offset += length;
         }
         if (certificate != null && friendlyName != null)
-            certificate.FriendlyName = friendlyName;
+        {
+            try
+            {
+                certificate.FriendlyName = friendlyName;
+            }
+            catch (PlatformNotSupportedException)
+            {
+                // Mono keeps no friendly name outside Windows.
+            }
+        }
         return certificate;
     }
 }

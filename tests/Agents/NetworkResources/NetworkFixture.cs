@@ -10,9 +10,9 @@ namespace PelriRia.Reports.Tests.Agents.NetworkResources
 {
     /// <summary>
     /// The network resources agent as the console runs it, against the directory, SQL Server and
-    /// WMI stand-ins, with a fresh database: the directory is collected, then the General and
-    /// Hardware presets for the computer LOCALHOST, which resolves to this machine and whose WMI
-    /// and registry data are stubs/Management/hosts/localhost.xml.
+    /// WMI stand-ins, with a fresh database: each preset for the directory's computer LOCALHOST,
+    /// which resolves to this machine and whose WMI, registry and task data are
+    /// stubs/Management/hosts/localhost.xml; its printer is the printer stand-in (stubs/Printer).
     /// </summary>
     public class NetworkFixture
     {
@@ -32,14 +32,33 @@ namespace PelriRia.Reports.Tests.Agents.NetworkResources
             string logs = Path.Combine(Path.GetTempPath(), "nr-agent-tests");
             Directory.CreateDirectory(logs);
             Configuration["Log folder"].Value = new FolderPath(logs);
+            // Events of the stand-in host are from 2024 on.
+            Configuration["Do not collect data older than"].Value = new DateTime(2024, 1, 1);
             Licensing = new LicenseItemCollection(LicenseMode.EnterpriseLicense);
             Licensing.LastCheck = DateTime.Now;
 
-            Collect("SELECT * FROM NetworkResourcesADUsers, NetworkResourcesADGroups, NetworkResourcesADOUsMembers, NetworkResourcesADComputers", CollectMode.ForceDataCollection, false);
-            AddComputerAccount();
-            SystemPresetCollection presets = Agent.GetSystemPresets();
-            Collect(presets["NetworkResourcesGeneral"].SqlQuery, CollectMode.CollectDataIfNeed, false);
-            Collect(presets["NetworkResourcesHardware"].SqlQuery, CollectMode.CollectDataIfNeed, false);
+            // The agent reads the printer files from the working folder, the base folder the
+            // console starts in.
+            string folder = Environment.CurrentDirectory;
+            Environment.CurrentDirectory = InstallFolder();
+            try
+            {
+                SystemPresetCollection presets = Agent.GetSystemPresets();
+                foreach (string preset in new[] { "General", "Hardware", "Software", "Security", "Settings", "Eventlog", "Certificates", "ScheduledTasks" })
+                    Collect(presets["NetworkResources" + preset].SqlQuery, CollectMode.CollectDataIfNeed, false);
+            }
+            finally
+            {
+                Environment.CurrentDirectory = folder;
+            }
+        }
+
+        static string InstallFolder()
+        {
+            string folder = AppDomain.CurrentDomain.BaseDirectory;
+            while (!Directory.Exists(Path.Combine(folder, "install")))
+                folder = Path.GetDirectoryName(folder.TrimEnd(Path.DirectorySeparatorChar));
+            return Path.Combine(folder, "install");
         }
 
         public DataTable Collect(string sql, CollectMode mode, bool returnDataTable = true)
@@ -50,34 +69,6 @@ namespace PelriRia.Reports.Tests.Agents.NetworkResources
         public DataTable Read(string sql)
         {
             return Collect(sql, CollectMode.DoNotCollectData);
-        }
-
-        /// <summary>
-        /// The directory stand-in holds no computer account yet, so the account of LOCALHOST is
-        /// stored as the directory collectors store one.
-        /// </summary>
-        void AddComputerAccount()
-        {
-            using (var conn = new SqlConnection(ConnectionString))
-            {
-                conn.Open();
-                var domain = new SqlCommand("SELECT ID, NCName, DomainName FROM NetworkResourcesADDomains", conn).ExecuteReader();
-                domain.Read();
-                int domainId = Convert.ToInt32(domain["ID"]);
-                string dn = "CN=LOCALHOST,CN=Computers," + domain["NCName"], canonicalName = domain["DomainName"] + "/Computers/LOCALHOST";
-                domain.Close();
-                var cmd = new SqlCommand("INSERT INTO NetworkResourcesADObjects (DateStamp, Domain, DistinguishedName, ObjectMasterClassName, CommonName, SAMAccountName, CanonicalName) " +
-                    "VALUES (@now, @domain, @dn, 'computer', 'LOCALHOST', 'LOCALHOST$', @canonicalName)", conn);
-                cmd.Parameters.AddWithValue("@now", DateTime.UtcNow);
-                cmd.Parameters.AddWithValue("@domain", domainId);
-                cmd.Parameters.AddWithValue("@dn", dn);
-                cmd.Parameters.AddWithValue("@canonicalName", canonicalName);
-                cmd.ExecuteNonQuery();
-                cmd = new SqlCommand("INSERT INTO NetworkResourcesADComputers (DateStamp, Domain, ObjectID, FullName, DnsHostName, IsDomainController, AccountDisabled, AccountLocked) " +
-                    "SELECT @now, Domain, ID, SAMAccountName, 'localhost', 0, 0, 0 FROM NetworkResourcesADObjects WHERE SAMAccountName = 'LOCALHOST$'", conn);
-                cmd.Parameters.AddWithValue("@now", DateTime.UtcNow);
-                cmd.ExecuteNonQuery();
-            }
         }
     }
 }

@@ -4535,6 +4535,12 @@ namespace PelriRia.Reports.Agents.NetworkResources {
 
             private global::System.Data.DataColumn columnDateStamp;
 
+            private global::System.Data.DataColumn columnEventLogImportantID;
+
+            private global::System.Data.DataColumn columnArgumentIndex;
+
+            private global::System.Data.DataColumn columnArgument;
+
             public event NetworkResourcesEventLogImportantArgumentsRowChangeEventHandler NetworkResourcesEventLogImportantArgumentsRowChanging;
 
             public event NetworkResourcesEventLogImportantArgumentsRowChangeEventHandler NetworkResourcesEventLogImportantArgumentsRowChanged;
@@ -4588,6 +4594,27 @@ namespace PelriRia.Reports.Agents.NetworkResources {
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn EventLogImportantIDColumn {
+                get {
+                    return this.columnEventLogImportantID;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ArgumentIndexColumn {
+                get {
+                    return this.columnArgumentIndex;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ArgumentColumn {
+                get {
+                    return this.columnArgument;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void AddNetworkResourcesEventLogImportantArgumentsRow(NetworkResourcesEventLogImportantArgumentsRow row) {
                 this.Rows.Add(row);
             }
@@ -4613,6 +4640,9 @@ namespace PelriRia.Reports.Agents.NetworkResources {
             internal void InitVars() {
                 this.columnID = base.Columns["ID"];
                 this.columnDateStamp = base.Columns["DateStamp"];
+                this.columnEventLogImportantID = base.Columns["EventLogImportantID"];
+                this.columnArgumentIndex = base.Columns["ArgumentIndex"];
+                this.columnArgument = base.Columns["Argument"];
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -4621,6 +4651,12 @@ namespace PelriRia.Reports.Agents.NetworkResources {
                 base.Columns.Add(this.columnID);
                 this.columnDateStamp = new global::System.Data.DataColumn("DateStamp", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnDateStamp);
+                this.columnEventLogImportantID = new global::System.Data.DataColumn("EventLogImportantID", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnEventLogImportantID);
+                this.columnArgumentIndex = new global::System.Data.DataColumn("ArgumentIndex", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnArgumentIndex);
+                this.columnArgument = new global::System.Data.DataColumn("Argument", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnArgument);
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                             this.columnID}, true));
                 this.columnID.AutoIncrement = true;
@@ -4628,6 +4664,8 @@ namespace PelriRia.Reports.Agents.NetworkResources {
                 this.columnID.ReadOnly = true;
                 this.columnID.Unique = true;
                 this.columnDateStamp.AllowDBNull = false;
+                this.columnEventLogImportantID.AllowDBNull = false;
+                this.columnArgumentIndex.AllowDBNull = false;
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]

@@ -1203,6 +1203,46 @@ namespace PelriRia.Reports.Agents.NetworkResources {
                     this[this.tableNetworkResourcesEventLogImportantArguments.DateStampColumn] = value;
                 }
             }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int EventLogImportantID {
+                get {
+                    return ((int)(this[this.tableNetworkResourcesEventLogImportantArguments.EventLogImportantIDColumn]));
+                }
+                set {
+                    this[this.tableNetworkResourcesEventLogImportantArguments.EventLogImportantIDColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int ArgumentIndex {
+                get {
+                    return ((int)(this[this.tableNetworkResourcesEventLogImportantArguments.ArgumentIndexColumn]));
+                }
+                set {
+                    this[this.tableNetworkResourcesEventLogImportantArguments.ArgumentIndexColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Argument {
+                get {
+                    try {
+                        return ((string)(this[this.tableNetworkResourcesEventLogImportantArguments.ArgumentColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Argument\' in table \'NetworkResourcesEventLogImportantArguments\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableNetworkResourcesEventLogImportantArguments.ArgumentColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsArgumentNull() {
+                return this.IsNull(this.tableNetworkResourcesEventLogImportantArguments.ArgumentColumn);
+            }
         }
     }
 }

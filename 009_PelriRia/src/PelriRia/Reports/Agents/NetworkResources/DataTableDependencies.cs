@@ -49,6 +49,11 @@ namespace PelriRia.Reports.Agents.NetworkResources
             { "NetworkResourcesCertificateStoresByUsers", new string[] { "NetworkResourcesADUsers" } },
             { "NetworkResourcesLocalUserGroupMembership", new string[] { "NetworkResourcesLocalUserAccount" } },
             { "NetworkResourcesDfsTarget", new string[] { "NetworkResourcesNetworkProtocol" } },
+            { "NetworkResourcesShareSecurity", DirectoryAccounts },
+            { "NetworkResourcesSharePermission", DirectoryAccounts },
+            { "NetworkResourcesLsaAccountRights", DirectoryAccounts },
+            { "NetworkResourcesLocalProfile", new string[] { "NetworkResourcesInstalledSoftwareByType", "NetworkResourcesLocalUserAccount", "NetworkResourcesADUsers", "NetworkResourcesADGroups" } },
+            { "NetworkResourcesEventLogImportantArguments", new string[] { "NetworkResourcesEventLogImportant" } },
         };
 
         public static void AddDependencies(List<Table> tables)

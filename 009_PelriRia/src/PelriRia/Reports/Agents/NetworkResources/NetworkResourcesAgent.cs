@@ -81,6 +81,9 @@ namespace PelriRia.Reports.Agents.NetworkResources
             tables.Add(new TableWindowsExperienceIndex(connectionString));
             tables.Add(new TableInstalledSoftware(connectionString));
             tables.Add(new TableInstalledSoftwareMembership(connectionString));
+            tables.Add(new TableInstalledSoftwareByType(connectionString));
+            tables.Add(new TableMicrosoftProducts(connectionString));
+            tables.Add(new TableHotfix(connectionString));
             tables.Add(new TableServices(connectionString));
             tables.Add(new TableServiceDepends(connectionString));
             tables.Add(new TableServiceGroupDepends(connectionString));
@@ -97,7 +100,16 @@ namespace PelriRia.Reports.Agents.NetworkResources
             tables.Add(new TableLocalUserGroup(connectionString));
             tables.Add(new TableLocalUserGroupMembership(connectionString));
             tables.Add(new TableShare(connectionString));
+            tables.Add(new TableSharePermission(connectionString));
+            tables.Add(new TableShareSecurity(connectionString));
+            tables.Add(new TableShareFreeSpace(connectionString));
             tables.Add(new TablePrinterPermission(connectionString));
+            tables.Add(new TableLsaInformation(connectionString));
+            tables.Add(new TableLsaAuditEvents(connectionString));
+            tables.Add(new TableLsaAccountRights(connectionString));
+            tables.Add(new TableLocalProfile(connectionString));
+            tables.Add(new TableLocalProfileSize(connectionString));
+            tables.Add(new TableIEExtensionsStats(connectionString));
             tables.Add(new TableDiskQuota(connectionString));
             tables.Add(new TableDiskQuotaStatus(connectionString));
             tables.Add(new TableIELanSettings(connectionString));
@@ -105,16 +117,23 @@ namespace PelriRia.Reports.Agents.NetworkResources
             tables.Add(new TableNetworkProtocol(connectionString));
             tables.Add(new TableShareDfsLink(connectionString));
             tables.Add(new TableDfsTarget(connectionString));
+            tables.Add(new TableNetworkAdapterConfiguration(connectionString));
+            tables.Add(new TableNetworkPrinter(connectionString));
             tables.Add(new TableNetworkPrinterCounters(connectionString));
             tables.Add(new TableEventLogSettings(connectionString));
             tables.Add(new TableEventLogSettingsStats(connectionString));
             tables.Add(new TableDurationEvents(connectionString));
+            tables.Add(new TableEventLogImportantSources(connectionString));
+            tables.Add(new TableEventLogImportantUsernames(connectionString));
+            tables.Add(new TableEventLogImportant(connectionString));
+            tables.Add(new TableEventLogImportantArguments(connectionString));
             tables.Add(new TableCertificateStoresByComputers(connectionString));
             tables.Add(new TableCertificatesByComputers(connectionString));
             tables.Add(new TableCertificateStoresByServices(connectionString));
             tables.Add(new TableCertificatesByServices(connectionString));
             tables.Add(new TableCertificateStoresByUsers(connectionString));
             tables.Add(new TableCertificatesByUsers(connectionString));
+            tables.Add(new TableScheduledTask(connectionString));
             tables.Add(new TableScheduledTaskAction(connectionString));
             tables.Add(new TableScheduledTaskTrigger(connectionString));
 
@@ -165,12 +184,12 @@ namespace PelriRia.Reports.Agents.NetworkResources
 
         private const string GeneralTables = "NetworkResourcesADDomains, NetworkResourcesADObjects, NetworkResourcesADOUs, NetworkResourcesADOUsMembers, NetworkResourcesADComputers, NetworkResourcesNetbiosNames, NetworkResourcesDnsHostNames, NetworkResourcesComputers, NetworkResourcesServerRole, NetworkResourcesServerFeature, NetworkResourcesLoggedOnUser";
         private const string HardwareTables = "NetworkResourcesBIOS, NetworkResourcesProcessor, NetworkResourcesPhysicalMemory, NetworkResourcesDiskDrive, NetworkResourcesDiskPartition, NetworkResourcesLogicalDisk, NetworkResourcesLogicalDiskFreeSpace, NetworkResourcesVideoController, NetworkResourcesSoundDevice, NetworkResourcesMonitor, NetworkResourcesCDROMDrive, NetworkResourcesPointingDevice, NetworkResourcesNetworkAdapter, NetworkResourcesNetworkAdapterIPAddress, NetworkResourcesNetworkAdapterIPGateway, NetworkResourcesNetworkAdapterDnsServer, NetworkResourcesPnPEntity, NetworkResourcesSystemSlot, NetworkResourcesPrinter, NetworkResourcesPageFile, NetworkResourcesWindowsExperienceIndex";
-        private const string SoftwareTables = "NetworkResourcesInstalledSoftware, NetworkResourcesInstalledSoftwareMembership, NetworkResourcesServices, NetworkResourcesServiceDepends, NetworkResourcesServiceGroupDepends, NetworkResourcesStartupCommand, NetworkResourcesIEExtensions, NetworkResourcesInstalledAntivirus, NetworkResourcesInstalledFirewall, NetworkResourcesInstalledAntiSpyware, NetworkResourcesOutlookProfile, NetworkResourcesOutlookProfileAccount";
-        private const string SecurityTables = "NetworkResourcesADUsers, NetworkResourcesADGroups, NetworkResourcesADObjectsGroupsMembership, NetworkResourcesLocalUserAccount, NetworkResourcesLocalUserGroup, NetworkResourcesLocalUserGroupMembership, NetworkResourcesShare, NetworkResourcesPrinterPermission, NetworkResourcesDiskQuota, NetworkResourcesDiskQuotaStatus";
-        private const string SettingsTables = "NetworkResourcesIELanSettings, NetworkResourcesIELanSettingsBypass, NetworkResourcesNetworkProtocol, NetworkResourcesShareDfsLink, NetworkResourcesDfsTarget, NetworkResourcesADPrinters, NetworkResourcesNetworkPrinterCounters";
-        private const string EventlogTables = "NetworkResourcesEventLogSettings, NetworkResourcesEventLogSettingsStats, NetworkResourcesDurationEvents";
+        private const string SoftwareTables = "NetworkResourcesInstalledSoftware, NetworkResourcesInstalledSoftwareMembership, NetworkResourcesInstalledSoftwareByType, NetworkResourcesMicrosoftProducts, NetworkResourcesHotfix, NetworkResourcesServices, NetworkResourcesServiceDepends, NetworkResourcesServiceGroupDepends, NetworkResourcesStartupCommand, NetworkResourcesIEExtensions, NetworkResourcesInstalledAntivirus, NetworkResourcesInstalledFirewall, NetworkResourcesInstalledAntiSpyware, NetworkResourcesOutlookProfile, NetworkResourcesOutlookProfileAccount";
+        private const string SecurityTables = "NetworkResourcesADUsers, NetworkResourcesADGroups, NetworkResourcesADObjectsGroupsMembership, NetworkResourcesLocalUserAccount, NetworkResourcesLocalUserGroup, NetworkResourcesLocalUserGroupMembership, NetworkResourcesShare, NetworkResourcesSharePermission, NetworkResourcesShareSecurity, NetworkResourcesPrinterPermission, NetworkResourcesLsaAccountRights, NetworkResourcesDiskQuota, NetworkResourcesDiskQuotaStatus";
+        private const string SettingsTables = "NetworkResourcesLsaInformation, NetworkResourcesLsaAuditEvents, NetworkResourcesLocalProfile, NetworkResourcesLocalProfileSize, NetworkResourcesIEExtensionsStats, NetworkResourcesIELanSettings, NetworkResourcesIELanSettingsBypass, NetworkResourcesNetworkProtocol, NetworkResourcesNetworkAdapterConfiguration, NetworkResourcesShareFreeSpace, NetworkResourcesShareDfsLink, NetworkResourcesDfsTarget, NetworkResourcesADPrinters, NetworkResourcesNetworkPrinter, NetworkResourcesNetworkPrinterCounters";
+        private const string EventlogTables = "NetworkResourcesEventLogSettings, NetworkResourcesEventLogSettingsStats, NetworkResourcesDurationEvents, NetworkResourcesEventLogImportantSources, NetworkResourcesEventLogImportantUsernames, NetworkResourcesEventLogImportant, NetworkResourcesEventLogImportantArguments";
         private const string CertificatesTables = "NetworkResourcesCertificateStoresByComputers, NetworkResourcesCertificatesByComputers, NetworkResourcesCertificateStoresByServices, NetworkResourcesCertificatesByServices, NetworkResourcesCertificateStoresByUsers, NetworkResourcesCertificatesByUsers";
-        private const string ScheduledTasksTables = "NetworkResourcesScheduledTaskAction, NetworkResourcesScheduledTaskTrigger";
+        private const string ScheduledTasksTables = "NetworkResourcesScheduledTask, NetworkResourcesScheduledTaskAction, NetworkResourcesScheduledTaskTrigger";
 
         public override SystemPresetCollection GetSystemPresets()
         {

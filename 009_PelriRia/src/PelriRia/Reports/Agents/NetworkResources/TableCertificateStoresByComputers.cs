@@ -95,7 +95,7 @@ namespace PelriRia.Reports.Agents.NetworkResources
 		public TableCertificateStoresByComputers(string connectionString) : base(connectionString) 
 		{
 			needCancel = false;
-			identityColumns.Add("ComputerID");
+			identityColumns.Add("NetbiosNameID");
 			identityColumns.Add("StorePath");
 			Initialize<AllTables.NetworkResourcesCertificateStoresByComputersDataTable>();
 		}
@@ -104,7 +104,7 @@ namespace PelriRia.Reports.Agents.NetworkResources
 
 		/// <summary>
 		/// Collects one row per machine-level certificate store on a single computer and passes
-		/// each row to saveHandler. Rows are keyed by ComputerID and StorePath (see
+		/// each row to saveHandler. Rows are keyed by NetbiosNameID and StorePath (see
 		/// identityColumns).
 		/// </summary>
 		private void CollectDataThreaded(CollectThreadParams param, SaveCallback<AllTables.NetworkResourcesCertificateStoresByComputersRow> saveHandler, AllTables.NetworkResourcesCertificateStoresByComputersDataTable tbl, ProgressCounter progressCounter)

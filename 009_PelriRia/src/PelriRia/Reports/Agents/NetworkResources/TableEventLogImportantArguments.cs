@@ -19,6 +19,9 @@ namespace PelriRia.Reports.Agents.NetworkResources
 		/// </summary>
 		public TableEventLogImportantArguments(string connectionString): base(connectionString)
 		{
+			identityColumns.Add("EventLogImportantID");
+			identityColumns.Add("ArgumentIndex");
+
 			Initialize<AllTables.NetworkResourcesEventLogImportantArgumentsDataTable>();
 		}
 		public class CollectThreadParams
@@ -57,6 +60,7 @@ namespace PelriRia.Reports.Agents.NetworkResources
 			DateTime dtDoNotCollectBefore = Convert.ToDateTime(AgentTemplate.GetConfigurationItem<System.DateTime>(conf, "Do not collect data older than"));
 			// Turns the cut-off into UTC. A local time of 10:00 at UTC+3 becomes 07:00 UTC.
 			DateTime dtUSDoNotCollectBefore = dtDoNotCollectBefore.ToUniversalTime();
+			notBefore = dtUSDoNotCollectBefore;
 
 			conn = new SqlConnection(strConn);
 			conn.Open();

@@ -14,7 +14,7 @@ namespace PelriRia.Reports.Agents.NetworkResources
 		/// <summary>
 		/// One row per user profile of the host (the accounts' SIDs under ProfileList; the
 		/// profiles of the system's own accounts are left out): its path with %SystemDrive%
-		/// expanded, when it was last loaded, the user's screen saver settings and the default
+		/// expanded, when it was last loaded (if ever), the user's screen saver settings and the default
 		/// programs the user chose (else the computer's), found among the host's programs by type.
 		/// </summary>
 		private void CollectDataThreaded(CollectThreadParams param, SaveCallback<AllTables.NetworkResourcesLocalProfileRow> saveHandler, AllTables.NetworkResourcesLocalProfileDataTable tbl, ProgressCounter progressCounter)
@@ -49,7 +49,7 @@ namespace PelriRia.Reports.Agents.NetworkResources
 						row.AccountName = UserAccounts.GetAccountName(param.connectionString, sid, param.ID);
 						row.ProfilePath = SubstringReplace(profile.GetValue("ProfileImagePath") as string, "%SystemDrive%", systemDrive, StringComparison.OrdinalIgnoreCase);
 						object loadHigh = profile.GetValue("ProfileLoadTimeHigh"), loadLow = profile.GetValue("ProfileLoadTimeLow");
-						if (loadHigh != null && loadLow != null)
+						if (loadHigh != null && loadLow != null && Convert.ToUInt32(loadHigh) != 0)
 							row.LastAccessTime = DateTime.FromFileTimeUtc(((long)Convert.ToUInt32(loadHigh) << 32) | Convert.ToUInt32(loadLow));
 
 						RegKey desktop = hku.OpenSubKey(sid + @"\Control Panel\Desktop");

@@ -15,10 +15,10 @@ namespace PelriRia.Reports.Agents.NetworkResources
         public TableServiceGroupDepends(string connectionString) 
             : base(connectionString)
         {
-            // ServiceID and GroupName together identify a row, so one service yields one row per
-            // group it depends on.
+            // ServiceID and ServiceGroupName together identify a row, so one service yields one row
+            // per group it depends on.
             identityColumns.Add("ServiceID");
-            identityColumns.Add("GroupName");
+            identityColumns.Add("ServiceGroupName");
 
             Initialize<AllTables.NetworkResourcesServiceGroupDependsDataTable>();
         }
