@@ -11,7 +11,7 @@ using Xunit;
 namespace PelriRia.Reports.Tests.Agents.NetworkResources
 {
     [Collection("Agents")]
-    public class NetworkResourcesAgentTests : IClassFixture<NetworkFixture>
+    public partial class NetworkResourcesAgentTests : IClassFixture<NetworkFixture>
     {
         readonly NetworkFixture nr;
 
