@@ -53,7 +53,7 @@ namespace PelriRia.Reports.Tests.Agents.NetworkResources
             }
         }
 
-        static string InstallFolder()
+        public static string InstallFolder()
         {
             string folder = AppDomain.CurrentDomain.BaseDirectory;
             while (!Directory.Exists(Path.Combine(folder, "install")))

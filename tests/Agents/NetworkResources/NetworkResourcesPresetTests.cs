@@ -1,7 +1,10 @@
 using System;
 using System.Collections.Generic;
 using System.Data;
+using System.IO;
 using System.Linq;
+using PelriRia.Reports.Agents;
+using PelriRia.Reports.Report;
 using Xunit;
 
 namespace PelriRia.Reports.Tests.Agents.NetworkResources
@@ -222,6 +225,35 @@ namespace PelriRia.Reports.Tests.Agents.NetworkResources
                 "Report mail: At 09:30 on 2024-07-01",
                 "ScheduledDefrag: At 01:00 every Wednesday of every week",
             }, triggers);
+        }
+    
+
+        /// <summary>
+        /// The pack's report of each preset, made by the build, over the rows its query reads.
+        /// </summary>
+        [Fact]
+        public void ThePacksReportOfEachPresetShowsItsRows()
+        {
+            var reports = new Dictionary<string, string[]>
+            {
+                { "Installed programs", new[] { "7-Zip 9.20 (x64 edition)", "Igor Pavlov" } },
+                { "Share permissions", new[] { "Data", "LOCALHOST\\Everyone" } },
+                { "Audit policy", new[] { "EXAMPLE", "Success and failure" } },
+                { "Important events", new[] { "USER32", "Failure audit" } },
+                { "Computer certificates", new[] { "CN=localhost.example.com", "40BDCE9A1528A3BDA84324248B49FEE6039D5C40" } },
+                { "Scheduled tasks", new[] { "Nightly backup", "At 02:00 every day" } },
+            };
+            foreach (var report in reports)
+            {
+                string template = Path.Combine(NetworkFixture.InstallFolder(), "Report Packs", "Hard and Soft", "en", report.Key + ".mprt");
+                DataTable rows = nr.Read(ReportFile.GetReportInfo(template).SQLTemplate);
+                string csv = Path.Combine(Path.GetTempPath(), "nr-agent-tests", Guid.NewGuid().ToString("N") + ".csv");
+                new ReportFile().Create(rows, template, "Default", null, null, null, null, null, csv);
+                string text = File.ReadAllText(csv);
+                Assert.Contains("LOCALHOST", text);
+                foreach (string value in report.Value)
+                    Assert.Contains(value, text);
+            }
         }
     }
 }
