@@ -316,11 +316,6 @@ namespace PelriRia.Reports.Agents.NetworkResources
         }
 
 		/// <summary>
-		/// Returns the first column that must not be null but holds DBNull, or null when every
-		/// required column has a value. ID and DateStamp are skipped, so they may stay empty before
-		/// the row is stored.
-		/// </summary>
-		/// <summary>
 		/// The stored shares of one computer of the collection filter, as an open reader on the
 		/// caller's connection.
 		/// </summary>
@@ -336,6 +331,11 @@ namespace PelriRia.Reports.Agents.NetworkResources
 			return cmd.ExecuteReader();
 		}
 
+		/// <summary>
+		/// Returns the first column that must not be null but holds DBNull, or null when every
+		/// required column has a value. ID and DateStamp are skipped, so they may stay empty before
+		/// the row is stored.
+		/// </summary>
 		public static string GetInvalidNullFieldName(System.Data.DataRow row)
 		{
 			foreach (System.Data.DataColumn col in row.Table.Columns)
