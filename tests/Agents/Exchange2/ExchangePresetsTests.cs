@@ -140,6 +140,18 @@ namespace PelriRia.Reports.Tests.Agents.Exchange2
         }
 
         [Fact]
+        public void ConsoleChecksFindTheMetabaseProviderAndTheExchangeManagementShell()
+        {
+            // As the console's deployment checker reaches them, by reflection.
+            Assembly agent = typeof(ExchangeAgent).Assembly;
+            Assert.True((bool)agent.GetType("PelriRia.Reports.Agents.Exchange.DeploymentTasks").GetMethod("CheckIISProvider").Invoke(null, null));
+            Type proxyType = agent.GetType("PelriRia.Reports.Agents.Exchange.PowerShellProxy", true, true);
+            object shell = proxyType.GetMethod("GetExchangePowerShellProxy").Invoke(Activator.CreateInstance(proxyType, true), new object[0]);
+            string servers = shell.GetType().GetMethod("ExecuteCommand").Invoke(shell, new object[] { "Get-ExchangeServer | Out-String" }).ToString();
+            Assert.Contains("EXCH1", servers);
+        }
+
+        [Fact]
         public void DeploymentChecksReportAMailboxOfEachStoreThePublicFolderTreesAndTheLogFolders()
         {
             // The console loads the pack's agent and calls its deployment tasks by reflection.
