@@ -1,8 +1,9 @@
 // Stand-in for System.DirectoryServices (.NET Framework 4.8): the security descriptor of a directory object (nTSecurityDescriptor), over System.Security.AccessControl.
+using System.Collections.Generic;
 using System.Security.AccessControl;
+using System.Security.Principal;
 using System.Text;
 using Novell.Directory.Ldap;
-using System.Security.Principal;
 
 namespace System.DirectoryServices
 {
@@ -77,7 +78,7 @@ namespace System.DirectoryServices
             foreach (byte b in bytes)
                 filter.AppendFormat("\\{0:x2}", b);
             filter.Append(")");
-            Collections.Generic.Dictionary<string, string> rootDse = Ldap.RootDse(Entry.Parsed, Entry.User, Entry.Pwd);
+            Dictionary<string, string> rootDse = Ldap.RootDse(Entry.Parsed, Entry.User, Entry.Pwd);
             string domain = rootDse["defaultNamingContext"];
             foreach (LdapEntry account in Ldap.Search(Entry.Parsed, Entry.User, Entry.Pwd, domain, LdapConnection.SCOPE_SUB, filter.ToString(), new string[] { "sAMAccountName" }, 0, 1, 0))
             {
