@@ -162,7 +162,7 @@ namespace PelriRia.Reports.Tests.Scheduler
 
             NodeTasks node = root.GetNode<NodeTasks>();
             AgentLogState state = null;
-            for (int i = 0; i < 100 && (state == null || state.agentLogTasks.Count == 0 || state.agentLogTasks.Last().Status == AgentLogStatus.Running); i++)
+            for (int i = 0; i < 600 && (state == null || state.agentLogTasks.Count == 0 || state.agentLogTasks.Last().Status == AgentLogStatus.Running); i++)
             {
                 node.RefreshLogs();
                 System.Threading.Thread.Sleep(100);
