@@ -3,6 +3,9 @@ using System;
 using System.Runtime.InteropServices;
 using System.Drawing;
 using System.Drawing.Text;
+using System.Collections;
+using System.ComponentModel;
+using System.Windows.Forms;
 
 namespace PelriRia.Reports.Controls
 {
@@ -20,6 +23,39 @@ namespace PelriRia.Reports.Controls
         {
             using (Icon x = new Icon(icon, size))
                 return x.ToBitmap();
+        }
+
+        /// <summary>
+        /// CellFormatting handler: a combo box cell bound to a list of items shows its item's
+        /// display member instead of the value, which Mono's cells do not do themselves.
+        /// </summary>
+        public static void FormatComboValue(object sender, DataGridViewCellFormattingEventArgs e)
+        {
+            if (e.RowIndex < 0 || e.FormattingApplied)
+                return;
+            DataGridViewComboBoxCell cell = ((DataGridView)sender).Rows[e.RowIndex].Cells[e.ColumnIndex] as DataGridViewComboBoxCell;
+            object item = cell == null ? null : FindComboItem(cell, cell.ValueMember, e.Value);
+            if (item != null)
+            {
+                e.Value = TypeDescriptor.GetProperties(item)[cell.DisplayMember].GetValue(item);
+                e.FormattingApplied = true;
+            }
+        }
+
+        /// <summary>
+        /// The item of a combo box cell with value and display members whose member equals the value
+        /// </summary>
+        internal static object FindComboItem(DataGridViewComboBoxCell cell, string member, object value)
+        {
+            if (value == null || string.IsNullOrEmpty(cell.ValueMember) || string.IsNullOrEmpty(cell.DisplayMember))
+                return null;
+            foreach (object item in (cell.DataSource as IList) ?? cell.Items)
+            {
+                PropertyDescriptor property = TypeDescriptor.GetProperties(item)[member];
+                if (property != null && Equals(property.GetValue(item), value))
+                    return item;
+            }
+            return null;
         }
 
         private static PrivateFontCollection privateFonts;
