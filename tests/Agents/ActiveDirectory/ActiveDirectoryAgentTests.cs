@@ -141,10 +141,10 @@ namespace PelriRia.Reports.Tests.Agents.ActiveDirectory
         [Fact]
         public void ObjectsOfADomainAreReadInPagesPastTheDirectorysAnswerLimit()
         {
-            // The directory answers a search with at most 20 entries; the domain holds 44.
+            // The directory answers a search with at most 20 entries; the domain holds 47.
             DataTable objects = ad.Collect("SELECT * FROM ActiveDirectoryObjects", CollectMode.DoNotCollectData);
-            Assert.Equal(44, objects.Rows.Count);
-            Assert.Equal(44, objects.Rows.Cast<DataRow>().Select(o => o["DistinguishedName"]).Distinct().Count());
+            Assert.Equal(47, objects.Rows.Count);
+            Assert.Equal(47, objects.Rows.Cast<DataRow>().Select(o => o["DistinguishedName"]).Distinct().Count());
         }
     
         [Fact]
