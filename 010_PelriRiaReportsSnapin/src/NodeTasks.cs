@@ -285,7 +285,9 @@ namespace PelriRia.Reports.Snapin
 									// folder\Task<32 hex MD5 digits>.log.
 									string logPath = string.Concat(schedLogFolder, Path.DirectorySeparatorChar, "Task", NodeTasks.ComputeHashMd5(id), ".log");
 									Monitor.Enter(_taskLogParsers);
-									_taskLogParsers.Add(task.Name, new AgentLogParser(logPath, _agentLogFolders));
+									// The init worker may have added it meanwhile; a throw here would keep the lock
+									if (!_taskLogParsers.ContainsKey(task.Name))
+										_taskLogParsers.Add(task.Name, new AgentLogParser(logPath, _agentLogFolders));
 									Monitor.Exit(_taskLogParsers);
 								}
 								
@@ -445,8 +447,7 @@ namespace PelriRia.Reports.Snapin
 			{
 				using (ScheduledTasks tasks = new ScheduledTasks())
 				{
-					// Duplicate keys from a task already added elsewhere throw and are skipped by
-					// the inner catch.
+					// A task the list has already added keeps its parser.
 					foreach (string name in tasks.GetTaskNames())
 					{
 						if (name.StartsWith(TaskPathPrefix))
@@ -459,7 +460,8 @@ namespace PelriRia.Reports.Snapin
 								string logPath = string.Concat(schedLogFolder, Path.DirectorySeparatorChar, "Task", NodeTasks.ComputeHashMd5(id), ".log");
 								// Create agent log parser for this task, if it is not exists
 								Monitor.Enter(_taskLogParsers);
-								_taskLogParsers.Add(task.Name, new AgentLogParser(logPath, _agentLogFolders));
+								if (!_taskLogParsers.ContainsKey(task.Name))
+									_taskLogParsers.Add(task.Name, new AgentLogParser(logPath, _agentLogFolders));
 								Monitor.Exit(_taskLogParsers);
 							}
 							catch
