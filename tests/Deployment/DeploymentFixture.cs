@@ -54,7 +54,8 @@ namespace PelriRia.Reports.Tests.Deployment
             {
                 foreach (AgentConfiguration agent in pack.AgentConfig.Values)
                 {
-                    string file = Path.Combine(Globals.ReportPacksFolder, pack.PackName, agent.IAgent.Name + "." + Globals.Constants.ConfigExtension);
+                    // The install folder's file, which the link in the program's folder names
+                    string file = Path.Combine(install, "install", "Report Packs", pack.PackName, agent.IAgent.Name + "." + Globals.Constants.ConfigExtension);
                     savedConfigs[file] = File.Exists(file) ? File.ReadAllBytes(file) : null;
                     agent.Configuration["Connection String"].Value = new ConnectionString(ConnectionString);
                     if (agent.Configuration.Contains("IP range"))

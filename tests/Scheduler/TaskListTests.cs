@@ -145,9 +145,7 @@ namespace PelriRia.Reports.Tests.Scheduler
             system.Presets = new string[] { "SnmpGeneral" };
             system.CollectMode = CollectMode.ForceDataCollection;
             service.CreateTask(name, system, new DailyTrigger(3, 0, 1));
-            // The console reads the task logs where Scheduler.exe writes them, its workers
-            // report back to this thread as to the console's window
-            System.Threading.SynchronizationContext.SetSynchronizationContext(new WindowsFormsSynchronizationContext());
+            // The console reads the task logs where Scheduler.exe writes them
             GlobalConfiguration config = GlobalConfiguration.Load();
             config.SchedulerLogPath = service.LogFolder;
             config.Save();

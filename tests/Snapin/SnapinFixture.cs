@@ -1,5 +1,6 @@
 using System;
 using System.IO;
+using System.Threading;
 using System.Resources.Extensions;
 using System.Windows.Forms;
 using Microsoft.ManagementConsole;
@@ -20,9 +21,10 @@ namespace PelriRia.Reports.Tests.Snapin
     /// <summary>
     /// A pack of its own in the test base folder (its resources name the SNMP agent) with two
     /// reports, beside whatever packs other tests put there; and the steps the console takes to
-    /// start the snap-in, show a view and open a sheet.
+    /// start the snap-in, show a view and open a sheet. The pack goes when the collection ends,
+    /// as its SNMP agent would otherwise serve the presets of Scheduler.exe in this folder.
     /// </summary>
-    public class SnapinFixture
+    public class SnapinFixture : IDisposable
     {
         public const string PackName = "Snapin Tests";
         public static readonly string PackFolder = Path.Combine(Globals.ReportPacksFolder, PackName);
@@ -46,6 +48,12 @@ namespace PelriRia.Reports.Tests.Snapin
             File.Delete(GlobalConfiguration.FileName);
         }
 
+        public void Dispose()
+        {
+            Directory.Delete(PackFolder, true);
+            File.Delete(GlobalConfiguration.FileName);
+        }
+
         internal static NodeSnapin Start()
         {
             return Start(new TestConsole());
@@ -53,6 +61,7 @@ namespace PelriRia.Reports.Tests.Snapin
 
         internal static NodeSnapin Start(TestConsole console)
         {
+            TestThreadContext.Install();
             ReportsSnapin snapIn = new ReportsSnapin();
             snapIn.Host = console;
             snapIn.DoInitialize();
@@ -105,6 +114,47 @@ namespace PelriRia.Reports.Tests.Snapin
         public static T Find<T>(Control parent, string name) where T : Control
         {
             return (T)parent.Controls.Find(name, true)[0];
+        }
+    }
+
+    /// <summary>
+    /// What background work posts back runs on the thread that installed this, when that thread
+    /// pumps its messages, as on the console's thread. (Mono's WinForms context posts to the
+    /// thread that made the first control of the process, which may be another test's.)
+    /// </summary>
+    internal class TestThreadContext : SynchronizationContext
+    {
+        [ThreadStatic]
+        static TestThreadContext installed;
+        readonly Control control = new Control();
+
+        TestThreadContext()
+        {
+            control.CreateControl();
+        }
+
+        public static void Install()
+        {
+            // Mono's controls would put its own context in place of this one
+            WindowsFormsSynchronizationContext.AutoInstall = false;
+            if (installed == null)
+                installed = new TestThreadContext();
+            SetSynchronizationContext(installed);
+        }
+
+        public override void Post(SendOrPostCallback callback, object state)
+        {
+            control.BeginInvoke(callback, state);
+        }
+
+        public override void Send(SendOrPostCallback callback, object state)
+        {
+            control.Invoke(callback, state);
+        }
+
+        public override SynchronizationContext CreateCopy()
+        {
+            return this;
         }
     }
 }

@@ -8,6 +8,7 @@ using View = Microsoft.ManagementConsole.View;
 using PelriRia.Reports.Agents;
 using PelriRia.Reports.Common;
 using PelriRia.Reports.Snapin;
+using PelriRia.Reports.Tests.Snapin;
 
 namespace PelriRia.Reports.Tests.Wizard
 {
@@ -127,6 +128,7 @@ namespace PelriRia.Reports.Tests.Wizard
                     wizard.Close();
                 }
             };
+            TestThreadContext.Install();
             Application.Idle += idle;
             try
             {
