@@ -1,5 +1,4 @@
 using System;
-using System.Collections.Concurrent;
 using System.Collections.Generic;
 using System.Diagnostics;
 using System.IO;
@@ -13,6 +12,7 @@ using PelriRia.Reports.Agents;
 using PelriRia.Reports.Common;
 using PelriRia.Reports.Scheduler;
 using PelriRia.Reports.Snapin;
+using PelriRia.Reports.Tests.Snapin;
 using Xunit;
 
 namespace PelriRia.Reports.Tests.Deployment
@@ -34,12 +34,10 @@ namespace PelriRia.Reports.Tests.Deployment
         public const string Account = @"EXAMPLE\Administrator";
         public const string Password = "P@ssw0rd";
         static readonly string[] Packs = { "Active Directory", "Hard and Soft" };
-        static readonly TestThreadContext context = new TestThreadContext();
         readonly Dictionary<string, byte[]> savedConfigs = new Dictionary<string, byte[]>();
 
         public DeploymentFixture()
         {
-            WindowsFormsSynchronizationContext.AutoInstall = false;
             if (string.IsNullOrEmpty(Environment.GetEnvironmentVariable("LDAPURI")))
                 Environment.SetEnvironmentVariable("LDAPURI", "ldap://127.0.0.1:3890");
             string install = AppDomain.CurrentDomain.BaseDirectory;
@@ -75,27 +73,6 @@ namespace PelriRia.Reports.Tests.Deployment
             }
             Directory.Delete(ScheduledTasks.TasksFolder, true);
             Environment.SetEnvironmentVariable(ScheduledTasks.FolderVariable, null);
-            WindowsFormsSynchronizationContext.AutoInstall = true;
-        }
-
-        /// <summary>
-        /// What background work posts back runs on the test's thread, in WaitUntil, as on the
-        /// console's thread. (Mono's WinForms context sends it to the thread that made the first
-        /// control of the process, which may be another test's.)
-        /// </summary>
-        class TestThreadContext : SynchronizationContext
-        {
-            public readonly ConcurrentQueue<System.Action> Posted = new ConcurrentQueue<System.Action>();
-
-            public override void Post(SendOrPostCallback callback, object state)
-            {
-                Posted.Enqueue(delegate { callback(state); });
-            }
-
-            public override SynchronizationContext CreateCopy()
-            {
-                return this;
-            }
         }
 
         /// <summary>
@@ -120,7 +97,7 @@ namespace PelriRia.Reports.Tests.Deployment
         /// </summary>
         internal static NodeSnapin Start()
         {
-            SynchronizationContext.SetSynchronizationContext(context);
+            TestThreadContext.Install();
             NodeSnapin root = new NodeSnapin();
             new ReportsSnapin().RootNode = root;
             NodePacks packs = root.GetNode<NodePacks>();
@@ -168,9 +145,6 @@ namespace PelriRia.Reports.Tests.Deployment
                         throw new Exception("A handler failed", failure);
                     if (DateTime.Now > end)
                         throw new TimeoutException();
-                    System.Action posted;
-                    while (context.Posted.TryDequeue(out posted))
-                        posted();
                     Application.DoEvents();
                     Thread.Sleep(20);
                 }

@@ -665,7 +665,54 @@ namespace PelriRia.Reports.Agents.Exchange
         }
     }
 
-    public class TableMailboxPermission : Shared.Table
+    /// <summary>
+    /// A table of the rights that accounts keep in the security descriptors of directory objects:
+    /// the query lists the objects (ID, distinguished name), add makes the row of one account.
+    /// </summary>
+    public abstract class DescriptorPermissionTable : Shared.Table
+    {
+        protected DescriptorPermissionTable(string connectionString)
+            : base(connectionString)
+        {
+        }
+
+        private protected int CollectRights(ConfigurationItemCollection conf, string query, Func<DirectoryEntry, byte[]> descriptorOf, DataTable table, Action<int, AccountRights> add)
+        {
+            string connectionString = GetConfigurationItem<ConnectionString>(conf, "Connection String").ToString();
+            List<KeyValuePair<int, string>> objects = new List<KeyValuePair<int, string>>();
+            using (SqlConnection connection = new SqlConnection(connectionString))
+            {
+                connection.Open();
+                using (SqlDataReader reader = new SqlCommand(query, connection).ExecuteReader())
+                    while (reader.Read())
+                        objects.Add(new KeyValuePair<int, string>(Convert.ToInt32(reader[0]), Convert.ToString(reader[1])));
+            }
+
+            int count = 0;
+            foreach (KeyValuePair<int, string> item in objects)
+            {
+                DirectoryEntry entry = ADSI.GetDirectoryEntry("LDAP://" + item.Value);
+                if (entry == null)
+                    continue;
+                byte[] descriptor;
+                using (entry)
+                    descriptor = descriptorOf(entry);
+                foreach (AccountRights account in AccountRights.FromDescriptor(descriptor, connectionString))
+                {
+                    add(item.Key, account);
+                    if (++count % nSQLPageSize == 0)
+                        InsertDataIntoTempTable(ref table);
+                }
+                if (ReportProgress(this, item.Value))
+                    break;
+            }
+            if (table.Rows.Count > 0)
+                InsertDataIntoTempTable(ref table);
+            return count;
+        }
+    }
+
+    public class TableMailboxPermission : DescriptorPermissionTable
     {
         public TableMailboxPermission(string connectionString)
             : base(connectionString)
@@ -680,57 +727,25 @@ namespace PelriRia.Reports.Agents.Exchange
         /// </summary>
         protected override int CollectDataImpl(ConfigurationItemCollection conf)
         {
-            string connectionString = GetConfigurationItem<ConnectionString>(conf, "Connection String").ToString();
-            List<KeyValuePair<int, string>> objects = new List<KeyValuePair<int, string>>();
-            using (SqlConnection connection = new SqlConnection(connectionString))
-            {
-                connection.Open();
-                using (SqlDataReader reader = new SqlCommand("SELECT ExchangeMailbox.ID, ExchangeADObjects.DistinguishedName FROM ExchangeMailbox INNER JOIN ExchangeADUsers ON ExchangeMailbox.UserID = ExchangeADUsers.ID INNER JOIN ExchangeADObjects ON ExchangeADUsers.ObjectID = ExchangeADObjects.ID", connection).ExecuteReader())
-                    while (reader.Read())
-                        objects.Add(new KeyValuePair<int, string>(Convert.ToInt32(reader[0]), Convert.ToString(reader[1])));
-            }
-
             AllTables.ExchangeMailboxPermissionDataTable table = new AllTables.ExchangeMailboxPermissionDataTable();
-            int count = 0;
-            foreach (KeyValuePair<int, string> item in objects)
+            return CollectRights(conf, "SELECT ExchangeMailbox.ID, ExchangeADObjects.DistinguishedName FROM ExchangeMailbox INNER JOIN ExchangeADUsers ON ExchangeMailbox.UserID = ExchangeADUsers.ID INNER JOIN ExchangeADObjects ON ExchangeADUsers.ObjectID = ExchangeADObjects.ID",
+                entry => entry.Properties["msExchMailboxSecurityDescriptor"].Value as byte[], table, delegate(int id, AccountRights account)
             {
-                DirectoryEntry entry = ADSI.GetDirectoryEntry("LDAP://" + item.Value);
-                if (entry == null)
-                    continue;
-                byte[] descriptor;
-                using (entry)
-                    descriptor = entry.Properties["msExchMailboxSecurityDescriptor"].Value as byte[];
-                foreach (AccountRights account in AccountRights.FromDescriptor(descriptor, connectionString))
-                {
-                    AllTables.ExchangeMailboxPermissionRow row = table.NewExchangeMailboxPermissionRow();
-                    row.DateStamp = DateTime.UtcNow;
-                    row.MailboxID = item.Key;
-                    row.MailboxPermissionMask = account.Rights;
-                    row.AccountName = account.AccountName;
-                    if (account.ObjectID.HasValue)
-                        row.ObjectID = account.ObjectID.Value;
-                    if (account.KnownSID.HasValue)
-                        row.KnownSID = account.KnownSID.Value;
-                    table.AddExchangeMailboxPermissionRow(row);
-                    if (++count % nSQLPageSize == 0)
-                    {
-                        DataTable page = table;
-                        InsertDataIntoTempTable(ref page);
-                    }
-                }
-                if (ReportProgress(this, item.Value))
-                    break;
-            }
-            if (table.Rows.Count > 0)
-            {
-                DataTable page = table;
-                InsertDataIntoTempTable(ref page);
-            }
-            return count;
+                AllTables.ExchangeMailboxPermissionRow row = table.NewExchangeMailboxPermissionRow();
+                row.DateStamp = DateTime.UtcNow;
+                row.MailboxID = id;
+                row.MailboxPermissionMask = account.Rights;
+                row.AccountName = account.AccountName;
+                if (account.ObjectID.HasValue)
+                    row.ObjectID = account.ObjectID.Value;
+                if (account.KnownSID.HasValue)
+                    row.KnownSID = account.KnownSID.Value;
+                table.AddExchangeMailboxPermissionRow(row);
+            });
         }
     }
 
-    public class TableMailboxStorePermission : Shared.Table
+    public class TableMailboxStorePermission : DescriptorPermissionTable
     {
         public TableMailboxStorePermission(string connectionString)
             : base(connectionString)
@@ -745,57 +760,25 @@ namespace PelriRia.Reports.Agents.Exchange
         /// </summary>
         protected override int CollectDataImpl(ConfigurationItemCollection conf)
         {
-            string connectionString = GetConfigurationItem<ConnectionString>(conf, "Connection String").ToString();
-            List<KeyValuePair<int, string>> objects = new List<KeyValuePair<int, string>>();
-            using (SqlConnection connection = new SqlConnection(connectionString))
-            {
-                connection.Open();
-                using (SqlDataReader reader = new SqlCommand("SELECT ID, DistinguishedName FROM ExchangeMailboxStore", connection).ExecuteReader())
-                    while (reader.Read())
-                        objects.Add(new KeyValuePair<int, string>(Convert.ToInt32(reader[0]), Convert.ToString(reader[1])));
-            }
-
             AllTables.ExchangeMailboxStorePermissionDataTable table = new AllTables.ExchangeMailboxStorePermissionDataTable();
-            int count = 0;
-            foreach (KeyValuePair<int, string> item in objects)
+            return CollectRights(conf, "SELECT ID, DistinguishedName FROM ExchangeMailboxStore",
+                entry => entry.ObjectSecurity.GetSecurityDescriptorBinaryForm(), table, delegate(int id, AccountRights account)
             {
-                DirectoryEntry entry = ADSI.GetDirectoryEntry("LDAP://" + item.Value);
-                if (entry == null)
-                    continue;
-                byte[] descriptor;
-                using (entry)
-                    descriptor = entry.ObjectSecurity.GetSecurityDescriptorBinaryForm();
-                foreach (AccountRights account in AccountRights.FromDescriptor(descriptor, connectionString))
-                {
-                    AllTables.ExchangeMailboxStorePermissionRow row = table.NewExchangeMailboxStorePermissionRow();
-                    row.DateStamp = DateTime.UtcNow;
-                    row.MailboxStoreID = item.Key;
-                    row.StorePermissionMask = account.Rights;
-                    row.AccountName = account.AccountName;
-                    if (account.ObjectID.HasValue)
-                        row.ADObjectID = account.ObjectID.Value;
-                    if (account.KnownSID.HasValue)
-                        row.KnownSID = account.KnownSID.Value;
-                    table.AddExchangeMailboxStorePermissionRow(row);
-                    if (++count % nSQLPageSize == 0)
-                    {
-                        DataTable page = table;
-                        InsertDataIntoTempTable(ref page);
-                    }
-                }
-                if (ReportProgress(this, item.Value))
-                    break;
-            }
-            if (table.Rows.Count > 0)
-            {
-                DataTable page = table;
-                InsertDataIntoTempTable(ref page);
-            }
-            return count;
+                AllTables.ExchangeMailboxStorePermissionRow row = table.NewExchangeMailboxStorePermissionRow();
+                row.DateStamp = DateTime.UtcNow;
+                row.MailboxStoreID = id;
+                row.StorePermissionMask = account.Rights;
+                row.AccountName = account.AccountName;
+                if (account.ObjectID.HasValue)
+                    row.ADObjectID = account.ObjectID.Value;
+                if (account.KnownSID.HasValue)
+                    row.KnownSID = account.KnownSID.Value;
+                table.AddExchangeMailboxStorePermissionRow(row);
+            });
         }
     }
 
-    public class TablePublicStorePermission : Shared.Table
+    public class TablePublicStorePermission : DescriptorPermissionTable
     {
         public TablePublicStorePermission(string connectionString)
             : base(connectionString)
@@ -810,53 +793,21 @@ namespace PelriRia.Reports.Agents.Exchange
         /// </summary>
         protected override int CollectDataImpl(ConfigurationItemCollection conf)
         {
-            string connectionString = GetConfigurationItem<ConnectionString>(conf, "Connection String").ToString();
-            List<KeyValuePair<int, string>> objects = new List<KeyValuePair<int, string>>();
-            using (SqlConnection connection = new SqlConnection(connectionString))
-            {
-                connection.Open();
-                using (SqlDataReader reader = new SqlCommand("SELECT ID, DistinguishedName FROM ExchangePublicStore", connection).ExecuteReader())
-                    while (reader.Read())
-                        objects.Add(new KeyValuePair<int, string>(Convert.ToInt32(reader[0]), Convert.ToString(reader[1])));
-            }
-
             AllTables.ExchangePublicStorePermissionDataTable table = new AllTables.ExchangePublicStorePermissionDataTable();
-            int count = 0;
-            foreach (KeyValuePair<int, string> item in objects)
+            return CollectRights(conf, "SELECT ID, DistinguishedName FROM ExchangePublicStore",
+                entry => entry.ObjectSecurity.GetSecurityDescriptorBinaryForm(), table, delegate(int id, AccountRights account)
             {
-                DirectoryEntry entry = ADSI.GetDirectoryEntry("LDAP://" + item.Value);
-                if (entry == null)
-                    continue;
-                byte[] descriptor;
-                using (entry)
-                    descriptor = entry.ObjectSecurity.GetSecurityDescriptorBinaryForm();
-                foreach (AccountRights account in AccountRights.FromDescriptor(descriptor, connectionString))
-                {
-                    AllTables.ExchangePublicStorePermissionRow row = table.NewExchangePublicStorePermissionRow();
-                    row.DateStamp = DateTime.UtcNow;
-                    row.PublicStoreID = item.Key;
-                    row.StorePermissionMask = account.Rights;
-                    row.AccountName = account.AccountName;
-                    if (account.ObjectID.HasValue)
-                        row.ADObjectID = account.ObjectID.Value;
-                    if (account.KnownSID.HasValue)
-                        row.KnownSID = account.KnownSID.Value;
-                    table.AddExchangePublicStorePermissionRow(row);
-                    if (++count % nSQLPageSize == 0)
-                    {
-                        DataTable page = table;
-                        InsertDataIntoTempTable(ref page);
-                    }
-                }
-                if (ReportProgress(this, item.Value))
-                    break;
-            }
-            if (table.Rows.Count > 0)
-            {
-                DataTable page = table;
-                InsertDataIntoTempTable(ref page);
-            }
-            return count;
+                AllTables.ExchangePublicStorePermissionRow row = table.NewExchangePublicStorePermissionRow();
+                row.DateStamp = DateTime.UtcNow;
+                row.PublicStoreID = id;
+                row.StorePermissionMask = account.Rights;
+                row.AccountName = account.AccountName;
+                if (account.ObjectID.HasValue)
+                    row.ADObjectID = account.ObjectID.Value;
+                if (account.KnownSID.HasValue)
+                    row.KnownSID = account.KnownSID.Value;
+                table.AddExchangePublicStorePermissionRow(row);
+            });
         }
     }
 

@@ -7,27 +7,29 @@ using PelriRia.Reports.Agents.Shared.Multithreading;
 
 namespace PelriRia.Reports.Agents.NetworkResources
 {
-	public partial class TableCertificateStoresByComputers
+	/// <summary>
+	/// The collection the certificate tables share: one thread per row of the reader (its name
+	/// column and ID), the rows left in the table saved at the end.
+	/// </summary>
+	internal static class CertificateCollection
 	{
-		/// <summary>
-		/// One thread per computer of the collection filter.
-		/// </summary>
-		protected override int CollectDataImpl(ConfigurationItemCollection conf)
+		public static int Collect<TTable, TRow, TItem>(TTable tbl, ConfigurationItemCollection conf, Func<SqlConnection, SqlDataReader> read, string nameColumn,
+			Func<string, int, TItem> item, CollectDataThreadedCallback<TTable, TRow, TItem> collect, InsertDataIntoTempTableCallback insert,
+			ReportProgressCallback progress, int pageSize)
+			where TTable : DataTable
+			where TRow : DataRow
 		{
-			AllTables.NetworkResourcesCertificateStoresByComputersDataTable tbl = new AllTables.NetworkResourcesCertificateStoresByComputersDataTable();
-			queryBuilder = new QueryBuilder(dataCollectionFilter);
-			MultiThreadedDataCollector<AllTables.NetworkResourcesCertificateStoresByComputersDataTable, AllTables.NetworkResourcesCertificateStoresByComputersRow, CollectThreadParams> collector =
-				new MultiThreadedDataCollector<AllTables.NetworkResourcesCertificateStoresByComputersDataTable, AllTables.NetworkResourcesCertificateStoresByComputersRow, CollectThreadParams>(
-					tbl, CollectDataThreaded, InsertDataIntoTempTable, ReportProgress, nSQLPageSize, conf.GetConfigurationItem<byte>("Threads count"));
+			MultiThreadedDataCollector<TTable, TRow, TItem> collector = new MultiThreadedDataCollector<TTable, TRow, TItem>(
+				tbl, collect, insert, progress, pageSize, conf.GetConfigurationItem<byte>("Threads count"));
 
 			using (SqlConnection conn = new SqlConnection(conf.GetConfigurationItem<ConnectionString>("Connection String").ToString()))
 			{
 				conn.Open();
-				SqlDataReader reader = Queries.GetNetbiosNamesDataReader(conn, dataCollectionFilter);
+				SqlDataReader reader = read(conn);
 				while (reader.Read())
 				{
 					collector.SetProgressTotalObjects(Convert.ToInt32(reader["QueryRowsCount"]));
-					collector.AddCollectionThread(new CollectThreadParams(conf, Convert.ToString(reader["NetbiosName"]), Convert.ToInt32(reader["ID"])));
+					collector.AddCollectionThread(item(Convert.ToString(reader[nameColumn]), Convert.ToInt32(reader["ID"])));
 				}
 				collector.Wait();
 				reader.Close();
@@ -36,9 +38,33 @@ namespace PelriRia.Reports.Agents.NetworkResources
 			if (tbl.Rows.Count > 0)
 			{
 				DataTable temp = tbl;
-				InsertDataIntoTempTable(ref temp);
+				insert(ref temp);
 			}
 			return collector.GetResultCount();
+		}
+
+		/// <summary>
+		/// The stores that the stores table holds for the computers of the collection filter.
+		/// </summary>
+		public static SqlDataReader ReadStores(QueryBuilder queryBuilder, string stores, SqlConnection conn)
+		{
+			string query = queryBuilder.Build("SELECT COUNT(*) OVER() AS QueryRowsCount, " + stores + ".ID, " + stores + ".StorePath FROM " + stores + " INNER JOIN NetworkResourcesNetbiosNames ON NetworkResourcesNetbiosNames.ID = " + stores + ".NetbiosNameID",
+				new string[] { "NetworkResourcesADComputers", "NetworkResourcesADDomains", "NetworkResourcesADObjects", "NetworkResourcesADOUs" });
+			return new SqlCommand(query, conn).ExecuteReader();
+		}
+	}
+
+	public partial class TableCertificateStoresByComputers
+	{
+		/// <summary>
+		/// One thread per computer of the collection filter.
+		/// </summary>
+		protected override int CollectDataImpl(ConfigurationItemCollection conf)
+		{
+			queryBuilder = new QueryBuilder(dataCollectionFilter);
+			return CertificateCollection.Collect<AllTables.NetworkResourcesCertificateStoresByComputersDataTable, AllTables.NetworkResourcesCertificateStoresByComputersRow, CollectThreadParams>(new AllTables.NetworkResourcesCertificateStoresByComputersDataTable(), conf,
+				conn => Queries.GetNetbiosNamesDataReader(conn, dataCollectionFilter), "NetbiosName", (name, id) => new CollectThreadParams(conf, name, id),
+				CollectDataThreaded, InsertDataIntoTempTable, ReportProgress, nSQLPageSize);
 		}
 	}
 
@@ -49,33 +75,10 @@ namespace PelriRia.Reports.Agents.NetworkResources
 		/// </summary>
 		protected override int CollectDataImpl(ConfigurationItemCollection conf)
 		{
-			AllTables.NetworkResourcesCertificatesByComputersDataTable tbl = new AllTables.NetworkResourcesCertificatesByComputersDataTable();
 			queryBuilder = new QueryBuilder(dataCollectionFilter);
-			MultiThreadedDataCollector<AllTables.NetworkResourcesCertificatesByComputersDataTable, AllTables.NetworkResourcesCertificatesByComputersRow, CollectThreadParams> collector =
-				new MultiThreadedDataCollector<AllTables.NetworkResourcesCertificatesByComputersDataTable, AllTables.NetworkResourcesCertificatesByComputersRow, CollectThreadParams>(
-					tbl, CollectDataThreaded, InsertDataIntoTempTable, ReportProgress, nSQLPageSize, conf.GetConfigurationItem<byte>("Threads count"));
-
-			using (SqlConnection conn = new SqlConnection(conf.GetConfigurationItem<ConnectionString>("Connection String").ToString()))
-			{
-				conn.Open();
-				string query = queryBuilder.Build("SELECT COUNT(*) OVER() AS QueryRowsCount, NetworkResourcesCertificateStoresByComputers.ID, NetworkResourcesCertificateStoresByComputers.StorePath FROM NetworkResourcesCertificateStoresByComputers INNER JOIN NetworkResourcesNetbiosNames ON NetworkResourcesNetbiosNames.ID = NetworkResourcesCertificateStoresByComputers.NetbiosNameID",
-					new string[] { "NetworkResourcesADComputers", "NetworkResourcesADDomains", "NetworkResourcesADObjects", "NetworkResourcesADOUs" });
-				SqlDataReader reader = new SqlCommand(query, conn).ExecuteReader();
-				while (reader.Read())
-				{
-					collector.SetProgressTotalObjects(Convert.ToInt32(reader["QueryRowsCount"]));
-					collector.AddCollectionThread(new CollectThreadParams(conf, Convert.ToString(reader["StorePath"]), Convert.ToInt32(reader["ID"])));
-				}
-				collector.Wait();
-				reader.Close();
-			}
-
-			if (tbl.Rows.Count > 0)
-			{
-				DataTable temp = tbl;
-				InsertDataIntoTempTable(ref temp);
-			}
-			return collector.GetResultCount();
+			return CertificateCollection.Collect<AllTables.NetworkResourcesCertificatesByComputersDataTable, AllTables.NetworkResourcesCertificatesByComputersRow, CollectThreadParams>(new AllTables.NetworkResourcesCertificatesByComputersDataTable(), conf,
+				conn => CertificateCollection.ReadStores(queryBuilder, "NetworkResourcesCertificateStoresByComputers", conn), "StorePath", (path, id) => new CollectThreadParams(conf, path, id),
+				CollectDataThreaded, InsertDataIntoTempTable, ReportProgress, nSQLPageSize);
 		}
 	}
 
@@ -86,31 +89,10 @@ namespace PelriRia.Reports.Agents.NetworkResources
 		/// </summary>
 		protected override int CollectDataImpl(ConfigurationItemCollection conf)
 		{
-			AllTables.NetworkResourcesCertificateStoresByServicesDataTable tbl = new AllTables.NetworkResourcesCertificateStoresByServicesDataTable();
 			queryBuilder = new QueryBuilder(dataCollectionFilter);
-			MultiThreadedDataCollector<AllTables.NetworkResourcesCertificateStoresByServicesDataTable, AllTables.NetworkResourcesCertificateStoresByServicesRow, CollectThreadParams> collector =
-				new MultiThreadedDataCollector<AllTables.NetworkResourcesCertificateStoresByServicesDataTable, AllTables.NetworkResourcesCertificateStoresByServicesRow, CollectThreadParams>(
-					tbl, CollectDataThreaded, InsertDataIntoTempTable, ReportProgress, nSQLPageSize, conf.GetConfigurationItem<byte>("Threads count"));
-
-			using (SqlConnection conn = new SqlConnection(conf.GetConfigurationItem<ConnectionString>("Connection String").ToString()))
-			{
-				conn.Open();
-				SqlDataReader reader = Queries.GetNetbiosNamesDataReader(conn, dataCollectionFilter);
-				while (reader.Read())
-				{
-					collector.SetProgressTotalObjects(Convert.ToInt32(reader["QueryRowsCount"]));
-					collector.AddCollectionThread(new CollectThreadParams(conf, Convert.ToString(reader["NetbiosName"]), Convert.ToInt32(reader["ID"])));
-				}
-				collector.Wait();
-				reader.Close();
-			}
-
-			if (tbl.Rows.Count > 0)
-			{
-				DataTable temp = tbl;
-				InsertDataIntoTempTable(ref temp);
-			}
-			return collector.GetResultCount();
+			return CertificateCollection.Collect<AllTables.NetworkResourcesCertificateStoresByServicesDataTable, AllTables.NetworkResourcesCertificateStoresByServicesRow, CollectThreadParams>(new AllTables.NetworkResourcesCertificateStoresByServicesDataTable(), conf,
+				conn => Queries.GetNetbiosNamesDataReader(conn, dataCollectionFilter), "NetbiosName", (name, id) => new CollectThreadParams(conf, name, id),
+				CollectDataThreaded, InsertDataIntoTempTable, ReportProgress, nSQLPageSize);
 		}
 	}
 
@@ -121,33 +103,10 @@ namespace PelriRia.Reports.Agents.NetworkResources
 		/// </summary>
 		protected override int CollectDataImpl(ConfigurationItemCollection conf)
 		{
-			AllTables.NetworkResourcesCertificatesByServicesDataTable tbl = new AllTables.NetworkResourcesCertificatesByServicesDataTable();
 			queryBuilder = new QueryBuilder(dataCollectionFilter);
-			MultiThreadedDataCollector<AllTables.NetworkResourcesCertificatesByServicesDataTable, AllTables.NetworkResourcesCertificatesByServicesRow, CollectThreadParams> collector =
-				new MultiThreadedDataCollector<AllTables.NetworkResourcesCertificatesByServicesDataTable, AllTables.NetworkResourcesCertificatesByServicesRow, CollectThreadParams>(
-					tbl, CollectDataThreaded, InsertDataIntoTempTable, ReportProgress, nSQLPageSize, conf.GetConfigurationItem<byte>("Threads count"));
-
-			using (SqlConnection conn = new SqlConnection(conf.GetConfigurationItem<ConnectionString>("Connection String").ToString()))
-			{
-				conn.Open();
-				string query = queryBuilder.Build("SELECT COUNT(*) OVER() AS QueryRowsCount, NetworkResourcesCertificateStoresByServices.ID, NetworkResourcesCertificateStoresByServices.StorePath FROM NetworkResourcesCertificateStoresByServices INNER JOIN NetworkResourcesNetbiosNames ON NetworkResourcesNetbiosNames.ID = NetworkResourcesCertificateStoresByServices.NetbiosNameID",
-					new string[] { "NetworkResourcesADComputers", "NetworkResourcesADDomains", "NetworkResourcesADObjects", "NetworkResourcesADOUs" });
-				SqlDataReader reader = new SqlCommand(query, conn).ExecuteReader();
-				while (reader.Read())
-				{
-					collector.SetProgressTotalObjects(Convert.ToInt32(reader["QueryRowsCount"]));
-					collector.AddCollectionThread(new CollectThreadParams(conf, Convert.ToString(reader["StorePath"]), Convert.ToInt32(reader["ID"])));
-				}
-				collector.Wait();
-				reader.Close();
-			}
-
-			if (tbl.Rows.Count > 0)
-			{
-				DataTable temp = tbl;
-				InsertDataIntoTempTable(ref temp);
-			}
-			return collector.GetResultCount();
+			return CertificateCollection.Collect<AllTables.NetworkResourcesCertificatesByServicesDataTable, AllTables.NetworkResourcesCertificatesByServicesRow, CollectThreadParams>(new AllTables.NetworkResourcesCertificatesByServicesDataTable(), conf,
+				conn => CertificateCollection.ReadStores(queryBuilder, "NetworkResourcesCertificateStoresByServices", conn), "StorePath", (path, id) => new CollectThreadParams(conf, path, id),
+				CollectDataThreaded, InsertDataIntoTempTable, ReportProgress, nSQLPageSize);
 		}
 	}
 
@@ -158,31 +117,10 @@ namespace PelriRia.Reports.Agents.NetworkResources
 		/// </summary>
 		protected override int CollectDataImpl(ConfigurationItemCollection conf)
 		{
-			AllTables.NetworkResourcesCertificateStoresByUsersDataTable tbl = new AllTables.NetworkResourcesCertificateStoresByUsersDataTable();
 			queryBuilder = new QueryBuilder(dataCollectionFilter);
-			MultiThreadedDataCollector<AllTables.NetworkResourcesCertificateStoresByUsersDataTable, AllTables.NetworkResourcesCertificateStoresByUsersRow, CollectThreadParams> collector =
-				new MultiThreadedDataCollector<AllTables.NetworkResourcesCertificateStoresByUsersDataTable, AllTables.NetworkResourcesCertificateStoresByUsersRow, CollectThreadParams>(
-					tbl, CollectDataThreaded, InsertDataIntoTempTable, ReportProgress, nSQLPageSize, conf.GetConfigurationItem<byte>("Threads count"));
-
-			using (SqlConnection conn = new SqlConnection(conf.GetConfigurationItem<ConnectionString>("Connection String").ToString()))
-			{
-				conn.Open();
-				SqlDataReader reader = Queries.GetNetbiosNamesDataReader(conn, dataCollectionFilter);
-				while (reader.Read())
-				{
-					collector.SetProgressTotalObjects(Convert.ToInt32(reader["QueryRowsCount"]));
-					collector.AddCollectionThread(new CollectThreadParams(conf, Convert.ToString(reader["NetbiosName"]), Convert.ToInt32(reader["ID"])));
-				}
-				collector.Wait();
-				reader.Close();
-			}
-
-			if (tbl.Rows.Count > 0)
-			{
-				DataTable temp = tbl;
-				InsertDataIntoTempTable(ref temp);
-			}
-			return collector.GetResultCount();
+			return CertificateCollection.Collect<AllTables.NetworkResourcesCertificateStoresByUsersDataTable, AllTables.NetworkResourcesCertificateStoresByUsersRow, CollectThreadParams>(new AllTables.NetworkResourcesCertificateStoresByUsersDataTable(), conf,
+				conn => Queries.GetNetbiosNamesDataReader(conn, dataCollectionFilter), "NetbiosName", (name, id) => new CollectThreadParams(conf, name, id),
+				CollectDataThreaded, InsertDataIntoTempTable, ReportProgress, nSQLPageSize);
 		}
 	}
 
@@ -193,33 +131,10 @@ namespace PelriRia.Reports.Agents.NetworkResources
 		/// </summary>
 		protected override int CollectDataImpl(ConfigurationItemCollection conf)
 		{
-			AllTables.NetworkResourcesCertificatesByUsersDataTable tbl = new AllTables.NetworkResourcesCertificatesByUsersDataTable();
 			queryBuilder = new QueryBuilder(dataCollectionFilter);
-			MultiThreadedDataCollector<AllTables.NetworkResourcesCertificatesByUsersDataTable, AllTables.NetworkResourcesCertificatesByUsersRow, CollectThreadParams> collector =
-				new MultiThreadedDataCollector<AllTables.NetworkResourcesCertificatesByUsersDataTable, AllTables.NetworkResourcesCertificatesByUsersRow, CollectThreadParams>(
-					tbl, CollectDataThreaded, InsertDataIntoTempTable, ReportProgress, nSQLPageSize, conf.GetConfigurationItem<byte>("Threads count"));
-
-			using (SqlConnection conn = new SqlConnection(conf.GetConfigurationItem<ConnectionString>("Connection String").ToString()))
-			{
-				conn.Open();
-				string query = queryBuilder.Build("SELECT COUNT(*) OVER() AS QueryRowsCount, NetworkResourcesCertificateStoresByUsers.ID, NetworkResourcesCertificateStoresByUsers.StorePath FROM NetworkResourcesCertificateStoresByUsers INNER JOIN NetworkResourcesNetbiosNames ON NetworkResourcesNetbiosNames.ID = NetworkResourcesCertificateStoresByUsers.NetbiosNameID",
-					new string[] { "NetworkResourcesADComputers", "NetworkResourcesADDomains", "NetworkResourcesADObjects", "NetworkResourcesADOUs" });
-				SqlDataReader reader = new SqlCommand(query, conn).ExecuteReader();
-				while (reader.Read())
-				{
-					collector.SetProgressTotalObjects(Convert.ToInt32(reader["QueryRowsCount"]));
-					collector.AddCollectionThread(new CollectThreadParams(conf, Convert.ToString(reader["StorePath"]), Convert.ToInt32(reader["ID"])));
-				}
-				collector.Wait();
-				reader.Close();
-			}
-
-			if (tbl.Rows.Count > 0)
-			{
-				DataTable temp = tbl;
-				InsertDataIntoTempTable(ref temp);
-			}
-			return collector.GetResultCount();
+			return CertificateCollection.Collect<AllTables.NetworkResourcesCertificatesByUsersDataTable, AllTables.NetworkResourcesCertificatesByUsersRow, CollectThreadParams>(new AllTables.NetworkResourcesCertificatesByUsersDataTable(), conf,
+				conn => CertificateCollection.ReadStores(queryBuilder, "NetworkResourcesCertificateStoresByUsers", conn), "StorePath", (path, id) => new CollectThreadParams(conf, path, id),
+				CollectDataThreaded, InsertDataIntoTempTable, ReportProgress, nSQLPageSize);
 		}
 	}
 }
