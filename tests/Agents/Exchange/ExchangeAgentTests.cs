@@ -35,6 +35,9 @@ namespace PelriRia.Reports.Tests.Agents.Exchange
             Assert.IsType<DateTime>(conf["Do not collect data older than"].Value);
             Assert.IsType<ExchangeLogFolders>(conf["Exchange log folders"].Value);
             Assert.IsType<ExchangeEwsUrl>(conf[ExchangeAgent.ExchangeEwsUrl].Value);
+            // The console shows each setting under the name of what it is.
+            Assert.Equal(new[] { "Log folder", "SQL Command Timeout", "AD timeout", "Exchange log folders" },
+                new[] { "Log folder", "Sql Command Timeout", "AD timeout", "Exchange log folders" }.Select(id => conf[id].Name));
         }
 
         [Fact]

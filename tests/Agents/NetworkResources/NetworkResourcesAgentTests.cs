@@ -34,6 +34,8 @@ namespace PelriRia.Reports.Tests.Agents.NetworkResources
             string[] tables = agent.GetTables();
             SystemPresetCollection presets = agent.GetSystemPresets();
             Assert.Equal(12, presets.Count);
+            Assert.Equal(new[] { "General", "Hardware", "Software", "Security", "Settings", "Eventlog", "Certificates", "Scheduled tasks", "General", "Hardware", "Software", "Events" },
+                presets.Select(p => p.Name));
             foreach (SystemPreset preset in presets)
             {
                 Assert.StartsWith("NetworkResources", preset.Id);

@@ -376,7 +376,7 @@ namespace PelriRia.Reports.Agents.NetworkResources {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to Active Directory, IP Network.
+        ///   Looks up a localized string similar to Scheduled tasks.
         /// </summary>
         public static string PresetScheduledTasks {
             get {
@@ -385,7 +385,7 @@ namespace PelriRia.Reports.Agents.NetworkResources {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to Security, Scheduled tasks, General, Settings.
+        ///   Looks up a localized string similar to Security.
         /// </summary>
         public static string PresetSecurity {
             get {
