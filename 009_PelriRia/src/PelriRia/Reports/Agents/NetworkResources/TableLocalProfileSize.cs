@@ -85,16 +85,17 @@ namespace PelriRia.Reports.Agents.NetworkResources
 							size.sizeLocalSettings += Convert.ToInt64(fileSize);
 				}
 
-				AllTables.NetworkResourcesLocalProfileSizeRow row;
+				// Other profiles' workers make and add rows in tbl at the same time: the row is made,
+				// filled and added under its lock, or a value set while the table's storage grows is lost.
 				lock (tbl)
 				{
-					row = tbl.NewNetworkResourcesLocalProfileSizeRow();
+					AllTables.NetworkResourcesLocalProfileSizeRow row = tbl.NewNetworkResourcesLocalProfileSizeRow();
+					row.DateStamp = DateTime.UtcNow;
+					row.LocalProfileID = param.ID;
+					row.Size = size.size - size.sizeLocalSettings;
+					row.SizeWithLocalSettings = size.size;
+					saveHandler(row, param.HostName + " - " + param.ProfilePath);
 				}
-				row.DateStamp = DateTime.UtcNow;
-				row.LocalProfileID = param.ID;
-				row.Size = size.size - size.sizeLocalSettings;
-				row.SizeWithLocalSettings = size.size;
-				saveHandler(row, param.HostName + " - " + param.ProfilePath);
 			}
 			catch (Exception e)
 			{
