@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.IO;
 using PelriRia.Reports.Agents;
 using PelriRia.Reports.Report;
+using PelriRia.Reports.Tests.Agents.NetworkResources;
 using Xunit;
 
 namespace PelriRia.Reports.Tests.Report
@@ -86,6 +87,27 @@ namespace PelriRia.Reports.Tests.Report
                 ReportFile.DeleteUserProperties(saved);
             }
             Assert.Null(ReportFile.GetScheme(saved, true));
+        }
+
+        /// <summary>
+        /// The name a user gives a report of one pack is kept for that report only.
+        /// </summary>
+        [Fact]
+        public void EveryPacksReportKeepsItsOwnName()
+        {
+            string[] templates = Directory.GetFiles(Path.Combine(NetworkFixture.InstallFolder(), "Report Packs"), "*.mprt", SearchOption.AllDirectories);
+            string description = null;
+            try
+            {
+                foreach (string template in templates)
+                    ReportFile.SetName(template, template, null);
+                Assert.All(templates, template => Assert.Equal(template, ReportFile.GetName(template, true, ref description)));
+            }
+            finally
+            {
+                foreach (string template in templates)
+                    ReportFile.DeleteUserProperties(template);
+            }
         }
     }
 }
