@@ -26,8 +26,6 @@ namespace PelriRia.Reports.Agents
         Server,
         Workplace,
         Site,
-        SeatBased,
-        EnterpriseLicense,
         Commercial,
         Trial,
         ActiveDirectoryObjects

@@ -240,7 +240,7 @@ namespace PelriRia.Reports.Agents.Shared {
 
 		[return: MarshalAs (UnmanagedType.U1)]
 		public bool IsValidLicenseNumber (int n) {
-			if (currentLicensingInfo.Mode != LicenseMode.EnterpriseLicense)
+			if (currentLicensingInfo.Mode != LicenseMode.Workplace)
 			{
 				Debug.Write ("[PelriRia Reports] Error: invalid licensing mode (" + currentLicensingInfo.Mode + ")");
 				return false;

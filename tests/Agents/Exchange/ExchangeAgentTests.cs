@@ -45,7 +45,7 @@ namespace PelriRia.Reports.Tests.Agents.Exchange
             string[] tables = ex.Agent.GetTables();
             Assert.Contains("exchangemailbox", tables);
             Assert.DoesNotContain(tables, t => t.EndsWith("temp"));
-            Assert.Equal(LicenseMode.SeatBased, ex.Agent.GetLicenseInfo(false).Mode);
+            Assert.Equal(LicenseMode.Workplace, ex.Agent.GetLicenseInfo(false).Mode);
         }
 
         [Fact]
@@ -195,11 +195,14 @@ namespace PelriRia.Reports.Tests.Agents.Exchange
         }
 
         [Fact]
-        public void AnExpiredTrialIsRefused()
+        public void AnExpiredTrialCollectsNoMailboxesAndStoresNothingWithoutSaving()
         {
-            var expired = new LicenseItemCollection(LicenseMode.EnterpriseLicense);
-            expired.LastCheck = DateTime.Now.AddDays(-31);
-            Assert.Throws<LicenseViolationAgentException>(() => ex.Collect(ex.NewConfiguration(), Mailboxes, CollectMode.ForceDataCollection, null, expired));
+            LicenseItemCollection expired = ex.PackLicensing(DateTime.Now.AddDays(-31));
+            ConfigurationItemCollection conf = ex.NewConfiguration();
+            Assert.Throws<LicenseViolationAgentException>(() => ex.Collect(conf, Mailboxes, CollectMode.ForceDataCollection, null, expired));
+            // Without saving the report reads the stored rows; a new database has none and keeps none.
+            Assert.Empty(ex.Collect(conf, Mailboxes, CollectMode.CollectWithoutSaving, null, expired).Rows);
+            Assert.Empty(ex.Collect(conf, "SELECT ExchangeADUsers.ID FROM ExchangeADUsers", CollectMode.DoNotCollectData, null, ex.Licensing).Rows);
         }
 
         [Fact]

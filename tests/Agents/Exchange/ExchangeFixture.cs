@@ -4,6 +4,7 @@ using System.Data;
 using System.IO;
 using PelriRia.Reports.Agents;
 using PelriRia.Reports.Agents.Exchange;
+using PelriRia.Reports.Common;
 using PelriRia.Reports.Report.Filter;
 
 namespace PelriRia.Reports.Tests.Agents.Exchange
@@ -20,6 +21,7 @@ namespace PelriRia.Reports.Tests.Agents.Exchange
         public readonly ConfigurationItemCollection Configuration;
         public readonly LicenseItemCollection Licensing;
         readonly string directory;
+        readonly List<string> packs = new List<string>();
 
         public ExchangeFixture()
         {
@@ -27,9 +29,8 @@ namespace PelriRia.Reports.Tests.Agents.Exchange
             Environment.SetEnvironmentVariable("LDAPURI", Environment.GetEnvironmentVariable("EXCHANGE_LDAPURI") ?? "ldap://127.0.0.1:3896");
             Agent = new ExchangeAgent(typeof(ExchangeAgent).Assembly.Location);
             Configuration = NewConfiguration();
-            // A licence check made today, as the console passes it after checking the keys.
-            Licensing = new LicenseItemCollection(LicenseMode.EnterpriseLicense);
-            Licensing.LastCheck = DateTime.Now;
+            // The licensing of a new pack in its trial, so the General preset's mailboxes are those of the trial.
+            Licensing = PackLicensing(null);
             // As the scheduler collects a preset: the tables only, no rows returned.
             Agent.CollectData(Configuration, Agent.GetSystemPresets()["ExchangeGeneral"].SqlQuery, false, CollectMode.ForceDataCollection, null, null, new Dictionary<string, ColumnDescription>(), null, Licensing);
         }
@@ -50,6 +51,26 @@ namespace PelriRia.Reports.Tests.Agents.Exchange
             return conf;
         }
 
+        /// <summary>
+        /// The licensing the console gives a fresh pack of the agent: its configuration, first written
+        /// now, starts the trial; a trial start given is written to the file as a test fixture does.
+        /// </summary>
+        public LicenseItemCollection PackLicensing(DateTime? trialStarted)
+        {
+            string pack = "Exchange Tests " + DateTime.Now.Ticks;
+            Directory.CreateDirectory(Path.Combine(Globals.ReportPacksFolder, pack));
+            packs.Add(pack);
+            PackConfiguration config = PackConfiguration.Load(pack, Agent.GetLicenseInfo(true).Mode);
+            if (trialStarted.HasValue)
+            {
+                config.Licensing.LastCheck = trialStarted.Value;
+                config.Save();
+                config = PackConfiguration.Load(pack, Agent.GetLicenseInfo(true).Mode);
+            }
+            Agent.ValidateLicenseInfo(config.Licensing);
+            return config.Licensing;
+        }
+
         public DataTable Collect(string sql, CollectMode mode)
         {
             return Collect(Configuration, sql, mode, null, Licensing);
@@ -63,6 +84,8 @@ namespace PelriRia.Reports.Tests.Agents.Exchange
         public void Dispose()
         {
             Environment.SetEnvironmentVariable("LDAPURI", directory);
+            foreach (string pack in packs)
+                Directory.Delete(Path.Combine(Globals.ReportPacksFolder, pack), true);
         }
     }
 }

@@ -35,8 +35,8 @@ namespace PelriRia.Reports.Tests.Agents.Exchange2
             // The server's message tracking logs, as the console's log folder editor names them.
             Configuration["Exchange log folders"].Value = new ExchangeLogFolders("EXCH1=" + TrackingLogFolder);
             Configuration["Do not collect data older than"].Value = new DateTime(2026, 11, 1);
-            // A licence check made today, as the console passes it after checking the keys.
-            Licensing = new LicenseItemCollection(LicenseMode.EnterpriseLicense);
+            // The agent's licensing mode with a trial begun today, as the console passes it for a new pack.
+            Licensing = new LicenseItemCollection(Agent.GetLicenseInfo(true).Mode);
             Licensing.LastCheck = DateTime.Now;
             foreach (string preset in Presets)
                 Agent.CollectData(Configuration, Agent.GetSystemPresets()[preset].SqlQuery, false, CollectMode.ForceDataCollection, null, null, new Dictionary<string, ColumnDescription>(), null, Licensing);

@@ -34,7 +34,7 @@ namespace PelriRia.Reports.Tests.Agents.NetworkResources
             Configuration["Log folder"].Value = new FolderPath(logs);
             // Events of the stand-in host are from 2024 on.
             Configuration["Do not collect data older than"].Value = new DateTime(2024, 1, 1);
-            Licensing = new LicenseItemCollection(LicenseMode.EnterpriseLicense);
+            Licensing = new LicenseItemCollection(Agent.GetLicenseInfo(true).Mode);
             Licensing.LastCheck = DateTime.Now;
 
             // The agent reads the printer files from the working folder, the base folder the

@@ -40,7 +40,7 @@ namespace PelriRia.Reports.Tests.Agents.NetworkResources
                 foreach (string table in preset.SqlQuery.Substring("SELECT * FROM ".Length).Split(','))
                     Assert.Contains(table.Trim().ToLower(), tables);
             }
-            Assert.Equal(LicenseMode.EnterpriseLicense, agent.GetLicenseInfo(false).Mode);
+            Assert.Equal(LicenseMode.Workplace, agent.GetLicenseInfo(false).Mode);
         }
 
         [Fact]

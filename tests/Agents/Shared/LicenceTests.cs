@@ -74,11 +74,11 @@ namespace PelriRia.Reports.Tests.Agents.Shared
         }
 
         [Fact]
-        public void WorkplacesNeedAnEnterpriseLicenceAndGetA30DayGraceWithNoSeats()
+        public void WorkplacesAreCountedInWorkplaceModeWithA30DayGraceWithNoSeats()
         {
             Assert.False(new Agent(Licensing(LicenseMode.Site, 0)).IsValidLicenseNumber(1));
-            Assert.True(new Agent(Licensing(LicenseMode.EnterpriseLicense, 29)).IsValidLicenseNumber(100));
-            var agent = new Agent(Licensing(LicenseMode.EnterpriseLicense, 31));
+            Assert.True(new Agent(Licensing(LicenseMode.Workplace, 29)).IsValidLicenseNumber(100));
+            var agent = new Agent(Licensing(LicenseMode.Workplace, 31));
             string warning = null;
             agent.Warning += (s, e) => warning = e.Description;
             Assert.False(agent.IsValidLicenseNumber(1));

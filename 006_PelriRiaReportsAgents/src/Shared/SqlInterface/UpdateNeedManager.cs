@@ -5,9 +5,10 @@ using System.Data.SqlClient;
 namespace PelriRia.Reports.Agents.Shared
 {
     /// <summary>
-    /// Decides which tables of the query are collected: none when data is not to be collected,
-    /// only those with no rows yet when data is collected if needed, otherwise all of them. The
-    /// database tables of the query are created first, so the query finds them.
+    /// Decides which tables of the query are collected: none when data is not to be collected or
+    /// not to be saved (the query then reads the stored rows), only those with no rows yet when
+    /// data is collected if needed, otherwise all of them. The database tables of the query are
+    /// created first, so the query finds them.
     /// </summary>
     public class UpdateNeedManager
     {
@@ -29,6 +30,7 @@ namespace PelriRia.Reports.Agents.Shared
                 switch (collectMode)
                 {
                     case CollectMode.DoNotCollectData:
+                    case CollectMode.CollectWithoutSaving:
                         break;
                     case CollectMode.CollectDataIfNeed:
                         tbl.needUpdate = created || IsEmpty(tbl.name);

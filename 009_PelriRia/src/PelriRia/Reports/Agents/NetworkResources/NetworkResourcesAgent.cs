@@ -218,7 +218,7 @@ namespace PelriRia.Reports.Agents.NetworkResources
         /// </summary>
         public override LicenseItemCollection GetLicenseInfo(bool fast)
         {
-            return new LicenseItemCollection(LicenseMode.EnterpriseLicense);
+            return new LicenseItemCollection(LicenseMode.Workplace);
         }
 
         public override Dictionary<string, ColumnDescription> GetFilterColumns()

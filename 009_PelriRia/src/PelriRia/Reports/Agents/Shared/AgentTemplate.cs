@@ -414,7 +414,7 @@ namespace PelriRia.Reports.Agents.Shared
 		public bool IsValidLicenseNumber(int n)
 		{
 			bool valid;
-			if (this.currentLicensingInfo.Mode != LicenseMode.EnterpriseLicense)
+			if (this.currentLicensingInfo.Mode != LicenseMode.Workplace)
 			{
 				Debug.Write(string.Concat(string.Concat("[PelriRia Reports] Error: invalid licensing mode (", this.currentLicensingInfo.Mode.ToString()), ")"));
 				valid = false;
