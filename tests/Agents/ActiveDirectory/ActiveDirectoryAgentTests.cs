@@ -38,7 +38,7 @@ namespace PelriRia.Reports.Tests.Agents.ActiveDirectory
             IAgent agent = new ActiveDirectoryAgent();
             Assert.All(agent.GetSystemPresets(), p => Assert.StartsWith("ActiveDirectory", p.Id));
             Assert.Contains("activedirectoryusers", agent.GetTables());
-            Assert.Equal(LicenseMode.ActiveDirectoryObjects, agent.GetLicenseInfo(false).Mode);
+            Assert.Equal(LicenseMode.Site, agent.GetLicenseInfo(false).Mode);
         }
 
         [Fact]

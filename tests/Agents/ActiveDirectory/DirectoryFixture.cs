@@ -29,8 +29,8 @@ namespace PelriRia.Reports.Tests.Agents.ActiveDirectory
             string logs = Path.Combine(Path.GetTempPath(), "ad-agent-tests");
             Directory.CreateDirectory(logs);
             Configuration["Log folder"].Value = new FolderPath(logs);
-            // A licence check made today, as the console passes it after checking the keys.
-            Licensing = new LicenseItemCollection(LicenseMode.ActiveDirectoryObjects);
+            // The agent's licensing mode with a trial begun today, as the console passes it for a new pack.
+            Licensing = new LicenseItemCollection(Agent.GetLicenseInfo(true).Mode);
             Licensing.LastCheck = DateTime.Now;
             Users = Collect(Agent.GetSystemPresets()["ActiveDirectoryUsers"].SqlQuery, CollectMode.ForceDataCollection);
         }
