@@ -1,7 +1,6 @@
 #!/usr/bin/env bash
 # Stand-in for the Exchange server: its WebDAV web service on 127.0.0.1:8088 (EXCHANGE_PORT), serving
-# the mailboxes and public folders of exchange.xml, and the directory of its organisation: the
-# directory stand-in (stubs/Ldap) with the Exchange seed on 127.0.0.1:3896 (EXCHANGE_LDAP_PORT).
+# the mailboxes and public folders of exchange.xml; its organisation is in the directory (stubs/Ldap).
 # serve.sh start|stop. A server already listening on its port is reused (and left running by stop).
 set -u
 here=$(cd "$(dirname "$0")" && pwd)
@@ -13,7 +12,6 @@ listening() { (exec 3<>/dev/tcp/127.0.0.1/$port) 2>/dev/null; }
 
 case "${1:-}" in
 start)
-  LDAP_PORT=${EXCHANGE_LDAP_PORT:-3896} LDAP_SEED=exchange bash "$here/../Ldap/serve.sh" start || exit 1
   if listening; then echo "exchange: reusing the server on 127.0.0.1:$port"; exit 0; fi
   if [ ! -f "$exe" ] || [ -n "$(find "$here" -maxdepth 1 -name '*.cs' -newer "$exe")" ]; then
     dotnet build "$here/ExchangeServer.csproj" -nologo -v:q -clp:NoSummary >/dev/null || { echo "exchange: build failed"; exit 1; }
@@ -25,7 +23,6 @@ start)
   echo "exchange: did not start, see $run/server.log"; exit 1
   ;;
 stop)
-  LDAP_PORT=${EXCHANGE_LDAP_PORT:-3896} LDAP_SEED=exchange bash "$here/../Ldap/serve.sh" stop
   [ -f "$run/server.pid" ] || exit 0
   pid=$(cat "$run/server.pid")
   ps -p "$pid" -o args= 2>/dev/null | grep -q "PlatformProxy.exe" && kill "$pid"

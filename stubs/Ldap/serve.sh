@@ -1,11 +1,11 @@
 #!/usr/bin/env bash
 # Stand-in for an Active Directory domain controller: slapd on 127.0.0.1:3890 with the AD-like
-# schema, rootDSE and seed data of this folder; LDAP_SEED=exchange adds the Exchange organisation
-# (exchange-*.ldif). serve.sh start|stop. A server already listening on the port is reused (and
-# left running by stop).
+# schema, rootDSE and seed data of this folder, the Exchange organisation (exchange-*.ldif) with
+# the rest. serve.sh start|stop. A server already listening on the port is reused (and left
+# running by stop).
 set -u
 here=$(cd "$(dirname "$0")" && pwd)
-port=${LDAP_PORT:-3890}
+port=3890
 run="${TMPDIR:-/tmp}/pelriria-ldap-$(echo "$here:$port" | md5sum | cut -c1-8)"
 
 listening() { (exec 3<>/dev/tcp/127.0.0.1/$port) 2>/dev/null; }
@@ -30,7 +30,7 @@ start)
       -e "s/SYNTAX '$s.38'/EQUALITY objectIdentifierMatch &/" \
       /etc/ldap/schema/msuser.schema > "$run/msuser.schema"
   sed -e "s|@RUN@|$run|g" -e "s|@HERE@|$here|g" "$here/slapd.conf.in" > "$run/slapd.conf"
-  for seed in "" ${LDAP_SEED:+$LDAP_SEED-}; do
+  for seed in "" exchange-; do
     /usr/sbin/slapadd -q -f "$run/slapd.conf" -b "CN=Configuration,DC=example,DC=com" -l "$here/${seed}configuration.ldif" || exit 1
     /usr/sbin/slapadd -q -f "$run/slapd.conf" -b "DC=example,DC=com" -l "$here/${seed}domain.ldif" || exit 1
   done

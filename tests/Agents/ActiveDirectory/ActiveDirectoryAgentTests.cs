@@ -69,7 +69,7 @@ namespace PelriRia.Reports.Tests.Agents.ActiveDirectory
         [Fact]
         public void UsersPresetReturnsTheUsersOfTheDirectoryWithTheirAttributes()
         {
-            Assert.Equal(38, ad.Users.Rows.Count);
+            Assert.Equal(41, ad.Users.Rows.Count);
             DataRow john = ad.User("jsmith");
             Assert.Equal("John Smith", john["FullName"]);
             Assert.Equal("jsmith@example.com", john["LogonName"]);
@@ -141,10 +141,10 @@ namespace PelriRia.Reports.Tests.Agents.ActiveDirectory
         [Fact]
         public void ObjectsOfADomainAreReadInPagesPastTheDirectorysAnswerLimit()
         {
-            // The directory answers a search with at most 20 entries; the domain holds 47.
+            // The directory answers a search with at most 20 entries; the domain holds 57.
             DataTable objects = ad.Collect("SELECT * FROM ActiveDirectoryObjects", CollectMode.DoNotCollectData);
-            Assert.Equal(47, objects.Rows.Count);
-            Assert.Equal(47, objects.Rows.Cast<DataRow>().Select(o => o["DistinguishedName"]).Distinct().Count());
+            Assert.Equal(57, objects.Rows.Count);
+            Assert.Equal(57, objects.Rows.Cast<DataRow>().Select(o => o["DistinguishedName"]).Distinct().Count());
         }
     
         [Fact]

@@ -131,22 +131,6 @@ namespace PelriRia.Reports.Tests.Agents.Exchange
         }
 
         [Fact]
-        public void AnOrganisationWithoutRoutingGroupsHasNoConnectors()
-        {
-            // The AD agent's directory holds a domain without an Exchange organisation.
-            string exchange = Environment.GetEnvironmentVariable("LDAPURI");
-            Environment.SetEnvironmentVariable("LDAPURI", "ldap://127.0.0.1:3890");
-            try
-            {
-                Assert.Empty(ex.Collect(ex.NewConfiguration(), "SELECT ExchangeConnectors.DistinguishedName FROM ExchangeConnectors", CollectMode.ForceDataCollection, null, ex.Licensing).Rows);
-            }
-            finally
-            {
-                Environment.SetEnvironmentVariable("LDAPURI", exchange);
-            }
-        }
-
-        [Fact]
         public void ProxyAddressesAreSplitIntoTypeValueAndPrimaryFlag()
         {
             DataTable addresses = ex.Collect("SELECT ExchangeADObjectsProxyAddresses.ProxyAddressType, ExchangeADObjectsProxyAddresses.ProxyAddressValue, ExchangeADObjectsProxyAddresses.ProxyAddressIsPrimary " +

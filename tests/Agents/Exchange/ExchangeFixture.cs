@@ -9,22 +9,20 @@ using PelriRia.Reports.Report.Filter;
 namespace PelriRia.Reports.Tests.Agents.Exchange
 {
     /// <summary>
-    /// The agent as the console runs it against the Exchange organisation's directory (stubs/Ldap
-    /// with the Exchange seed, started on 127.0.0.1:3896 by stubs/ExchangeServer/serve.sh), the
-    /// Exchange server stand-in and SQL Server stand-in, with a fresh database; the General preset is
-    /// collected once. The directory setting is restored afterwards for the other agents' tests.
+    /// The agent as the console runs it against the directory (stubs/Ldap, with the Exchange
+    /// organisation), the Exchange server stand-in and SQL Server stand-in, with a fresh database;
+    /// the General preset is collected once.
     /// </summary>
-    public class ExchangeFixture : IDisposable
+    public class ExchangeFixture
     {
         public readonly IAgent Agent;
         public readonly ConfigurationItemCollection Configuration;
         public readonly LicenseItemCollection Licensing;
-        readonly string directory;
 
         public ExchangeFixture()
         {
-            directory = Environment.GetEnvironmentVariable("LDAPURI");
-            Environment.SetEnvironmentVariable("LDAPURI", Environment.GetEnvironmentVariable("EXCHANGE_LDAPURI") ?? "ldap://127.0.0.1:3896");
+            if (string.IsNullOrEmpty(Environment.GetEnvironmentVariable("LDAPURI")))
+                Environment.SetEnvironmentVariable("LDAPURI", "ldap://127.0.0.1:3890");
             Agent = new ExchangeAgent(typeof(ExchangeAgent).Assembly.Location);
             Configuration = NewConfiguration();
             // A licence check made today, as the console passes it after checking the keys.
@@ -58,11 +56,6 @@ namespace PelriRia.Reports.Tests.Agents.Exchange
         public DataTable Collect(ConfigurationItemCollection conf, string sql, CollectMode mode, ExpressionCollection filter, LicenseItemCollection licensing)
         {
             return Agent.CollectData(conf, sql, true, mode, null, null, new Dictionary<string, ColumnDescription>(), filter, licensing);
-        }
-
-        public void Dispose()
-        {
-            Environment.SetEnvironmentVariable("LDAPURI", directory);
         }
     }
 }

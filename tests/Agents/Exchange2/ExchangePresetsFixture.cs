@@ -8,24 +8,23 @@ using PelriRia.Reports.Agents.Exchange;
 namespace PelriRia.Reports.Tests.Agents.Exchange2
 {
     /// <summary>
-    /// The agent as the console runs it against the Exchange organisation's directory (127.0.0.1:3896),
+    /// The agent as the console runs it against the directory (stubs/Ldap, with the Exchange organisation),
     /// the Exchange server stand-in (stubs/ExchangeServer: its web service, WMI data and message
     /// tracking logs) and the SQL Server stand-in, with a fresh database; the Mailbox, PublicFolder,
     /// Attachments, TrackingLogs and Security presets are collected once.
     /// </summary>
-    public class ExchangePresetsFixture : IDisposable
+    public class ExchangePresetsFixture
     {
         public static readonly string[] Presets = { "ExchangeMailbox", "ExchangePublicFolder", "ExchangeAttachments", "ExchangeTrackingLogs", "ExchangeSecurity" };
 
         public readonly IAgent Agent;
         public readonly ConfigurationItemCollection Configuration;
         public readonly LicenseItemCollection Licensing;
-        readonly string directory;
 
         public ExchangePresetsFixture()
         {
-            directory = Environment.GetEnvironmentVariable("LDAPURI");
-            Environment.SetEnvironmentVariable("LDAPURI", Environment.GetEnvironmentVariable("EXCHANGE_LDAPURI") ?? "ldap://127.0.0.1:3896");
+            if (string.IsNullOrEmpty(Environment.GetEnvironmentVariable("LDAPURI")))
+                Environment.SetEnvironmentVariable("LDAPURI", "ldap://127.0.0.1:3890");
             Agent = new ExchangeAgent(typeof(ExchangeAgent).Assembly.Location);
             Configuration = Agent.GetConfiguration();
             Configuration["Connection String"].Value = new ConnectionString("Data Source=127.0.0.1,14330;Initial Catalog=expresets" + DateTime.Now.Ticks + ";User ID=sa;Password=x");
@@ -62,11 +61,6 @@ namespace PelriRia.Reports.Tests.Agents.Exchange2
         public DataTable Query(string sql)
         {
             return Agent.CollectData(Configuration, sql, true, CollectMode.DoNotCollectData, null, null, new Dictionary<string, ColumnDescription>(), null, Licensing);
-        }
-
-        public void Dispose()
-        {
-            Environment.SetEnvironmentVariable("LDAPURI", directory);
         }
     }
 }

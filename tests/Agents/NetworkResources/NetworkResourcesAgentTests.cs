@@ -84,7 +84,7 @@ namespace PelriRia.Reports.Tests.Agents.NetworkResources
             string query = (string)type.GetMethod("Build").Invoke(builder, new object[] {
                 "SELECT COUNT(*) FROM NetworkResourcesADObjects INNER JOIN NetworkResourcesADUsers ON NetworkResourcesADUsers.ObjectID = NetworkResourcesADObjects.ID AND NetworkResourcesADObjects.ObjectMasterClassName='user'",
                 new[] { "NetworkResourcesADDomains", "NetworkResourcesADObjects", "NetworkResourcesADOUs" } });
-            Assert.Equal(38, Convert.ToInt32(nr.Read(query.Replace("COUNT(*)", "COUNT(*) AS Users")).Rows[0][0]));
+            Assert.Equal(41, Convert.ToInt32(nr.Read(query.Replace("COUNT(*)", "COUNT(*) AS Users")).Rows[0][0]));
         }
 
         [Fact]
