@@ -10,23 +10,21 @@ using PelriRia.Reports.Report.Filter;
 namespace PelriRia.Reports.Tests.Agents.Exchange
 {
     /// <summary>
-    /// The agent as the console runs it against the Exchange organisation's directory (stubs/Ldap
-    /// with the Exchange seed, started on 127.0.0.1:3896 by stubs/ExchangeServer/serve.sh), the
-    /// Exchange server stand-in and SQL Server stand-in, with a fresh database; the General preset is
-    /// collected once. The directory setting is restored afterwards for the other agents' tests.
+    /// The agent as the console runs it against the directory (stubs/Ldap, with the Exchange
+    /// organisation), the Exchange server stand-in and SQL Server stand-in, with a fresh database;
+    /// the General preset is collected once.
     /// </summary>
     public class ExchangeFixture : IDisposable
     {
         public readonly IAgent Agent;
         public readonly ConfigurationItemCollection Configuration;
         public readonly LicenseItemCollection Licensing;
-        readonly string directory;
         readonly List<string> packs = new List<string>();
 
         public ExchangeFixture()
         {
-            directory = Environment.GetEnvironmentVariable("LDAPURI");
-            Environment.SetEnvironmentVariable("LDAPURI", Environment.GetEnvironmentVariable("EXCHANGE_LDAPURI") ?? "ldap://127.0.0.1:3896");
+            if (string.IsNullOrEmpty(Environment.GetEnvironmentVariable("LDAPURI")))
+                Environment.SetEnvironmentVariable("LDAPURI", "ldap://127.0.0.1:3890");
             Agent = new ExchangeAgent(typeof(ExchangeAgent).Assembly.Location);
             Configuration = NewConfiguration();
             // The licensing of a new pack in its trial, so the General preset's mailboxes are those of the trial.
@@ -83,7 +81,6 @@ namespace PelriRia.Reports.Tests.Agents.Exchange
 
         public void Dispose()
         {
-            Environment.SetEnvironmentVariable("LDAPURI", directory);
             foreach (string pack in packs)
                 Directory.Delete(Path.Combine(Globals.ReportPacksFolder, pack), true);
         }
