@@ -4,6 +4,7 @@ using System.Data;
 using System.IO;
 using PelriRia.Reports.Agents;
 using PelriRia.Reports.Agents.Exchange;
+using PelriRia.Reports.Common;
 
 namespace PelriRia.Reports.Tests.Agents.Exchange2
 {
@@ -34,9 +35,11 @@ namespace PelriRia.Reports.Tests.Agents.Exchange2
             // The server's message tracking logs, as the console's log folder editor names them.
             Configuration["Exchange log folders"].Value = new ExchangeLogFolders("EXCH1=" + TrackingLogFolder);
             Configuration["Do not collect data older than"].Value = new DateTime(2026, 11, 1);
-            // The agent's licensing mode with a trial begun today, as the console passes it for a new pack.
-            Licensing = new LicenseItemCollection(Agent.GetLicenseInfo(true).Mode);
-            Licensing.LastCheck = DateTime.Now;
+            // The licensing the console gives a fresh pack of the agent: its configuration, first written now, starts the trial.
+            string pack = Path.Combine(Globals.ReportPacksFolder, "Exchange Presets Tests " + DateTime.Now.Ticks);
+            Directory.CreateDirectory(pack);
+            Licensing = PackConfiguration.Load(Path.GetFileName(pack), Agent.GetLicenseInfo(true).Mode).Licensing;
+            Directory.Delete(pack, true);
             foreach (string preset in Presets)
                 Agent.CollectData(Configuration, Agent.GetSystemPresets()[preset].SqlQuery, false, CollectMode.ForceDataCollection, null, null, new Dictionary<string, ColumnDescription>(), null, Licensing);
         }
