@@ -261,7 +261,7 @@ namespace PelriRia.Reports.Controls
 
 			// The open editor keeps its own copy of the items, so refresh it and keep it dropped
 			// down if it was.
-			if (gridFilter.IsCurrentCellInEditMode && gridFilter.CurrentCell.ColumnIndex == columnValue.Index && gridFilter.EditingControl is ComboBox)
+			if (gridFilter.IsCurrentCellInEditMode && gridFilter.CurrentCell.ColumnIndex == columnValue.Index && gridFilter.EditingControl is DataGridViewEditableComboBoxEditingControl)
 			{
 				DataGridViewEditableComboBoxEditingControl combo = (DataGridViewEditableComboBoxEditingControl)gridFilter.EditingControl;
 				bool dropped = combo.DroppedDown;
@@ -548,7 +548,11 @@ namespace PelriRia.Reports.Controls
 					{
 						try
 						{
-							Convert.ChangeType(value, FindField((string)row.Cells[columnField.Index].Value).Type);
+							Type fieldType = FindField((string)row.Cells[columnField.Index].Value).Type;
+							if (fieldType == typeof(TimeSpan))
+								TimeSpan.Parse(value);
+							else
+								Convert.ChangeType(value, fieldType);
 						}
 						catch
 						{

@@ -93,6 +93,28 @@ namespace PelriRia.Reports.Tests.Controls
         }
 
         [Fact]
+        public void SuggestionsArrivingWhileAPickListValueIsEditedKeepTheEditor()
+        {
+            Dictionary<string, ColumnDescription> columns = Columns();
+            columns.Add("T.State", new ColumnDescription("State", "", typeof(int)) { Values = new System.Collections.Hashtable { { 0, "Enabled" }, { 1, "Disabled" } } });
+            ExpressionCollection filter = new ExpressionCollection();
+            filter.Add(new Expression(null, "T.State", Condition.Equal, 1));
+
+            using (Form form = new Form())
+            {
+                ReportFilter control = new ReportFilter();
+                form.Controls.Add(control);
+                form.Show();
+                control.Initialize(columns, filter, false);
+                control.gridFilter.CurrentCell = control.gridFilter.Rows[0].Cells[3];
+                control.gridFilter.BeginEdit(true);
+
+                control.SetSuggestions(columns);
+                Assert.True(control.gridFilter.IsCurrentCellInEditMode);
+            }
+        }
+
+        [Fact]
         public void SorterKeepsOrderAndOffersOnlySortableColumns()
         {
             using (ReportSorter control = new ReportSorter())
