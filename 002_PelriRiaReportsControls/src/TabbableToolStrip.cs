@@ -102,6 +102,7 @@ namespace PelriRia.Reports.Controls
 			: base()
 		{
 			this.GripStyle = ToolStripGripStyle.Hidden;
+			this.TabStop = true;
 		}
 
 		/// <summary>
