@@ -223,6 +223,7 @@ namespace PelriRia.Reports.Controls
         {
             InitializeComponent();
 
+            this.originalParentSize = this.Size;
             Expanded = true;
             Spacing = 5;
             HeaderStyle = HeaderStyleEnum.LabelWithBackground;
