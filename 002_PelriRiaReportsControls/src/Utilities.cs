@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 
 using System.Runtime.InteropServices;
 using System.Drawing;
@@ -60,6 +61,9 @@ namespace PelriRia.Reports.Controls
 
         private static PrivateFontCollection privateFonts;
 
+        // Memory backing fonts added to privateFonts; it must stay allocated while the collection uses it.
+        private static readonly List<IntPtr> privateFontMemory = new List<IntPtr>();
+
         /// <summary>
         /// Returns false on any exception, including a null array. The collection is created on
         /// first call and kept for later calls.
@@ -76,7 +80,7 @@ namespace PelriRia.Reports.Controls
                 IntPtr pFontMemory = System.Runtime.InteropServices.Marshal.AllocCoTaskMem(fontResource.Length);
                 System.Runtime.InteropServices.Marshal.Copy(fontResource, 0, pFontMemory, fontResource.Length);
                 privateFonts.AddMemoryFont(pFontMemory, fontResource.Length);
-                System.Runtime.InteropServices.Marshal.FreeCoTaskMem(pFontMemory);
+                privateFontMemory.Add(pFontMemory);
                 return true;
             }
             catch
