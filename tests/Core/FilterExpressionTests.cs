@@ -1,5 +1,7 @@
 using System;
 using System.Collections.Generic;
+using System.Globalization;
+using System.Threading;
 using PelriRia.Reports.Agents;
 using PelriRia.Reports.Report.Filter;
 using Xunit;
@@ -48,6 +50,22 @@ namespace PelriRia.Reports.Tests.Core
         }
 
         [Fact]
+        public void DateValuesAreWrittenAlikeInEveryCulture()
+        {
+            CultureInfo culture = Thread.CurrentThread.CurrentCulture;
+            Thread.CurrentThread.CurrentCulture = new CultureInfo("fi-FI");
+            try
+            {
+                var filter = new ExpressionCollection { new Expression(null, "T.When", Condition.Greater, new DateTime(2024, 3, 1, 10, 20, 30)) };
+                Assert.Equal("[T].[When] > '2024-03-01 10:20:30'", filter.BuildSqlExpression(Columns()));
+            }
+            finally
+            {
+                Thread.CurrentThread.CurrentCulture = culture;
+            }
+        }
+
+        [Fact]
         public void ExpandSqlMacroFillsNamedSlotsDatesAndTheRest()
         {
             var filter = new ExpressionCollection
@@ -59,6 +77,17 @@ namespace PelriRia.Reports.Tests.Core
                 Columns(), new DateTime(2024, 3, 1), new DateTime(2024, 3, 31));
             Assert.Equal("SELECT * FROM A JOIN B ON 1=1 WHERE 1=1 AND (([A].[Server] = 'ex1' OR [B].[Host] = 'ex1')) " +
                 "AND ([T].[When] >= '2024-03-01' AND [T].[When] < '2024-04-01')\nWHERE ([T].[Name] <> 'x')", sql);
+        }
+
+        [Fact]
+        public void ExpandSqlMacroWritesATrueTestForAnExpressionWithoutField()
+        {
+            var filter = new ExpressionCollection
+            {
+                new Expression(null, null, Condition.Equal, null),
+                new Expression(Logic.And, "T.Name", Condition.Equal, "x"),
+            };
+            Assert.Equal("SELECT 1 \nWHERE (1=1 AND [T].[Name] = 'x')", filter.ExpandSqlMacro("SELECT 1 /*&D&*/", Columns(), null, null));
         }
 
         [Fact]

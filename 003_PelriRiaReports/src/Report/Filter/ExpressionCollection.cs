@@ -166,7 +166,7 @@ namespace PelriRia.Reports.Report.Filter
                         DateTime time = (DateTime)exp.Value;
                         // Fixed, culture-free format, so the text does not depend on the thread
                         // culture.
-                        value = time.ToString("yyyy-MM-dd HH:mm:ss");
+                        value = time.ToString("yyyy-MM-dd HH:mm:ss", CultureInfo.InvariantCulture);
                     }
                     else if (exp.Value is Agents.StorageSize)
                     {
@@ -306,8 +306,8 @@ namespace PelriRia.Reports.Report.Filter
             }
             foreach (Expression exp in this)
             {
-                // Every filtered Field must be present in columns.
-                string key = columns[exp.Field].SqlMacro;
+                // Every filtered non-null Field must be present in columns.
+                string key = exp.Field == null ? null : columns[exp.Field].SqlMacro;
                 if (key == null)
                 {
                     key = string.Empty;
