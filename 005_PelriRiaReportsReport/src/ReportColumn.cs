@@ -89,6 +89,7 @@ namespace PelriRia.Reports.Report
 			ReportColumn column = new ReportColumn(ColumnName, DataType);
 			column.LocalizedName = LocalizedName;
 			column.Band = Band;
+			column.Current = Current;
 			column.GroupSort = GroupSort;
 			column.DetailSort = DetailSort;
 			column.Calculated = Calculated;
