@@ -218,7 +218,14 @@ namespace PelriRia.Reports.Report
                             byte[] buf = new byte[lenUncompressed];
 
                             GZipStream gzStream = new GZipStream(fs, CompressionMode.Decompress, true);
-                            gzStream.Read(buf, 0, buf.Length);
+                            int readTotal = 0;
+                            while (readTotal < buf.Length)
+                            {
+                                int readCount = gzStream.Read(buf, readTotal, buf.Length - readTotal);
+                                if (readCount <= 0)
+                                    break;
+                                readTotal += readCount;
+                            }
                             gzStream.Close();
 
                             item.dataStream = new MemoryStream();
