@@ -52,8 +52,8 @@ namespace PelriRia.Reports.Report
         }
 
         /// <summary>
-        /// Each member copied here is a string, bool, enum or nullable date, so the copy shares no
-        /// mutable state through them.
+        /// SQLExpressions is copied by reference, so the copy shares that collection; every other
+        /// member copied here is a string, bool, enum or nullable date.
         /// </summary>
         public object Clone()
         {
@@ -75,6 +75,7 @@ namespace PelriRia.Reports.Report
             ret.DateTo = this.DateTo;
             ret.DateFrom = this.DateFrom;
             ret.CreationDate = this.CreationDate;
+            ret.SQLExpressions = this.SQLExpressions;
 
             ret.NumberingLocation = this.NumberingLocation;
             ret.NumberingAlign = this.NumberingAlign;
