@@ -693,6 +693,9 @@ namespace PelriRia.Reports.Agents.Shared {
 					LogFile.Log (LogLevels.LogNormal, "[sysmsg] Collect data failed: {0}, {1}, Stack: {2}", e.GetType ().FullName, e.Message, e.StackTrace);
 					++errorsInCollectData;
 					if (errorsInCollectData > maxErrorsInCollectData) {
+						progressBW.CancelAsync ();
+						status.Finish ();
+						LogFile.Close ();
 						throw;
 					}
 				}
