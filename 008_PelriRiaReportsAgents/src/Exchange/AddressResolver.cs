@@ -66,6 +66,8 @@ namespace PelriRia.Reports.Agents.Exchange
             {
                 bool isEx = false;
                 if (emailAddress.StartsWith("EX:",StringComparison.InvariantCultureIgnoreCase)) { isEx = true; }
+                try
+                {
                 if (emailAddress.StartsWith("/O=", StringComparison.InvariantCultureIgnoreCase) || isEx)
                 {//X.400 address
                     string xAddr;
@@ -121,6 +123,12 @@ namespace PelriRia.Reports.Agents.Exchange
                         objectFound = true;
                     }
                     exAddresses.Close();
+                }
+                }
+                finally
+                {
+                    if (exOD != null) { exOD.Close(); }
+                    if (exAddresses != null) { exAddresses.Close(); }
                 }
             }
             else
