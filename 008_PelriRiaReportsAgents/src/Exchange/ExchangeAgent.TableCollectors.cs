@@ -556,7 +556,7 @@ namespace PelriRia.Reports.Agents.Exchange
                                 // value, whatever it is, gives false.
                                 try
                                 {
-                                    if (storeEntry.InvokeGet("msExchDownGradeMultipartSigned") != null)
+                                    if (storeEntry.Properties["msExchDownGradeMultipartSigned"].Value != null)
                                     {
                                         supportMimeSignatures = false;
                                     }
