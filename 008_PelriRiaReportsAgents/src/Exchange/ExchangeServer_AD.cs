@@ -62,10 +62,9 @@ namespace PelriRia.Reports.Agents.Exchange
                     string MetabasePath = Convert.ToString(SQLDataReader["MetabasePath"]);
                     string ServerName = Convert.ToString(SQLDataReader["Name"]);
 
-                    // A SQL NULL comes back as DBNull, not null, so this check passes and
-                    // Convert.ToDecimal throws on it; the default of 0 is used only when the
-                    // indexer returns null.
-                    decimal serverVersion = SQLDataReader["ExchangeVersion"] != null ? Convert.ToDecimal(SQLDataReader["ExchangeVersion"]) : (decimal)defServerVersion;
+                    // A SQL NULL comes back as DBNull, not null, so the check compares against
+                    // DBNull.Value; the default of 0 is used when the column holds no value.
+                    decimal serverVersion = SQLDataReader["ExchangeVersion"] != DBNull.Value ? Convert.ToDecimal(SQLDataReader["ExchangeVersion"]) : (decimal)defServerVersion;
 
                     // COUNT(*) OVER() repeats the total row count on every row, so the first row
                     // is enough to size the progress counter before anything is processed.
@@ -433,10 +432,9 @@ namespace PelriRia.Reports.Agents.Exchange
                     string DisplayName = Convert.ToString(SQLDataReader["DisplayName"]);
                     string ServerName = Convert.ToString(SQLDataReader["Name"]);
 
-                    // A SQL NULL comes back as DBNull, not null, so this check passes and
-                    // Convert.ToDecimal throws on it; the default of 0 is used only when the
-                    // indexer returns null.
-                    decimal serverVersion = SQLDataReader["ExchangeVersion"] != null ? Convert.ToDecimal(SQLDataReader["ExchangeVersion"]) : (decimal)defServerVersion;
+                    // A SQL NULL comes back as DBNull, not null, so the check compares against
+                    // DBNull.Value; the default of 0 is used when the column holds no value.
+                    decimal serverVersion = SQLDataReader["ExchangeVersion"] != DBNull.Value ? Convert.ToDecimal(SQLDataReader["ExchangeVersion"]) : (decimal)defServerVersion;
 
                     // COUNT(*) OVER() repeats the total row count on every row, so the first row
                     // is enough to size the progress counter.

@@ -492,7 +492,7 @@ namespace PelriRia.Reports.Agents.Exchange
 					{
 						serverDN = Convert.ToString(reader["DistinguishedName"]);
 						serverId = Convert.ToInt32(reader["ID"]);
-						exchangeVersion = Convert.ToDecimal(reader["ExchangeVersion"]);
+						exchangeVersion = reader["ExchangeVersion"] != DBNull.Value ? Convert.ToDecimal(reader["ExchangeVersion"]) : 0;
 						roles = (CurrentServerRole)Convert.ToInt32(reader["CurrentServerRoles"]);
 
 						// Servers at version 8 or later are kept only when they carry the Mailbox
