@@ -186,6 +186,7 @@ namespace PelriRia.Reports.Agents.Exchange
             // treated as disabled.
             try { Enabled = xmlRule.Attributes["enabled"].Value == "true" ? true : false; }
             catch (XmlException) { }
+            catch (NullReferenceException) { }
 
             XmlNode nodeCondition = null;
             // If there are several condition or action nodes, the last of each kind is used.
