@@ -51,21 +51,21 @@ namespace PelriRia.Reports.Agents.Exchange
 
             // A value found in Transport Settings overrides the one read from Message Delivery.
             // Where Transport Settings has no value, the earlier one is kept.
-            object maxReceive2 = ts.Properties["delivContLength"].Value;
+            object maxReceive2 = ts != null ? ts.Properties["delivContLength"].Value : null;
             if (maxReceive2 != null)
                 row.MaxReceiveSize = Convert.ToInt32(maxReceive2);
 
-            object maxSend2 = ts.Properties["submissionContLength"].Value;
+            object maxSend2 = ts != null ? ts.Properties["submissionContLength"].Value : null;
             if (maxSend2 != null)
                 row.MaxSendSize = Convert.ToInt32(maxSend2);
 
-            object msgsLimit2 = ts.Properties["msExchRecipLimit"].Value;
+            object msgsLimit2 = ts != null ? ts.Properties["msExchRecipLimit"].Value : null;
             if (msgsLimit2 != null)
                 row.MaxNumberOfRecipients = Convert.ToInt32(msgsLimit2);
 
             // Dumpster
             object objDumpsterMaxSizePerStorageGroup =
-                ts.Properties["msExchMaxDumpsterSizePerStorageGroup"].Value;
+                ts != null ? ts.Properties["msExchMaxDumpsterSizePerStorageGroup"].Value : null;
             // These are the transport dumpster limits, stored as whole numbers without any unit
             // conversion.
             if (objDumpsterMaxSizePerStorageGroup != null)
@@ -73,7 +73,7 @@ namespace PelriRia.Reports.Agents.Exchange
 
             // Dumpster
             object objDumpsterMaxRetentionTime =
-                ts.Properties["msExchMaxDumpsterTime"].Value;
+                ts != null ? ts.Properties["msExchMaxDumpsterTime"].Value : null;
             if (objDumpsterMaxRetentionTime != null)
                 row.TDMaxRetentionTime = Convert.ToInt32(objDumpsterMaxRetentionTime);
 

@@ -134,6 +134,14 @@ namespace PelriRia.Reports.Tests.Agents.Exchange
         }
 
         [Fact]
+        public void GlobalTransportSettingsGetTheirRowInAnOrganisationWithoutTransportSettings()
+        {
+            // The organisation has Exchange 2003 only, so there is no Transport Settings container.
+            DataTable settings = ex.Collect("SELECT ExchangeTransportSettingsGlobal.DistinguishedName FROM ExchangeTransportSettingsGlobal", CollectMode.CollectDataIfNeed);
+            Assert.Equal("CN=Example Org,CN=Microsoft Exchange,CN=Services,CN=Configuration,DC=example,DC=com", (string)Assert.Single(settings.Rows.Cast<DataRow>())["DistinguishedName"], StringComparer.OrdinalIgnoreCase);
+        }
+
+        [Fact]
         public void ProxyAddressesAreSplitIntoTypeValueAndPrimaryFlag()
         {
             DataTable addresses = ex.Collect("SELECT ExchangeADObjectsProxyAddresses.ProxyAddressType, ExchangeADObjectsProxyAddresses.ProxyAddressValue, ExchangeADObjectsProxyAddresses.ProxyAddressIsPrimary " +
