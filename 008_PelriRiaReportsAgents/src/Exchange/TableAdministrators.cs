@@ -125,7 +125,8 @@ namespace PelriRia.Reports.Agents.Exchange
                     progressCounter = new ProgressCounter(100);
                     progressCounter.Split(2);
                     progressCounter.NextChild();
-                    while (reader.Read())
+                    bool cancelled = false;
+                    while (!cancelled && reader.Read())
                     {
                         adDomainPath = Convert.ToString(reader["NCName"]);
 
@@ -141,7 +142,7 @@ namespace PelriRia.Reports.Agents.Exchange
                         // "CN=Exchange Organization Administrators,OU=Microsoft Exchange Security
                         // Groups,DC=a,DC=b".
                         adDomainPathByAMG = "OU=Microsoft Exchange Security Groups," + adDomainPath;
-                        for (int i = 0; i < aggGroups.Length; i++)
+                        for (int i = 0; !cancelled && i < aggGroups.Length; i++)
                         {
                             accounts = aggGroups[i];
                             // Only objects whose class is 'group' and whose distinguished name
@@ -149,7 +150,7 @@ namespace PelriRia.Reports.Agents.Exchange
                             subCommand = new SqlCommand("SELECT ExchangeADGroups.ID FROM ExchangeADObjects INNER JOIN ExchangeADGroups ON ExchangeADObjects.ID = ExchangeADGroups.ObjectID WHERE (ExchangeADObjects.ObjectMasterClassName = 'group' AND ExchangeADObjects.DistinguishedName = @distinguishedName)", connectionSelect);
                             subCommand.Parameters.AddWithValue("@distinguishedName", accounts + adDomainPathByAMG);
                             SqlDataReader adgReader = subCommand.ExecuteReader();
-                            while (adgReader.Read())
+                            while (!cancelled && adgReader.Read())
                             {
                                 // The group ID is an integer read from the database, so it is
                                 // formatted straight into the member query.
@@ -182,9 +183,10 @@ namespace PelriRia.Reports.Agents.Exchange
                                     }
 
                                     // Checks for cancellation every 30 rows. A true result stops
-                                    // reading the current group's members.
+                                    // the collection.
                                     if ((retval % 30 == 0 && ReportProgress(this, accountName, progressCounter.CurrentProgress)))
                                     {
+                                        cancelled = true;
                                         // Cancels task 
                                         break;
                                     }                                    
@@ -204,7 +206,7 @@ namespace PelriRia.Reports.Agents.Exchange
                     // The same main connection is reused after the domain reader has been closed.
                     command = new SqlCommand("SELECT COUNT(*) OVER() AS QueryRowsCount, ExchangeServer.DistinguishedName FROM ExchangeServer", connection);
                     reader = command.ExecuteReader();
-                    while (reader.Read())
+                    while (!cancelled && reader.Read())
                     {
                         adDomainServer = Convert.ToString(reader["DistinguishedName"]);
 
@@ -253,7 +255,7 @@ namespace PelriRia.Reports.Agents.Exchange
                         foreach (KeyValuePair<string, x.MyAce> kvp in alerts)
                         {
                             // Discards User Accounts processed by Microsoft Exchange Setup
-                            if (((kvp.Value.GetResult() & (983551)) > 0) && (kvp.Value.GetResult() >= 983551))
+                            if ((kvp.Value.GetResult() & (983551)) == 983551)
                             {
                                 // Accounts that cannot be mapped to a directory object are logged
                                 // as errors and skipped.
@@ -285,9 +287,10 @@ namespace PelriRia.Reports.Agents.Exchange
                                 }
 
                                 // A true result from ReportProgress means cancellation and ends
-                                // the loop over this server's accounts.
+                                // the loop over this server's accounts and the server loop.
                                 if ((retval % 30 == 0 && ReportProgress(this, kvp.Key, progressCounter.CurrentProgress)))
                                 {
+                                    cancelled = true;
                                     break;
                                 }
                             }

@@ -101,7 +101,8 @@ namespace PelriRia.Reports.Agents.Exchange
                     // GetDirectoryEntry from ADSI classwe we'll get Group Permissions directly from LDAP path
                     command = new SqlCommand("SELECT COUNT(*) OVER() AS QueryRowsCount, ExchangeServer.ID, ExchangeServer.DistinguishedName FROM ExchangeServer", connection);
                     reader = command.ExecuteReader();
-                    while (reader.Read())
+                    bool cancelled = false;
+                    while (!cancelled && reader.Read())
                     {
                         // The server ID must be read before moving on, because rows for this
                         // server are built inside the account loop below.
@@ -155,7 +156,7 @@ namespace PelriRia.Reports.Agents.Exchange
                         foreach (KeyValuePair<string, q.MyAce> kvp in alerts)
                         {
                             // Discards User Accounts processed by Microsoft Exchange Setup
-                            if (((kvp.Value.GetResult() & (983551)) > 0) && (kvp.Value.GetResult() >= 983551))
+                            if ((kvp.Value.GetResult() & (983551)) == 983551)
                             {                                
                                 int? objectID = Queries.GetObjectIDByAccountName(connString, kvp.Key);
                                 if (objectID == null)
@@ -197,9 +198,10 @@ namespace PelriRia.Reports.Agents.Exchange
                                     InsertDataIntoTempTable(ref dataPage);
                                 }
                                 // Checks for cancellation every 30 rows. A true result ends this
-                                // server's account loop.
+                                // server's account loop and the server loop.
                                 if ((retval % 30 == 0 && ReportProgress(this, kvp.Key, progressCounter.CurrentProgress)))
                                 {
+                                    cancelled = true;
                                     // Cancels task                                                                        
                                     break;
                                 }

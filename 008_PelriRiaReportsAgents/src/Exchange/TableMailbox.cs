@@ -517,10 +517,13 @@ ExchangeStorageGroup.Name AS StorageGroupName" + @"
 							// Don't send too often, use a progress step of 800ms.
 							if (ts.TotalMilliseconds > 800)
 							{
-								// Cancel here only ends this store's disconnected pass.
-								// bCancelPending is not set, so the next store is still processed.
+								// A true result means cancel was requested. This pass ends here and
+								// the store loop stops at its next check.
 								if (ReportProgress(this, mailbox_stat.displayName, pCounter.CurrentProgress) == true)
+								{
+									bCancelPending = true;
 									break;
+								}
 								dtProgressSavedTime = DateTime.UtcNow;
 							}
 						}
