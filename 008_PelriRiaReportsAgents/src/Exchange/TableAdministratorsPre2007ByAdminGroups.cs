@@ -55,6 +55,7 @@ namespace PelriRia.Reports.Agents.Exchange
             SqlDataReader reader = null;
             string groupName = null;
             DirectoryEntry entry = null;
+            bool cancelled = false;
 
             // Keyed by the account name from the access rule, so all rules for one account are
             // combined before a role is chosen.
@@ -97,7 +98,7 @@ namespace PelriRia.Reports.Agents.Exchange
                 // counter can be sized from the first row read.
                 command = new SqlCommand("SELECT COUNT(*) OVER() AS QueryRowsCount, ExchangeAdministrativeGroups.ID, ExchangeAdministrativeGroups.DistinguishedName FROM ExchangeAdministrativeGroups", connection);
                 reader = command.ExecuteReader();
-                while (reader.Read())
+                while (!cancelled && reader.Read())
                 {
                     groupName = Convert.ToString(reader["DistinguishedName"]);
                     
@@ -224,9 +225,10 @@ namespace PelriRia.Reports.Agents.Exchange
                         }
                                                                                                                                    
                         // Progress is reported only every 30 rows. A true result from
-                        // ReportProgress means cancellation and ends this group's loop.
+                        // ReportProgress means cancellation and ends the collection.
                         if ( (retval % 30 == 0 && ReportProgress(this, kvp.Key, progressCounter.CurrentProgress)) )
                         {
+                            cancelled = true;
                             // Cancels task                            
                             break;
                         }
