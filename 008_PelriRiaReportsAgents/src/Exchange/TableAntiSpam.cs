@@ -178,10 +178,8 @@ namespace PelriRia.Reports.Agents.Exchange
         objValue = objSenderFilterConfigDE.Properties["msExchMessageHygieneBlockedSenderAction"].Value;
         if (objValue != null)
         {
-          // A stored 0 becomes 1 in the column and a missing value becomes 0; any other stored
-          // value leaves the column unset.
-          if (Convert.ToInt32(objValue) == 0)
-            objRow.MessageHygieneBlockedSenderAction = (short)1;
+          // A stored value is copied into the column and a missing value becomes 0.
+          objRow.MessageHygieneBlockedSenderAction = (short)Convert.ToInt32(objValue);
         }
         else
         {
