@@ -73,7 +73,7 @@ namespace PelriRia.Reports.Agents.Exchange
                     if (de == null) continue;
 
                     // Each routingList value is expected as "type:address;cost".
-                    spaces = de.InvokeGet("routingList");
+                    spaces = de.Properties["routingList"].Value;
                     de.Close();
 
                     if (spaces == null) continue;

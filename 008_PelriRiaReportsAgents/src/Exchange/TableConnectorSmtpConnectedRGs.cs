@@ -81,9 +81,9 @@ namespace PelriRia.Reports.Agents.Exchange
                     if (connEntry == null)
                         continue;
 
-                    // The connection is closed before the value is used; InvokeGet has already
-                    // returned it.
-                    attribValue = connEntry.InvokeGet("connectedDomains");
+                    // The connection is closed before the value is used; the value has already
+                    // been read.
+                    attribValue = connEntry.Properties["connectedDomains"].Value;
                     connEntry.Close();
 
                     if (attribValue != null)

@@ -76,7 +76,7 @@ namespace PelriRia.Reports.Agents.Exchange
                     if (de == null) continue;
 
                     // The domain list is stored one row per value, without parsing.
-                    domains = de.InvokeGet("msExchRoutingETRNDomains");
+                    domains = de.Properties["msExchRoutingETRNDomains"].Value;
                     de.Close();
 
                     if (domains == null) continue;

@@ -79,7 +79,7 @@ namespace PelriRia.Reports.Agents.Exchange
 
                     // authOrig holds the senders allowed to use the connector; these are stored
                     // with RestrictionType 0.
-                    accGroups = de.InvokeGet("authOrig");
+                    accGroups = de.Properties["authOrig"].Value;
                     if (accGroups != null)
                     {
                         if (accGroups.GetType().FullName == typeof(String).FullName)
@@ -148,7 +148,7 @@ namespace PelriRia.Reports.Agents.Exchange
 
                     // unauthOrig holds the denied senders, stored with RestrictionType 1 in the
                     // same table.
-                    accGroups = de.InvokeGet("unauthOrig");
+                    accGroups = de.Properties["unauthOrig"].Value;
                     if (accGroups != null)
                     {
                         if (accGroups.GetType().FullName == typeof(String).FullName)

@@ -1,6 +1,8 @@
 using System;
 using System.Data.SqlClient;
 using System.DirectoryServices;
+using System.Reflection;
+using System.Runtime.InteropServices;
 
 using PelriRia.Reports.Agents.Shared;
 
@@ -81,8 +83,23 @@ namespace PelriRia.Reports.Agents.Exchange
                     de = ADSI.GetDirectoryEntry("LDAP://" + targetObject);
                     if (de == null) continue;
 
-                    accNames = de.InvokeGet("msExchSmtpAuthorizedTRNAccounts");
-                    de.Close();
+                    accNames = null;
+                    try
+                    {
+                        accNames = de.InvokeGet("msExchSmtpAuthorizedTRNAccounts");
+                    }
+                    catch (TargetInvocationException)
+                    {
+                        // Attribute not set on this connector.
+                    }
+                    catch (COMException)
+                    {
+                        // Attribute not set on this connector.
+                    }
+                    finally
+                    {
+                        de.Close();
+                    }
 
                     // A connector with no relay accounts yields no rows.
                     if (accNames == null) continue;
