@@ -138,7 +138,7 @@ namespace PelriRia.Reports.Agents.Exchange
                     }
                 }
             }
-            Conn.Close();
+            if (Conn != null) Conn.Close();
             if (table.Rows.Count > 0)
             {
                 DataTable dt = table;
