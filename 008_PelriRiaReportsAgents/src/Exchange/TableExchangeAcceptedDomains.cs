@@ -326,7 +326,7 @@ namespace PelriRia.Reports.Agents.Exchange
                                 if (LogFoldersContainer.IsValidTransportAgentConfigFolder(folder))
                                 {
                                     pathTrimChars = new char[] { '\\' };
-                                    transportConfigFilesList.Add(folder.TrimEnd(pathTrimChars));                                   
+                                    transportConfigFilesList.Add(System.IO.Path.Combine(folder.TrimEnd(pathTrimChars), "agents.config"));
                                 }
                             }
                             catch (System.IO.IOException ex)
@@ -368,6 +368,7 @@ namespace PelriRia.Reports.Agents.Exchange
                                 for (iter = root.ChildNodes.GetEnumerator(); iter.MoveNext(); )
                                 {
                                     agent = (XmlNode)iter.Current;
+                                    if (agent.NodeType != XmlNodeType.Element) continue;
 
                                     row = data.NewExchangeTransportAgentRow();
 
@@ -533,7 +534,7 @@ namespace PelriRia.Reports.Agents.Exchange
                     if (connector == null) continue;
                     // The attribute value is read before the entry is closed, so the schedule
                     // bytes stay usable afterwards.
-                    object objSchedule = connector.InvokeGet("activationSchedule");
+                    object objSchedule = connector.Properties["activationSchedule"].Value;
                     connector.Close();
 
                     // A connector with no activationSchedule adds no rows.
