@@ -139,7 +139,7 @@ namespace PelriRia.Reports.Agents.Exchange
                         }
                         else
                         {
-                            if ((oOOFMsgType & 1) == 1)
+                            if ((oOOFMsgType & 65) == 1)
                             {
                                 row.OutOfOfficeMessageType = 2;
                             }
