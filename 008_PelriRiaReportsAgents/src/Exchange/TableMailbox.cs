@@ -461,9 +461,9 @@ ExchangeStorageGroup.Name AS StorageGroupName" + @"
 
 							row.MailboxStoreID = nMDB_ID;
 
-                            // Unlike the user path, this search is case-sensitive, and an entry
+                            // As in the user path, this search ignores case, and an entry
                             // with no usable "CN=" part is skipped without adding a row.
-                            int nCN_idx = sMailboxLegDN.LastIndexOf("CN=");
+                            int nCN_idx = sMailboxLegDN.LastIndexOf("CN=", System.StringComparison.InvariantCultureIgnoreCase);
                             if (nCN_idx == -1 || nCN_idx + 3 >= sMailboxLegDN.Length - 1)
                                 continue;
                             string sUserAlias = sMailboxLegDN.Substring(nCN_idx + 3);
