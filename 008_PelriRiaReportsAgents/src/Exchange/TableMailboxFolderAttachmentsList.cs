@@ -351,12 +351,12 @@ namespace PelriRia.Reports.Agents.Exchange
                                         {
                                             #region Process message attachment
 
-                                            // The row is created under a lock on the shared table,
-                                            // since worker threads share it; fields are filled
-                                            // after the lock is released.
+                                            // The row is created and filled under a lock on the
+                                            // shared table, since worker threads share it.
                                             Monitor.Enter(tbl);
+                                            try
+                                            {
                                             row = tbl.NewExchangeMailboxFolderAttachmentsListRow();
-                                            Monitor.Exit(tbl);
 
                                             row.FolderID = iMailboxFolderID;
                                             DateTime dtNow = DateTime.UtcNow;
@@ -409,6 +409,11 @@ namespace PelriRia.Reports.Agents.Exchange
                                             
 
                                             row.Size = attachment.Size;
+                                            }
+                                            finally
+                                            {
+                                                Monitor.Exit(tbl);
+                                            }
 
                                             // The save result also stops the other threads, since
                                             // it is written to the shared cancel flag.
