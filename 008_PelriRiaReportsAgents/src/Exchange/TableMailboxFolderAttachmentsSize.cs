@@ -118,6 +118,8 @@ namespace PelriRia.Reports.Agents.Exchange
 							keyCurFolder = hashFolders.Keys[idxChild];
 							if (keyCurFolder.StartsWith(keyFolder, StringComparison.InvariantCultureIgnoreCase))
 							{
+								if (!keyCurFolder.StartsWith(keyFolder + "/", StringComparison.InvariantCultureIgnoreCase))
+									continue;
 								currentFolderData = hashFolders.Values[idxChild];
 								// Direct counts are added, not running totals, so nothing is
 								// counted twice. For "/Inbox" 2, "/Inbox/A" 3 and "/Inbox/A/B" 4,
