@@ -371,9 +371,9 @@ public class TableOutlookWebAccess : Table
     }
     finally
     {
-      // The enumerator and the result collection hold unmanaged search handles, so both are
-      // disposed even when the loop exits early.
-      if (srchEnum != null)
+      // The result collection holds unmanaged search handles, so it is disposed, with the
+      // enumerator when that is disposable, even when the loop exits early.
+      if (srchEnum is IDisposable)
         (srchEnum as IDisposable).Dispose();
 
       if (owaResults != null)
