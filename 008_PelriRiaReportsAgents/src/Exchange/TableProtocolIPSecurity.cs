@@ -54,7 +54,7 @@ namespace PelriRia.Reports.Agents.Exchange
                     string strDisplayName = Convert.ToString(dr["DisplayName"]);
                     string metabasePath = Convert.ToString(dr["MetabasePath"]);
                     int rowsCount = 0;
-                    decimal dExchangeVersion = dr["ExchangeVersion"] != null ? Convert.ToDecimal(dr["ExchangeVersion"]) : rowsCount;
+                    decimal dExchangeVersion = dr["ExchangeVersion"] != DBNull.Value ? Convert.ToDecimal(dr["ExchangeVersion"]) : rowsCount;
                     // Only the first row creates the counter. Every later row only increments it.
                     if (pc == null)
                     {
@@ -188,7 +188,7 @@ namespace PelriRia.Reports.Agents.Exchange
                     string strDisplayName = Convert.ToString(dr["DisplayName"]);
                     string metabasePath = Convert.ToString(dr["MetabasePath"]);
                     int rowsCount = 0;
-                    decimal dExchangeVersion = dr["ExchangeVersion"] != null ? Convert.ToDecimal(dr["ExchangeVersion"]) : rowsCount;
+                    decimal dExchangeVersion = dr["ExchangeVersion"] != DBNull.Value ? Convert.ToDecimal(dr["ExchangeVersion"]) : rowsCount;
                     if (pc == null)
                     {
                         rowsCount = Convert.ToInt32(dr["QueryRowsCount"]);

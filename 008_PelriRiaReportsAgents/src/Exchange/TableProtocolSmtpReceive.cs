@@ -134,9 +134,8 @@ namespace PelriRia.Reports.Agents.Exchange
 
 					// Get version
 					decimal iVersion;
-					// A database NULL arrives as DBNull, not null, so this test only falls back to
-					// iExchangeVersion when the reader returns a real null.
-					if (SQLRecordSet["ExchangeVersion"] == null)
+					// A database NULL arrives as DBNull and falls back to iExchangeVersion.
+					if (SQLRecordSet["ExchangeVersion"] == DBNull.Value)
 					{
 						iVersion = iExchangeVersion;
 					}

@@ -86,7 +86,7 @@ namespace PelriRia.Reports.Agents.Exchange
           protocolDN = Convert.ToString(rsProtocols["DistinguishedName"]);
           server = Convert.ToString(rsProtocols["CommonName"]);
           // A missing version becomes 0, which later selects the colon-split parsing branch.
-          serverVersionNumber = rsProtocols["ExchangeVersion"] != null ? Convert.ToDecimal(rsProtocols["ExchangeVersion"]) : 0m;
+          serverVersionNumber = rsProtocols["ExchangeVersion"] != DBNull.Value ? Convert.ToDecimal(rsProtocols["ExchangeVersion"]) : 0m;
           
           // Created on the first row because the total is only known once the reader has a row; an
           // empty result never creates it.
@@ -190,9 +190,8 @@ namespace PelriRia.Reports.Agents.Exchange
             }
 
             Int32 nParsedPort = 0;
-            // A value with no colon has only one part, so bindings[1] is read past the end of the
-            // array.
-            if (!Int32.TryParse(bindings[1], out nParsedPort))
+            // A value with no colon has only one part, so it is logged and skipped.
+            if (bindings.Length < 2 || !Int32.TryParse(bindings[1], out nParsedPort))
             {
               Object[] arrParams = { Convert.ToString(objLocalBind), protocolDN };
               LogFile.Log(LogLevels.LogNormal, "Invalid msExchSmtpReceiveBindings value [1], '{0}', {1}", arrParams);
@@ -343,7 +342,7 @@ namespace PelriRia.Reports.Agents.Exchange
           sProtocolDN = Convert.ToString(rsProtocols["DistinguishedName"]);
           sProtocolName = Convert.ToString(rsProtocols["CommonName"]);
           server = Convert.ToString(rsProtocols["ServerAddress"]);
-          serverVersionNumber = rsProtocols["ExchangeVersion"] != null ? Convert.ToDecimal(rsProtocols["ExchangeVersion"]) : 0m;
+          serverVersionNumber = rsProtocols["ExchangeVersion"] != DBNull.Value ? Convert.ToDecimal(rsProtocols["ExchangeVersion"]) : 0m;
 
           if (progressCounter == null)
           {
