@@ -131,7 +131,7 @@ namespace PelriRia.Reports.Agents.Exchange
 								// The attribute being present maps to false and absent to true, so
 								// SupportMimeSignatures is true only when no downgrade value is
 								// set.
-								if (entry.InvokeGet("msExchDownGradeMultipartSigned") != null) ss = false;
+								if (entry.Properties["msExchDownGradeMultipartSigned"].Value != null) ss = false;
 								else ss = true;
 
 								row.SupportMimeSignatures = Convert.ToBoolean(ss);
