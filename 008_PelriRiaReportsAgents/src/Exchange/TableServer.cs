@@ -158,6 +158,7 @@ namespace PelriRia.Reports.Agents.Exchange
                                 // For example, version 6.5.7638 gives "6.5" and 6.5M.
                                 dExchangeVersion = Convert.ToDecimal(ver.ToString(2), CultureInfo.InvariantCulture);
                                 row.ExchangeVersion = dExchangeVersion;
+                                nMapiVersion = dExchangeVersion;
 
                                 // The checks run in ascending order and later matches overwrite
                                 // earlier ones, so the highest threshold reached wins. For
@@ -593,7 +594,7 @@ namespace PelriRia.Reports.Agents.Exchange
             
             // Rebuilt because Version is immutable. When Build is -1 this constructor throws, and
             // the caller logs the error.
-            ver2 = new Version(ver2.Major, ver2.Minor, _buildVersion, ver2.Revision);
+            ver2 = ver2.Revision >= 0 ? new Version(ver2.Major, ver2.Minor, _buildVersion, ver2.Revision) : new Version(ver2.Major, ver2.Minor, _buildVersion);
             
             ver = ver2;
             return true;
