@@ -81,7 +81,7 @@ namespace PelriRia.Reports.Agents.Exchange
                     serverName = Convert.ToString(dr["Name"]);
                     serverAddress = ADSI.GetServerAddress(sServerDistinguishedName);
 
-                    if (dr["ExchangeVersion"] != null)
+                    if (!dr.IsDBNull(dr.GetOrdinal("ExchangeVersion")))
                         serverVersionNumber = Convert.ToDecimal(dr["ExchangeVersion"]);
                     else
                         serverVersionNumber = 0;
