@@ -107,7 +107,7 @@ namespace PelriRia.Reports.Agents.Exchange
 					serverDN = Convert.ToString(reader["DistinguishedName"]);
 					// Version 8 is the threshold below; servers under it are processed whatever
 					// their roles.
-					ExchangeVersion = reader["ExchangeVersion"] != null ? Convert.ToDecimal(reader["ExchangeVersion"]) : ExchangeTotal;
+					ExchangeVersion = reader["ExchangeVersion"] != DBNull.Value ? Convert.ToDecimal(reader["ExchangeVersion"]) : ExchangeTotal;
 					serverName = Convert.ToString(reader["Name"]);
 					currentServerRoles = reader.IsDBNull(reader.GetOrdinal("CurrentServerRoles")) ? 0x0 : (CurrentServerRole)Convert.ToInt32(reader["CurrentServerRoles"]);
 					
@@ -316,13 +316,15 @@ namespace PelriRia.Reports.Agents.Exchange
 								{
 									// Reads the newest stored UtcDate into minDate and the oldest
 									// into maxDate.
-									cmdServersWeb = new SqlCommand (String.Format ("SELECT TOP 1 ExchangeWebAccessUsage.UtcDate FROM ExchangeWebAccessUsage ORDER BY ExchangeWebAccessUsage.Date DESC", serverID), connToServur);
+									cmdServersWeb = new SqlCommand (String.Format ("SELECT TOP 1 ExchangeWebAccessUsage.UtcDate FROM ExchangeWebAccessUsage INNER JOIN ExchangeOutlookWebAccess ON ExchangeOutlookWebAccess.ID = ExchangeWebAccessUsage.OutlookWebAccessID WHERE ExchangeOutlookWebAccess.ServerID = @ServerID ORDER BY ExchangeWebAccessUsage.Date DESC", serverID), connToServur);
+									cmdServersWeb.Parameters.AddWithValue ("@ServerID", serverID);
 									cmdServersWeb.CommandTimeout = Defaults.Get<int> ("TrackingLogProcessingTimeout");
 									connToServur.Open ();
 									SqlDataReader readerServersWeb2 = cmdServersWeb.ExecuteReader ();
 									if (readerServersWeb2.Read ()) minDate = Convert.ToDateTime (readerServersWeb2["UtcDate"]);
 									readerServersWeb2.Close ();
-									cmdServersWeb = new SqlCommand (String.Format ("SELECT TOP 1 ExchangeWebAccessUsage.UtcDate FROM ExchangeWebAccessUsage ORDER BY ExchangeWebAccessUsage.Date ASC", serverID), connToServur);
+									cmdServersWeb = new SqlCommand (String.Format ("SELECT TOP 1 ExchangeWebAccessUsage.UtcDate FROM ExchangeWebAccessUsage INNER JOIN ExchangeOutlookWebAccess ON ExchangeOutlookWebAccess.ID = ExchangeWebAccessUsage.OutlookWebAccessID WHERE ExchangeOutlookWebAccess.ServerID = @ServerID ORDER BY ExchangeWebAccessUsage.Date ASC", serverID), connToServur);
+									cmdServersWeb.Parameters.AddWithValue ("@ServerID", serverID);
 									cmdServersWeb.CommandTimeout = Defaults.Get<int> ("TrackingLogProcessingTimeout");
 									readerServersWeb2 = cmdServersWeb.ExecuteReader ();
 									if (readerServersWeb2.Read ()) maxDate = Convert.ToDateTime (readerServersWeb2["UtcDate"]);
