@@ -213,6 +213,12 @@ namespace PelriRia.Reports.Agents.Exchange
                 searcher.PropertiesToLoad.Add("http://schemas.microsoft.com/mapi/proptag/x3a2c001f");
                 searcher.PropertiesToLoad.Add("http://schemas.microsoft.com/mapi/proptag/x3a4b001f");
 
+                searcher.PropertiesToLoad.Add("http://schemas.microsoft.com/mapi/proptag/x3a63001f");
+                searcher.PropertiesToLoad.Add("http://schemas.microsoft.com/mapi/proptag/x3a5f001f");
+                searcher.PropertiesToLoad.Add("http://schemas.microsoft.com/mapi/proptag/x3a62001f");
+                searcher.PropertiesToLoad.Add("http://schemas.microsoft.com/mapi/proptag/x3a60001f");
+                searcher.PropertiesToLoad.Add("http://schemas.microsoft.com/mapi/proptag/x3a61001f");
+
                 searcher.PropertiesToLoad.Add("http://schemas.microsoft.com/mapi/id/{00062004-0000-0000-C000-000000000046}/0x8083");
                 searcher.PropertiesToLoad.Add("http://schemas.microsoft.com/mapi/id/{00062004-0000-0000-C000-000000000046}/0x8093");
                 searcher.PropertiesToLoad.Add("http://schemas.microsoft.com/mapi/id/{00062004-0000-0000-C000-000000000046}/0x80a3");
