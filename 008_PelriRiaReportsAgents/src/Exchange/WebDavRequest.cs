@@ -210,11 +210,11 @@ namespace PelriRia.Reports.Agents.Exchange
                         if (multiValued)
                         {
                             // Each child element of a multi-valued property is one value, taken as
-                            // raw inner XML.
+                            // its text value.
                             propertyValue.MoveToChild(System.Xml.XPath.XPathNodeType.Element);
                             do
                             {
-                                multiValues.Add(propertyValue.InnerXml);
+                                multiValues.Add(propertyValue.Value);
                             }
                             while (propertyValue.MoveToNext(System.Xml.XPath.XPathNodeType.Element));
                         }
