@@ -173,7 +173,15 @@ namespace PelriRia.Reports.Agents.Shared
             }
 
             // This is a hack to avoid surfing bad domains (faster implementation of "Access is denied" workaround)
-            if (useCaching && unavailableDomains.ContainsKey(domain)) 
+            bool domainUnavailable = false;
+            if (useCaching)
+            {
+                lock (unavailableDomains)
+                {
+                    domainUnavailable = unavailableDomains.ContainsKey(domain);
+                }
+            }
+            if (domainUnavailable)
             {
                 LogFile.Log(LogLevels.LogFullDebug, "Domain {0} is not available.", domain);
                 return false;
