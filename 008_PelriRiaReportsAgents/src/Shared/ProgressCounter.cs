@@ -105,16 +105,17 @@ namespace PelriRia.Reports.Agents.Shared
                 // Example: totalPercents 100, currentObjects 3, totalObjects 12 gives 25; the
                 // float math truncates toward zero.
                 System.Threading.Interlocked.Exchange(ref currentProgress, (int)((float)totalPercents * (float)currentObjects / (float)totalObjects));
+                List<ProgressCounter> currentChildren = (null == children) ? null : new List<ProgressCounter>(children);
                 System.Threading.Monitor.Exit(this);
 
-                if (null == children || 0 == children.Count)
+                if (null == currentChildren || 0 == currentChildren.Count)
                 {
                     return currentProgress;
                 }
                 else
                 {
                     float sumChildrenNormalizeProgress = 0;
-                    foreach (ProgressCounter child in children)
+                    foreach (ProgressCounter child in currentChildren)
                     {
                         // Each child contributes a 0..1 fraction; a child with TotalPercents 0
                         // gives a division by zero in float, not an exception.
@@ -123,7 +124,7 @@ namespace PelriRia.Reports.Agents.Shared
 
                     // Children are weighted equally regardless of their own TotalObjects; two
                     // children at 50% and 100% give 0.75.
-                    float childrenProgress = sumChildrenNormalizeProgress / (float)children.Count;
+                    float childrenProgress = sumChildrenNormalizeProgress / (float)currentChildren.Count;
 
                     System.Threading.Monitor.Enter(this);
                     // The children's share is added on top of this node's own share, so the cap
