@@ -122,7 +122,7 @@ namespace PelriRia.Reports.Agents.Shared
                     if (newWhereClause)
                         whereSection = " WHERE " + whereSection + " ";
                     else
-                        whereSection = " AND " + whereSection + " ";
+                        whereSection = " AND (" + whereSection + ") ";
                 }
             }
 
