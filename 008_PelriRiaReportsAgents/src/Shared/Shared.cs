@@ -507,6 +507,18 @@ namespace PelriRia.Reports.Agents.Shared
 						continue;
 					}
 
+					// An empty element holds an empty string, or a null that the column does not
+					// allow; reading the start element alone consumes it.
+					if (_reader.IsEmptyElement)
+					{
+						if (_tbl.Columns[colName].DataType == typeof(string))
+						{
+							dataRow[colName] = string.Empty;
+						}
+						_reader.ReadStartElement();
+						continue;
+					}
+
 					_reader.ReadStartElement();
 					try
 					{
