@@ -184,7 +184,10 @@ namespace PelriRia.Reports.Agents
 								if (_temp.StartsWith("Local:", StringComparison.InvariantCultureIgnoreCase))
 									flag = false;
 								else
+								{
+									flag = true;
 									break;
+								}
 							}
 							int value;
 							if (flag)
