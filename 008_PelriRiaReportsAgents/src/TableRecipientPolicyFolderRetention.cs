@@ -2,6 +2,8 @@ using System;
 using System.Data;
 using System.Data.SqlClient;
 using System.DirectoryServices;
+using System.Reflection;
+using System.Runtime.InteropServices;
 using PelriRia.Reports.Agents.Shared;
 using static PelriRia.Reports.Agents.Exchange.AllTables;
 namespace PelriRia.Reports.Agents
@@ -50,8 +52,22 @@ namespace PelriRia.Reports.Agents
 
 						DirectoryEntry de = ADSI.GetDirectoryEntry("LDAP://" + distinguishedName);
 						if (de == null) continue;
-						object prop = de.InvokeGet("msExchMailboxManagerFolderSettings");
-						de.Close();
+						object prop = null;
+						try
+						{
+							prop = de.InvokeGet("msExchMailboxManagerFolderSettings");
+						}
+						catch (TargetInvocationException ex)
+						{
+							if (!(ex.InnerException is COMException)) throw;
+						}
+						catch (COMException)
+						{
+						}
+						finally
+						{
+							de.Close();
+						}
 						if (prop != null)
 						{
 							object[] array = null;
