@@ -53,12 +53,12 @@ namespace PelriRia.Reports.Agents
 						row.DisplayName = name;
 
 						//PARSE CODE
-						String _smtpSmartHost = Convert.ToString(de.InvokeGet("msExchSmtpSmartHost"));
+						String _smtpSmartHost = Convert.ToString(de.Properties["msExchSmtpSmartHost"].Value);
 						if (!String.IsNullOrEmpty(_smtpSmartHost))
 							row.SmtpSmartHost = _smtpSmartHost;
-						object propTemp = de.InvokeGet("msExchNoPFConnection");
+						object propTemp = de.Properties["msExchNoPFConnection"].Value;
 						if (propTemp != null) row.NoPFConnection = Convert.ToBoolean(propTemp);
-						object _allowedPriorities = de.InvokeGet("msExchRoutingDisallowPriority");
+						object _allowedPriorities = de.Properties["msExchRoutingDisallowPriority"].Value;
 
 						if (_allowedPriorities != null)
 						{
@@ -70,11 +70,11 @@ namespace PelriRia.Reports.Agents
 						}
 						else row.AllowedPriorities = 15;
 
-						object prop = de.InvokeGet("delivContLength");
+						object prop = de.Properties["delivContLength"].Value;
 						if (prop != null)
 							row.MessageSizeLimit = Convert.ToInt32(prop);
 
-						prop = de.InvokeGet("heuristics");
+						prop = de.Properties["heuristics"].Value;
 						if (prop != null)
 						{
 							int _heuristics = Convert.ToInt32(prop);
@@ -96,18 +96,18 @@ namespace PelriRia.Reports.Agents
 							row.SmtpAllowNonSystemMessages = true;
 						}
 
-						prop = de.InvokeGet("msExchRoutingOversizedStyle");
+						prop = de.Properties["msExchRoutingOversizedStyle"].Value;
 						// Only the presence of the attribute matters, not its value.
 						if (prop != null)
 							row.SmtpUseOversize = true;
 						else
 							row.SmtpUseOversize = false;
 
-						prop = de.InvokeGet("messageSizeLimit");
+						prop = de.Properties["messageSizeLimit"].Value;
 						if (prop != null)
 							row.SmtpOversizeLimit = Convert.ToInt32(prop);
 
-						prop = de.InvokeGet("msExchSmtpOutboundSecurityFlag");
+						prop = de.Properties["msExchSmtpOutboundSecurityFlag"].Value;
 						// A missing security flag counts as zero, so every flag-derived column
 						// below gets its cleared default.
 						int _useSourceRouting = 0;
@@ -120,7 +120,7 @@ namespace PelriRia.Reports.Agents
 						else
 							row.DeliveryType = 0;
 
-						prop = de.InvokeGet("msExchSmtpTRNSmartHost");
+						prop = de.Properties["msExchSmtpTRNSmartHost"].Value;
 						if (prop != null)
 							row.SmtpTrnSmartHost = Convert.ToString(prop);
 
@@ -133,7 +133,7 @@ namespace PelriRia.Reports.Agents
 						if ((_useSourceRouting & 16384) != 0)
 							row.SmtpMode = 2;
 
-						prop = de.InvokeGet("msExchSmtpOutboundSecurityUserName");
+						prop = de.Properties["msExchSmtpOutboundSecurityUserName"].Value;
 						if (prop != null)
 							row.OutboundSecurityUserName = Convert.ToString(prop);
 
@@ -146,7 +146,7 @@ namespace PelriRia.Reports.Agents
 						if ((_useSourceRouting & 2097288) != 0)
 							row.AuthFlag = 2;
 
-						prop = de.InvokeGet("dLMemDefault");
+						prop = de.Properties["dLMemDefault"].Value;
 						if (prop != null)
 							row.SmtpFromEveryoneByDefault = Convert.ToInt32(prop);
 
@@ -167,7 +167,7 @@ namespace PelriRia.Reports.Agents
 
 						//PARSE EOF CODE
 						//GET SMTP CONNECTOR AREA
-						prop = de.InvokeGet("routingList");
+						prop = de.Properties["routingList"].Value;
 						// Scope is 1 only if every routing entry begins with "Local:"; the first
 						// other entry sets it to 0, and an empty list keeps it 0.
 						if (prop != null)

@@ -54,7 +54,7 @@ namespace PelriRia.Reports.Agents
 						DirectoryEntry de = ADSI.GetDirectoryEntry("LDAP://" + distinguishedName);
 						if (de == null) continue;
 						// The entry is closed before the per-server database lookups.
-						object prop = de.InvokeGet("msExchSourceBridgeheadServersDN");
+						object prop = de.Properties["msExchSourceBridgeheadServersDN"].Value;
 						de.Close();
 						if (prop != null)
 						{

@@ -46,7 +46,7 @@ namespace PelriRia.Reports.Agents
 						if (de == null) continue;
 						// The entry is closed right after this read because no other attribute is
 						// needed.
-						object prop = de.InvokeGet("msExchMailboxManagerKeepMessageClasses");
+						object prop = de.Properties["msExchMailboxManagerKeepMessageClasses"].Value;
 						de.Close();
 						if (prop != null)
 						{

@@ -53,7 +53,7 @@ namespace PelriRia.Reports.Agents
 						// A policy whose directory object cannot be opened yields no rows but
 						// still counts toward progress.
 						if (de == null) continue;
-						object prop = de.InvokeGet("gatewayProxy");
+						object prop = de.Properties["gatewayProxy"].Value;
 						if (prop != null)
 						{
 							object[] array = null;
@@ -98,7 +98,7 @@ namespace PelriRia.Reports.Agents
 							if (stopRequested) break;
 						}
 						// Read before Close, since the entry cannot be queried afterwards.
-						prop = de.InvokeGet("disabledGatewayProxy");
+						prop = de.Properties["disabledGatewayProxy"].Value;
 						de.Close();
 						if (prop != null)
 						{

@@ -203,7 +203,7 @@ public class TableOutlookWebAccess : Table
         {
           // For msExchOWAVirtualDirectory objects the metabase path is read straight from the
           // directory; a missing version attribute falls back to 2 below.
-          owaMBP = Convert.ToString(owaVdObjEntry.InvokeGet("msExchMetabasePath"));
+          owaMBP = Convert.ToString(owaVdObjEntry.Properties["msExchMetabasePath"].Value);
           try
           {
             row.WebAccessVersion = Convert.ToInt32(owaVdObjEntry.InvokeGet("msExchOWAVersion"));
@@ -284,7 +284,7 @@ public class TableOutlookWebAccess : Table
         VsEntry.Close();
 
         // resolve folderPathname AD attribute
-        owaFolderName = Convert.ToString(owaVdObjEntry.InvokeGet("folderPathname"));
+        owaFolderName = Convert.ToString(owaVdObjEntry.Properties["folderPathname"].Value);
         string gg = null;
         if (!string.IsNullOrEmpty(owaFolderName))
         {

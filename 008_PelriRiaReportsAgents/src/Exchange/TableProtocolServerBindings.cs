@@ -190,13 +190,13 @@ namespace PelriRia.Reports.Agents.Exchange
                     }
 
                     //Loop through the bindings
-                    objBindings = protocol.InvokeGet("msExchServerBindings");
+                    objBindings = protocol.Properties["msExchServerBindings"].Value;
                     //break if saving operation is aborted by user
                     if(SaveValue(tbl, objBindings, false, ref nRowsAdded, sProtocolDN, protocolDisplayName, protocolID, serverVersionNumber, bindingsFilter))
                         break;
 
                     //Loop through the secure bindings
-                    objBindings = protocol.InvokeGet("msExchSecureBindings");
+                    objBindings = protocol.Properties["msExchSecureBindings"].Value;
 
                     // The entry is closed after both binding values are read, since SaveValue only
                     // needs the values already fetched.

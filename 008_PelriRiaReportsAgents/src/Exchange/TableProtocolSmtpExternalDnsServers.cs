@@ -97,7 +97,7 @@ namespace PelriRia.Reports.Agents.Exchange
 					if (entry == null) continue;
 
 					// Read DNS servers
-					sDnsServers = Convert.ToString(entry.InvokeGet("msExchSmtpExternalDnsServers"));
+					sDnsServers = Convert.ToString(entry.Properties["msExchSmtpExternalDnsServers"].Value);
 					if (String.IsNullOrEmpty(sDnsServers))
 						continue;
 					// Entries are split on commas only and not trimmed, so "a, b" stores " b" with

@@ -103,7 +103,7 @@ namespace PelriRia.Reports.Agents.Exchange
           if (objProtocol == null)
             continue;
 
-          objBindings = objProtocol.InvokeGet("msExchSmtpReceiveBindings");
+          objBindings = objProtocol.Properties["msExchSmtpReceiveBindings"].Value;
           #region Save data in DataSet
 
           // A true result means progress reporting asked to stop, so the remaining connectors are

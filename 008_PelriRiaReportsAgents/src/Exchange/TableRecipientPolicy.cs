@@ -69,32 +69,32 @@ namespace PelriRia.Reports.Agents.Exchange
                     exchangeRow.DateStamp = DateTime.UtcNow;
                     exchangeRow.DistinguishedName = Convert.ToString(chEntry.InvokeGet("DistinguishedName"));
                     // Convert.ToInt32 turns a missing order into 0.
-                    exchangeRow.PolicyOrder = Convert.ToInt32(chEntry.InvokeGet("msExchPolicyOrder"));
+                    exchangeRow.PolicyOrder = Convert.ToInt32(chEntry.Properties["msExchPolicyOrder"].Value);
 
                     exchangeRow.Name = chEntry.Name;
                     exchangeRow.RecipientPolicyFilter = Convert.ToString(chEntry.InvokeGet("purportedSearch"));
 
                     // Optional attributes are assigned only when present, so a missing one leaves
                     // the column null.
-                    object rowValue = chEntry.InvokeGet("msExchMailboxManagerUserMessageHeader");
+                    object rowValue = chEntry.Properties["msExchMailboxManagerUserMessageHeader"].Value;
                     if (rowValue != null)
                     {
                         exchangeRow.MMUserMessageHeader = Convert.ToString(rowValue);
                     }
 
-                    rowValue = chEntry.InvokeGet("msExchMailboxManagerUserMessageFooter");
+                    rowValue = chEntry.Properties["msExchMailboxManagerUserMessageFooter"].Value;
                     if (rowValue != null)
                     {
                         exchangeRow.MMUserMessageFooter = Convert.ToString(rowValue);
                     }
 
-                    rowValue = chEntry.InvokeGet("msExchMailboxManagerMode");
+                    rowValue = chEntry.Properties["msExchMailboxManagerMode"].Value;
                     if (rowValue != null)
                     {
                         exchangeRow.MMMode = Convert.ToInt32(rowValue);
                     }
 
-                    rowValue = chEntry.InvokeGet("msExchMailboxManagerSendUserNotificationMail");
+                    rowValue = chEntry.Properties["msExchMailboxManagerSendUserNotificationMail"].Value;
                     if (rowValue != null)
                     {
                         // Any nonzero value is stored as true.
@@ -102,13 +102,13 @@ namespace PelriRia.Reports.Agents.Exchange
                         exchangeRow.MMSendUserNotification = retVal;
                     }
 
-                    rowValue = chEntry.InvokeGet("msExchQueryFilter");
+                    rowValue = chEntry.Properties["msExchQueryFilter"].Value;
                     if (rowValue != null)
                     {
                         exchangeRow.ExchangeQueryFilter = Convert.ToString(rowValue);
                     }
 
-                    rowValue = chEntry.InvokeGet("adminDescription");
+                    rowValue = chEntry.Properties["adminDescription"].Value;
                     if (rowValue != null)
                     {
                         exchangeRow.AdminDescription = Convert.ToString(rowValue);

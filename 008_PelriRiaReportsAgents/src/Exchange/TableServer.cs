@@ -141,7 +141,7 @@ namespace PelriRia.Reports.Agents.Exchange
                     // Defaults to 0 so the column is set even when msExchCurrentServerRoles cannot
                     // be read further down.
                     row.CurrentServerRoles = 0;
-                    strValue1 = Convert.ToString(dirEntry.InvokeGet("serialNumber"));
+                    strValue1 = Convert.ToString(dirEntry.Properties["serialNumber"].Value);
                     decimal? nMapiVersion = null;
                     if (!String.IsNullOrEmpty(strValue1))
                     {
@@ -347,7 +347,7 @@ namespace PelriRia.Reports.Agents.Exchange
                         }
                     }
 
-                    string s2 = Convert.ToString(dirEntry.InvokeGet("type"));
+                    string s2 = Convert.ToString(dirEntry.Properties["type"].Value);
                     if (!String.IsNullOrEmpty(s2))
                     {
                         // The edition parser is not wrapped in a try block here, so an exception

@@ -110,6 +110,18 @@ namespace PelriRia.Reports.Tests.Agents.Exchange
         }
 
         [Fact]
+        public void APolicyWithoutAddressesOrMailboxManagerSettingsIsCollectedWithTheOthers()
+        {
+            DataTable policies = ex.Collect("SELECT ExchangeRecipientPolicy.Name, ExchangeRecipientPolicy.MMUserMessageHeader, ExchangeRecipientPolicyProxyAddresses.ProxyAddress " +
+                "FROM ExchangeRecipientPolicy LEFT JOIN ExchangeRecipientPolicyProxyAddresses ON ExchangeRecipientPolicyProxyAddresses.RecipientPolicyID = ExchangeRecipientPolicy.ID", CollectMode.CollectDataIfNeed);
+            // The Archive Policy sets no attribute of either kind; the unset ones stay empty.
+            DataRow archive = Assert.Single(policies.Rows.Cast<DataRow>(), r => ((string)r["Name"]).EndsWith("Archive Policy"));
+            Assert.Equal(DBNull.Value, archive["MMUserMessageHeader"]);
+            Assert.Equal(DBNull.Value, archive["ProxyAddress"]);
+            Assert.Contains(policies.Rows.Cast<DataRow>(), r => ((string)r["Name"]).EndsWith("Default Policy") && r["ProxyAddress"] as string == "SMTP:@example.com");
+        }
+
+        [Fact]
         public void GeneralPresetReadsTheWebAccessDirectoriesFromTheMetabaseAndTheirUsageFromTheSiteLogs()
         {
             DataTable owa = ex.Collect("SELECT ExchangeOutlookWebAccess.DirectoryName, ExchangeOutlookWebAccess.WebSiteDisplayName, ExchangeOutlookWebAccess.AuthFlags, ExchangeOutlookWebAccess.DefaultLogonDomain FROM ExchangeOutlookWebAccess", CollectMode.DoNotCollectData);
