@@ -74,14 +74,18 @@ namespace PelriRia.Reports.Agents.NetworkResources
             try
             {
                 // Only exceptions thrown inside the invoked method arrive as
-                // TargetInvocationException; others, such as a parameter mismatch, escape the pool
-                // thread after the finally runs.
+                // TargetInvocationException; others, such as a parameter mismatch, are reported
+                // as they are.
                 op.asyncOperationResult.Result = op._operation.Invoke(op._object, op._parameters); //Run operation.
             }
             catch (TargetInvocationException e)
             {
                 ex = e;
                 op.asyncOperationResult.Error = ex.InnerException;
+            }
+            catch (Exception e)
+            {
+                op.asyncOperationResult.Error = e;
             }
             finally
             {
