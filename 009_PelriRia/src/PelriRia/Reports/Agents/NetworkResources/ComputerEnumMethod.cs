@@ -31,17 +31,24 @@ namespace PelriRia.Reports.Agents.NetworkResources
         
         public ComputerEnumMethod()
 		{
-            // Only this constructor fills the shared table, so it must run once before GetValues,
-            // which would otherwise copy a null table and throw.
-            vals =new Hashtable();
-            vals.Add((int)Method.ActiveDirectory, Res.FlagComputerEnumActiveDirectory);
-            vals.Add((int)Method.Netbios, Res.FlagComputerEnumMethodNetbios);
-            vals.Add((int)Method.IpRange, Res.FlagComputerEnumMethodIPRange);	
+            // This constructor fills the shared table; GetValues also fills it when it is still empty.
+            vals = BuildValues();
 		}
+
+        private static Hashtable BuildValues()
+        {
+            Hashtable table = new Hashtable();
+            table.Add((int)Method.ActiveDirectory, Res.FlagComputerEnumActiveDirectory);
+            table.Add((int)Method.Netbios, Res.FlagComputerEnumMethodNetbios);
+            table.Add((int)Method.IpRange, Res.FlagComputerEnumMethodIPRange);
+            return table;
+        }
 
         public override Hashtable GetValues()
         {
             // Returns a copy so callers cannot alter the shared table.
+            if (vals == null)
+                vals = BuildValues();
             Hashtable ht = new Hashtable(vals);
             return ht;
         }
