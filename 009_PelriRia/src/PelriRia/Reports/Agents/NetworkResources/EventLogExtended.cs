@@ -22,9 +22,10 @@ namespace PelriRia.Reports.Agents.NetworkResources {
                 return null;
             }
             // Fast path: when no records have been purged, record N sits at position N-1. Example:
-            // RecordNumber 5 with Entries[4].Index 5 returns at once. It skips the time check and
+            // RecordNumber 5 with Entries[4].Index 5 returns at once. It applies the time check and
             // always runs first.
-            if (((RecordNumber - 1) < count) && (Entries[RecordNumber - 1].Index == RecordNumber))
+            if (((RecordNumber - 1) < count) && (Entries[RecordNumber - 1].Index == RecordNumber)
+                && (!timeGenerated.HasValue || Entries[RecordNumber - 1].TimeGenerated == timeGenerated.Value))
             {
                 return Entries[RecordNumber - 1];
             }
