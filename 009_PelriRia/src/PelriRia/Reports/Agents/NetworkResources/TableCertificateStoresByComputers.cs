@@ -325,7 +325,7 @@ namespace PelriRia.Reports.Agents.NetworkResources
 				return;
 			}
 
-			if (0 == localMachineStores.servicesStores.Count)
+			if (null == localMachineStores || 0 == localMachineStores.servicesStores.Count)
 			{
 				return;
 			}
