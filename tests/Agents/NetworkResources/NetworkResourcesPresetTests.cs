@@ -121,6 +121,14 @@ namespace PelriRia.Reports.Tests.Agents.NetworkResources
         }
 
         [Fact]
+        public void IELanSettingsTakeTheFlagsOfTheDefaultConnection()
+        {
+            DataRow lan = nr.Read("SELECT NetworkResourcesIELanSettings.* FROM NetworkResourcesIELanSettings INNER JOIN NetworkResourcesLocalProfile ON NetworkResourcesLocalProfile.ID = NetworkResourcesIELanSettings.LocalProfileID WHERE SID = '" + JSmith + "'").Rows.Cast<DataRow>().Single();
+            // Flags 9 at offset 8: a direct connection with automatic detection, no configuration script.
+            Assert.Equal(new object[] { true, false, false }, new[] { lan["AutoDetectSettings"], lan["UseAutoConfigUrl"], lan["UseProxyServer"] });
+        }
+
+        [Fact]
         public void CertificatesPresetReturnsTheCertificatesOfTheComputerItsServicesAndUsers()
         {
             var computer = RowsBy("SELECT NetworkResourcesCertificateStoresByComputers.StorePath, NetworkResourcesCertificatesByComputers.* FROM NetworkResourcesCertificatesByComputers INNER JOIN NetworkResourcesCertificateStoresByComputers ON NetworkResourcesCertificateStoresByComputers.ID = NetworkResourcesCertificatesByComputers.StoreID", "StorePath");

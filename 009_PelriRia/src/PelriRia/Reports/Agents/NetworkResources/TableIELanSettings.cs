@@ -225,13 +225,13 @@ namespace PelriRia.Reports.Agents.NetworkResources
                 if (wpadKey != null)
                 {
                   byte[] autoConnection = (byte[])wpadKey.GetValue("DefaultConnectionSettings");
-                  // Byte 18 must exist, so the array needs at least 19 bytes; a shorter blob
+                  // Byte 8 must exist, so the array needs at least 9 bytes; a shorter blob
                   // leaves both flags unset.
-                  if (autoConnection != null && autoConnection.Length > 18)
+                  if (autoConnection != null && autoConnection.Length > 8)
                   {
                     // Bit 0x08 of this byte is read as automatic detection and bit 0x04 as the use
                     // of a configuration script.
-                    byte mask = autoConnection[18];
+                    byte mask = autoConnection[8];
                     row.AutoDetectSettings = ((mask & 0x08) != 0) ? true : false;
                     row.UseAutoConfigUrl = ((mask & 0x04) != 0) ? true : false;
                   }
