@@ -17,8 +17,8 @@ namespace PelriRia.Reports.Agents.NetworkResources
         public TableInstalledSoftwareMembership(string connectionString)
             : base(connectionString)
         {
-            // A row is identified by computer, program and member program.
-            identityColumns.Add("NetbiosNameID");
+            // A row is identified by program and member program; the program row names the
+            // computer.
             identityColumns.Add("InstalledSoftwareID");
             identityColumns.Add("InstalledSoftwareMemberID");
             this.Initialize<AllTables.NetworkResourcesInstalledSoftwareMembershipDataTable>();
@@ -184,8 +184,9 @@ namespace PelriRia.Reports.Agents.NetworkResources
                             {
                                 // The match ignores case on both sides, and only the first
                                 // matching program is used.
-                                SqlCommand dbCommandBuff = new SqlCommand("SELECT NetworkResourcesInstalledSoftware.ID FROM NetworkResourcesInstalledSoftware WHERE (UPPER(ProductCode) = @ProductCode)", cnbuff);
+                                SqlCommand dbCommandBuff = new SqlCommand("SELECT NetworkResourcesInstalledSoftware.ID FROM NetworkResourcesInstalledSoftware WHERE (UPPER(ProductCode) = @ProductCode AND NetworkResourcesInstalledSoftware.NetbiosNameID = @NetbiosNameID)", cnbuff);
                                 dbCommandBuff.Parameters.AddWithValue("@ProductCode", value.ToUpper());
+                                dbCommandBuff.Parameters.AddWithValue("@NetbiosNameID", param.ID);
                                 SqlDataReader sqlDRBuff = dbCommandBuff.ExecuteReader();
                                 if (sqlDRBuff.Read())
                                 {
