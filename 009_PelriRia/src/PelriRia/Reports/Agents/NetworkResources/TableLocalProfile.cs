@@ -125,7 +125,7 @@ namespace PelriRia.Reports.Agents.NetworkResources
 					break;
 				}
 
-				result.Append( original, idxLast, idxPattern - idxLast );
+				result.Append( original, idxLast, Math.Max( 0, idxPattern - idxLast ) );
 				result.Append( replacement );
 
 				// The next copied run begins just after the matched pattern.
