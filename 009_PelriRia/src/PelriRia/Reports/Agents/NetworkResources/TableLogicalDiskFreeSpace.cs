@@ -127,9 +127,9 @@ namespace PelriRia.Reports.Agents.NetworkResources
                     DiskID = Convert.ToInt32(rd["DiskID"]);
                     foreach (LOGICAL_DISK_INFO disk2 in disks)
                     {
-                        // An exact, case-sensitive string match, so a stored letter that differs
-                        // in padding or case gets no row.
-                        if (disk2.Letter == DiskLetter)
+                        // A case-sensitive match on the trimmed live letter, so a stored letter
+                        // that differs in case gets no row.
+                        if (disk2.Letter != null && disk2.Letter.Trim() == DiskLetter)
                         {
                             lock (tbl)
                             {
