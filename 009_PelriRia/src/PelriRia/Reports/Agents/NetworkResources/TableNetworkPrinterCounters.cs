@@ -54,6 +54,8 @@ namespace PelriRia.Reports.Agents.NetworkResources
 			connectionString = conf.GetConfigurationItem<ConnectionString>("Connection String").ToString();
 
 			sqlConnection = new SqlConnection(connectionString);
+			try
+			{
 			sqlConnection.Open();
 
 			//Gets all network printers configured to be collected
@@ -124,6 +126,13 @@ namespace PelriRia.Reports.Agents.NetworkResources
 				nRows = networkPrinterCounterTable.Rows.Count;
 				DataTable dt = networkPrinterCounterTable;
 				InsertDataIntoTempTable(ref dt);
+			}
+			}
+			finally
+			{
+				if (null != sqlReader)
+					sqlReader.Close();
+				sqlConnection.Dispose();
 			}
 
 			return nRows;
