@@ -203,6 +203,7 @@ namespace PelriRia.Reports.Agents.NetworkResources
                         rootSearcher = new DirectorySearcher(new DirectoryEntry("LDAP://" + ADSI.GetDefaultNamingContext()));
                         invoker = new FindOneDelegate(rootSearcher.FindOne);
                         hAsyncCall = null;
+                        searchResult = null;
 
                         try
                         {
@@ -311,7 +312,6 @@ namespace PelriRia.Reports.Agents.NetworkResources
                                     row.OutlookProfileAccountServer = _address;
                                     row.OutlookProfileAccountType = 0;
 
-                                    searchResult = null;
                                     if (hAsyncCall != null)
                                     {
                                         if (!hAsyncCall.IsCompleted)
@@ -322,6 +322,7 @@ namespace PelriRia.Reports.Agents.NetworkResources
                                             hAsyncCall.AsyncWaitHandle.WaitOne();
                                         }
                                         searchResult = invoker.EndInvoke(hAsyncCall);
+                                        hAsyncCall = null;
                                     }
 
                                     // Values found in the directory replace the display name and
