@@ -214,8 +214,9 @@ namespace PelriRia.Reports.Agents.NetworkResources
 
                     if (qo.GetValue("ClassGuid", ref queryValue))
                     {
-                        Guid deviceClassGuid = new Guid(Convert.ToString(queryValue));
-                        dataRow.DeviceClassGuid = deviceClassGuid;
+                        Guid deviceClassGuid;
+                        if (Guid.TryParse(Convert.ToString(queryValue), out deviceClassGuid))
+                            dataRow.DeviceClassGuid = deviceClassGuid;
                     }
 
                     if (string.IsNullOrEmpty(deviceName))
