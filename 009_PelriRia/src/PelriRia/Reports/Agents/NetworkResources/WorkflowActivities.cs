@@ -650,6 +650,8 @@ internal class  TableShareDfsLink: Table
         
         WmiConnection conn = new WmiConnection(strComputerName);
         
+        try
+        {
         conn.Connect();
         
             SqlConnection sqlConn = new SqlConnection(param.connectionString);
@@ -703,6 +705,11 @@ internal class  TableShareDfsLink: Table
             } // for each object
 
             sqlConn.Close();
+        }
+        catch (Exception exc)
+        {
+            LogFile.Log(LogLevels.LogError, String.Format("Error: cannot get DFS links on {0}. {1}", strComputerName, exc.Message));
+        }
             // Marks this host as finished for the collector.
             saveHandler(null, strComputerName);
     }
@@ -843,9 +850,16 @@ internal class  TableShareDfsLink: Table
 
                 DataColumn[] dcPrimaryKeyColumn = new DataColumn[1];
                 dcPrimaryKeyColumn[0] = dtNetworkResourcesDfsStandAloneNode.Columns["ShareComment"];
-                // Setting the primary key makes the ShareComment values in the loaded rows unique.
-                // Duplicate comments throw here and are swallowed by the outer catch.
-                dtNetworkResourcesDfsStandAloneNode.PrimaryKey = dcPrimaryKeyColumn;
+                // Setting the primary key requires unique ShareComment values in the loaded rows.
+                // Duplicate or null comments leave the table without a key.
+                try
+                {
+                    dtNetworkResourcesDfsStandAloneNode.PrimaryKey = dcPrimaryKeyColumn;
+                }
+                catch (Exception exKey)
+                {
+                    Debug.WriteLine(exKey.Message);
+                }
 
                 WmiConnection conn = new WmiConnection(strComputerName);
                 Exception ex = null;
@@ -858,7 +872,8 @@ internal class  TableShareDfsLink: Table
                 {
                     ex = _ex;
                     LogFile.Log(LogLevels.LogError, String.Format("Error: cannot connect to WMI on {0}. {1}", strComputerName, ex.Message));
-                    // Returns straight away and skips the final end-of-host save.
+                    // Signals the end of the host, then returns straight away.
+                    saveHandler(null, strComputerName);
                     return;
                 }
 
