@@ -934,10 +934,14 @@ namespace PelriRia.Reports.Agents.Shared
 							LogFile.Log(LogLevels.LogNormal, "[sysmsg] Collect data failed: {0}, {1}, Stack: {2}", errorArgs);
 							errorCount++;
 							// Component-not-found failures are logged without counting. Other
-							// failures are counted, and the sixth one is rethrown, which leaves
-							// the progress worker running.
+							// failures are counted, and the sixth one is rethrown after the
+							// progress worker is stopped.
 							if (errorCount > 5)
 							{
+								table.progressEvent -= tableProgressHandler;
+								LogFile.Close();
+								this.progressBW.CancelAsync();
+								databaseProgress.Finish();
 								throw;
 							}
 						}
