@@ -16,7 +16,7 @@ namespace PelriRia.Reports.Agents.Shared
         }
 
         /// <summary>
-        /// The pointer is not cleared after deletion, so Flush and Close still see it as non-null
+        /// The pointer is cleared after deletion, so Flush and Close see it as null
         /// afterwards.
         /// </summary>
         private void ReleaseUnmanaged()
@@ -24,6 +24,7 @@ namespace PelriRia.Reports.Agents.Shared
             LogFileUnmanaged* current = log;
             if (current != null)
             {
+                log = null;
                 LogFileUnmanaged.Delete(current, 1u);
             }
         }
