@@ -595,7 +595,8 @@ namespace PelriRia.Reports.Snapin
                 {
                     try
                     {
-                        FileStream file = new FileStream(fileName, FileMode.Open, FileAccess.Read, FileShare.ReadWrite);
+                        using (FileStream file = new FileStream(fileName, FileMode.Open, FileAccess.Read, FileShare.ReadWrite))
+                        {
                         var r = new BackwardsUTF8StreamReader(file);
                         LogRecord indata = null;
                         // The file is read from the end backwards, so the first record older than
@@ -607,13 +608,13 @@ namespace PelriRia.Reports.Snapin
                                 if (indata.time < currentTask.FirstActivityTime.Value)
                                 // записи, меньшие по дате чем начало текущей задачи
                                 {
-                                    // This return leaves the method early, so _lastAgenLogTime is
-                                    // not updated on this path and the file stays open.
-                                    return;
+                                    // This ends the scan of this file only; the next folder is
+                                    // still checked.
+                                    break;
                                 }
                                 if (indata.time < _lastAgenLogTime) // читаем новые записи
                                 {
-                                    return;
+                                    break;
                                 }
                                 // Lines newer than maxTime belong to the next table and are left
                                 // for a later pass.
@@ -652,6 +653,7 @@ namespace PelriRia.Reports.Snapin
                                         break;
                                 }
                             }
+                        }
                         }
                     }
                     catch (System.IO.IOException)
@@ -706,8 +708,12 @@ namespace PelriRia.Reports.Snapin
                     }
                     line = reader.ReadLine();
                 }
-                // When a backward read reaches the start of the file inside a continuation block,
-                // line is null here and Split will throw.
+                // When a read reaches the start or end of the file inside a continuation block,
+                // line is null here and no record is returned.
+                if (line == null)
+                {
+                    break;
+                }
                 string[] parts = line.Split('\t');
                 // A record needs date, time, process, thread and message fields separated by tabs;
                 // other lines are skipped.
@@ -747,9 +753,9 @@ namespace PelriRia.Reports.Snapin
                     }
                     else
                     {
-                        // On a forward read this also consumes the first line that is not a
-                        // continuation, so that line is lost.
-                        while ((line = reader.ReadLine()) != null && line.StartsWith("\t\t\t\t"))
+                        // On a forward read lines are taken only while the next one starts with a
+                        // tab, so the following record is left in the reader.
+                        while (reader.Peek() == '\t' && (line = reader.ReadLine()) != null && line.StartsWith("\t\t\t\t"))
                         {
                             tmp.message += Environment.NewLine + line.TrimStart('\t').TrimEnd('>');
                         }

@@ -87,6 +87,23 @@ namespace PelriRia.Reports.Tests.Scheduler
         }
 
         [Fact]
+        public void TheLineAfterAMultiLineRecordIsRead()
+        {
+            Write("[sysmsg] Task started: \"t\"");
+            AgentLogParser parser = Parser();
+            parser.UpdateState();
+
+            Write("[sysmsg-s] Error: no presets\nat Run()",
+                "[sysmsg] Task completed in 0 s.",
+                "[sysmsg] Task started: \"t\"");
+            parser.UpdateState();
+            List<AgentLogTask> runs = parser.GetState().agentLogTasks;
+            Assert.Equal(2, runs.Count);
+            Assert.Equal(AgentLogStatus.CollectDataError, runs[0].Status);
+            Assert.Equal("[sysmsg-s] Error: no presets" + Environment.NewLine + "at Run()", Assert.Single(runs[0].Errors).message);
+        }
+
+        [Fact]
         public void OnlyTheLastRunsAreRead()
         {
             for (int i = 0; i < AgentLogParser.PreloadedTasksCount + 2; i++)
