@@ -94,7 +94,7 @@ namespace PelriRia.Reports.Snapin
         public override string ReadLine()
         {
             StringBuilder strbld = null;
-            if (_bufferPos <= 0)
+            if (_bufferPos < 0 || _bufferLen == 0)
             {
                 if (ReadBuffer() == 0)
                 {
@@ -113,7 +113,7 @@ namespace PelriRia.Reports.Snapin
                     if (chr == '\n' || chr == '\r')
                     {
                         string str = "";
-                        if (_bufferPos > firstPos)
+                        if (_bufferPos >= firstPos)
                         {
                             if (strbld != null)
                             {
@@ -149,7 +149,7 @@ namespace PelriRia.Reports.Snapin
                 // No line break was found in this block, so the part read so far is kept and the
                 // previous block is read.
                 strbld.Insert(0, this._buffer, 0, _bufferPos + 1);
-                _bufferPos = 0;
+                _bufferPos = -1;
             }
             while (ReadBuffer() != 0);
             return strbld.ToString();
