@@ -145,7 +145,11 @@ namespace PelriRia.Reports.Snapin
       if (textName.Text.Trim() != string.Empty)
       {
         TextBox tb = (TextBox)sender;
-        if (tb.Text.Trim() != (string)tb.Tag)
+        if (tb.Text.Trim() != (string)tb.Tag
+          || textName.Text.Trim() != (string)textName.Tag
+          || textDescription.Text.Trim() != (string)textDescription.Tag
+          || textCategories.Text.Trim() != (string)textCategories.Tag
+          || (string)comboScheme.SelectedItem != (string)comboScheme.Tag)
         {
           PropertyPage.Dirty = true;
         }
