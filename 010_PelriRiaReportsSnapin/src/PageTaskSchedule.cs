@@ -98,6 +98,13 @@ namespace PelriRia.Reports.Snapin
 						controlWeekly.Days,
 						(short)controlWeekly.Interval);
 					break;
+				default:
+					// Other trigger kinds cannot be rebuilt here; the existing trigger keeps its days and
+					// takes the new time.
+					trigger = (Scheduler.StartableTrigger)task.Triggers[0];
+					trigger.StartHour = (short)timeRun.Value.Hour;
+					trigger.StartMinute = (short)timeRun.Value.Minute;
+					break;
 			}
 
 			trigger.BeginDate = dateFrom.Value;

@@ -228,5 +228,23 @@ namespace PelriRia.Reports.Tests.Scheduler
             Assert.True(trigger.HasEndDate);
             Assert.Equal(DateTime.Today.AddDays(30), trigger.EndDate.Date);
         }
+
+        [Fact]
+        public void AMonthlyTasksTimeEditIsKept()
+        {
+            string name = "Monthly " + Guid.NewGuid().ToString("N");
+            service.CreateTask(name, new SystemTask(), new MonthlyTrigger(3, 0, new int[] { 15 }));
+            ReportsFormView view = Show(SnapinFixture.Start());
+            DataGridViewRow row = Select(view, name);
+            PropertyPage page = SnapinFixture.Open(view.ScopeNode, view, row).Single(p => p is PropertyPageTaskSchedule);
+
+            SnapinFixture.Find<DateTimePicker>(page.Control, "timeRun").Value = DateTime.Today.AddHours(4).AddMinutes(30);
+            Assert.True(page.DoApply());
+
+            MonthlyTrigger trigger = (MonthlyTrigger)service.Open(name).Triggers.Single();
+            Assert.Equal(new int[] { 15 }, trigger.Days);
+            Assert.Equal(4, trigger.StartHour);
+            Assert.Equal(30, trigger.StartMinute);
+        }
     }
 }
