@@ -88,11 +88,11 @@ namespace PelriRia.Reports.Snapin
                     if (System.TimeSpan.MaxValue.Equals(value.Value)) { throw new ArgumentException("Unacceptable MaxValue", "TimeSpan"); }
                     // Only the largest non-zero unit is kept. For example, 1 day 6 hours shows as
                     // 1 day, and 90 minutes shows as 1 hour. The value put in the spinner must be
-                    // 1..1000000, or NumericUpDown throws. A zero span gives 0 minutes.
+                    // 1..1000000, or NumericUpDown throws. A span under one minute gives 1 minute.
                     if (0 < value.Value.Days) { this.numericPeriod.Value = value.Value.Days; this.comboPeriod.SelectedIndex = 2; }
                     else
                         if (0 < value.Value.Hours) { this.numericPeriod.Value = value.Value.Hours; this.comboPeriod.SelectedIndex = 1; }
-                        else { this.numericPeriod.Value = value.Value.Minutes; this.comboPeriod.SelectedIndex = 0; }
+                        else { this.numericPeriod.Value = Math.Max(1, value.Value.Minutes); this.comboPeriod.SelectedIndex = 0; }
                     this.radioExpiration.Checked = true;
                 }
                 else { this.radioDefault.Checked = true; }
