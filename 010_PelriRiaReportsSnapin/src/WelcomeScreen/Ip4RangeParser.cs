@@ -171,7 +171,8 @@ namespace PelriRia.Reports.Snapin.WelcomeScreen
 				Match match = parseIpRangesList.Match(ipRangeString);
 				// Rejects text with no address at all, and text where a range start has no
 				// matching end.
-				if (!match.Success || ((match.Groups["ip1"].Captures.Count == 0) && (match.Groups["ip"].Captures.Count == 0)) ||
+				if (!match.Success || match.Index + match.Length != ipRangeString.Length ||
+					((match.Groups["ip1"].Captures.Count == 0) && (match.Groups["ip"].Captures.Count == 0)) ||
 					match.Groups["ip1"].Captures.Count != match.Groups["ip2"].Captures.Count)
 					throw new ArgumentException("Invalid IPv4 address range");
 				for (int i = 0; i < match.Groups["ip1"].Captures.Count; ++i)
