@@ -95,10 +95,11 @@ namespace PelriRia.Reports.Snapin.WelcomeScreen
                 column.DataPropertyName = name;
                 int index = dataGridView.Columns.Add(column);
                 if (useToSort)
+                {
                     dataViewColumnToSort = index + 1;
-                // Set by every call, so the direction passed with the last added column wins, not
-                // the one passed with the sort column.
-                this.sortDirection = sortDirection;
+                    // Set only with the sort column, so later columns keep its direction.
+                    this.sortDirection = sortDirection;
+                }
             }
         }
 
@@ -594,18 +595,34 @@ namespace PelriRia.Reports.Snapin.WelcomeScreen
             // Clearing first keeps the stored offsets valid, since they start from the beginning
             // of the text.
             richText.Clear();
-            richText.AppendText(sb.ToString());
+            string text = sb.ToString();
+            richText.AppendText(text);
             foreach (TextFragmentInfo info in formatting)
             {
-                // In a RichTextBox a "\r\n" pair counts as a single character, so fragments after
-                // such a pair move by one position each.
-                richText.Select(info.start, info.length);
+                // Where a RichTextBox counts a "\r\n" pair as a single character, the buffer
+                // offsets are mapped to control positions first.
+                int start = ControlOffset(text, info.start);
+                richText.Select(start, ControlOffset(text, info.start + info.length) - start);
                 richText.SelectionColor = info.color;
                 richText.SelectionFont = info.font;
             }
             richText.DeselectAll();
             if (autoHeight)
                 richText.Height = richText.GetPreferredSize(new System.Drawing.Size(richText.Width, 0)).Height;
+        }
+
+        private int ControlOffset(string text, int index)
+        {
+            // A control that keeps each pair as two characters (Mono's) needs no mapping.
+            if (richText.TextLength == text.Length)
+                return index;
+            int pairs = 0;
+            for (int i = 1; i < index && i < text.Length; ++i)
+            {
+                if (text[i - 1] == '\r' && text[i] == '\n')
+                    pairs++;
+            }
+            return index - pairs;
         }
 
         /// <summary>
