@@ -113,12 +113,12 @@ namespace PelriRia.Reports.Snapin.WelcomeScreen
 
 
         /// <summary>
-        /// Matches only the first FROM clause; each comma or whitespace separated word after it is
-        /// captured as a table name. "FROM A, B WHERE x" captures A, B and WHERE, so keywords after
-        /// the list end up in the table array.
+        /// Matches only the first FROM clause; each comma separated word after it is
+        /// captured as a table name. "FROM A, B WHERE x" captures A and B; words after
+        /// the list are not captured.
         /// </summary>
         static Regex regexParseSelectSqlQuery = new Regex(
-            @"FROM(\s+(?<table>\w+),?)+",
+            @"FROM\s+(?<table>\w+)(\s*,\s*(?<table>\w+))*",
             RegexOptions.IgnoreCase | RegexOptions.Singleline);
 
         /// <summary>
@@ -373,6 +373,10 @@ namespace PelriRia.Reports.Snapin.WelcomeScreen
                                 }
                                 Thread.Sleep(500);
                             } while (!s.firstRefreshComplete);
+                            if (s == null)
+                            {
+                                continue;
+                            }
                             //refreshed
                             for (int i = s.agentLogTasks.Count - 1; i >= 0; i--)
                             {
