@@ -49,10 +49,10 @@ namespace PelriRia.Reports.Snapin
             {
                 this.Wizard.SetUserData(WizardReport.UserData.ActualityType, this.comboBoxActualityType.SelectedIndex);
                 this.Wizard.SetUserData(WizardReport.UserData.AgingType, this.comboBoxAgingType.SelectedIndex);
-                // A date is stored only for index 0; every other index stores null, so later steps
-                // must read the type together with the date.
-                this.Wizard.SetUserData(WizardReport.UserData.Actuality, this.comboBoxActualityType.SelectedIndex != 0 ? null : new DateTime?(this.dateActuality.Value));
-                this.Wizard.SetUserData(WizardReport.UserData.Aging, this.comboBoxAgingType.SelectedIndex != 0 ? null : new DateTime?(this.dateTimeAging.Value));
+                // A date is stored only for index 0 and the hand-edited index 6; every other index
+                // stores null, so later steps must read the type together with the date.
+                this.Wizard.SetUserData(WizardReport.UserData.Actuality, this.comboBoxActualityType.SelectedIndex != 0 && this.comboBoxActualityType.SelectedIndex != 6 ? null : new DateTime?(this.dateActuality.Value));
+                this.Wizard.SetUserData(WizardReport.UserData.Aging, this.comboBoxAgingType.SelectedIndex != 0 && this.comboBoxAgingType.SelectedIndex != 6 ? null : new DateTime?(this.dateTimeAging.Value));
             }
             // The scheme is stored in both modes; OnActivate reads it back on a later activation.
             this.Wizard.SetUserData(WizardReport.UserData.Scheme, this.comboScheme.SelectedItem);
