@@ -274,7 +274,10 @@ namespace PelriRia.Reports.Snapin
                         (ExpressionCollection)userData[WizardReport.UserData.Filter], dateFrom, dateTo, saveFile, exportFile);
 
                     if(worker.CancellationPending)
+                    {
                         e.Cancel = true;
+                        return;
+                    }
                     
                     string mailDescription = null, mailSubject = ReportFile.GetName(template, true, ref mailDescription);
                     GlobalConfiguration cfg = (GlobalConfiguration)userData[WizardReport.UserData.GlobalConfig];
