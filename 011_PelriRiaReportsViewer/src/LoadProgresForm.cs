@@ -45,11 +45,21 @@ namespace PelriRia.Reports.Viewer
 			Application.DoEvents();
 		}
 
+		protected override void OnFormClosed(FormClosedEventArgs e)
+		{
+			timer.Stop();
+			base.OnFormClosed(e);
+		}
+
 		protected override void Dispose(bool disposing)
 		{
 			if (disposing && (components != null))
 			{
 				components.Dispose();
+			}
+			if (disposing && (timer != null))
+			{
+				timer.Dispose();
 			}
 			base.Dispose(disposing);
 		}
