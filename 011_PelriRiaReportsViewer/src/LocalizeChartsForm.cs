@@ -127,6 +127,8 @@ namespace PelriRia.Reports.Viewer
         {
             comboBoxSeries.Items.Clear();
             string chartName = (string)comboBoxDiagram.SelectedItem;
+            if (chartName == null)
+                return;
 
             XRChart reportChart = (XRChart)chartsIndex[chartName];
 
@@ -304,13 +306,16 @@ namespace PelriRia.Reports.Viewer
 			if (form.ShowDialog() == DialogResult.OK)
 			{
 				CultureInfo item = CultureInfo.GetCultureInfo(form.Culture);
+				string previousCulture = culture;
 				culture = form.Culture;
 				{
 					if (localizedCharts.GetLocalizedItem(culture) == null)
 					{
-						// A new language starts as a copy of the "en" entry with its culture
+						// A new language starts as a copy of the "en" entry, or of the previously
+						// shown language's entry when there is no "en" entry, with its culture
 						// replaced.
-						LocalizedReportChartsInfo itemInfo = (LocalizedReportChartsInfo)localizedCharts.GetLocalizedItem("en").Clone();
+						LocalizedReportChartsInfo sourceInfo = localizedCharts.GetLocalizedItem("en") ?? localizedCharts.GetLocalizedItem(previousCulture);
+						LocalizedReportChartsInfo itemInfo = (LocalizedReportChartsInfo)sourceInfo.Clone();
 						itemInfo.Culture = culture;
 						localizedCharts.Items.Add(itemInfo);
 					}
