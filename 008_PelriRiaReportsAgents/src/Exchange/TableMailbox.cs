@@ -461,9 +461,9 @@ ExchangeStorageGroup.Name AS StorageGroupName" + @"
 
 							row.MailboxStoreID = nMDB_ID;
 
-                            // Unlike the user path, this search is case-sensitive, and an entry
+                            // As in the user path, this search ignores case, and an entry
                             // with no usable "CN=" part is skipped without adding a row.
-                            int nCN_idx = sMailboxLegDN.LastIndexOf("CN=");
+                            int nCN_idx = sMailboxLegDN.LastIndexOf("CN=", System.StringComparison.InvariantCultureIgnoreCase);
                             if (nCN_idx == -1 || nCN_idx + 3 >= sMailboxLegDN.Length - 1)
                                 continue;
                             string sUserAlias = sMailboxLegDN.Substring(nCN_idx + 3);
@@ -517,10 +517,13 @@ ExchangeStorageGroup.Name AS StorageGroupName" + @"
 							// Don't send too often, use a progress step of 800ms.
 							if (ts.TotalMilliseconds > 800)
 							{
-								// Cancel here only ends this store's disconnected pass.
-								// bCancelPending is not set, so the next store is still processed.
+								// A true result means cancel was requested. This pass ends here and
+								// the store loop stops at its next check.
 								if (ReportProgress(this, mailbox_stat.displayName, pCounter.CurrentProgress) == true)
+								{
+									bCancelPending = true;
 									break;
+								}
 								dtProgressSavedTime = DateTime.UtcNow;
 							}
 						}

@@ -141,7 +141,7 @@ namespace PelriRia.Reports.Agents.Exchange
                     // Defaults to 0 so the column is set even when msExchCurrentServerRoles cannot
                     // be read further down.
                     row.CurrentServerRoles = 0;
-                    strValue1 = Convert.ToString(dirEntry.InvokeGet("serialNumber"));
+                    strValue1 = Convert.ToString(dirEntry.Properties["serialNumber"].Value);
                     decimal? nMapiVersion = null;
                     if (!String.IsNullOrEmpty(strValue1))
                     {
@@ -158,6 +158,7 @@ namespace PelriRia.Reports.Agents.Exchange
                                 // For example, version 6.5.7638 gives "6.5" and 6.5M.
                                 dExchangeVersion = Convert.ToDecimal(ver.ToString(2), CultureInfo.InvariantCulture);
                                 row.ExchangeVersion = dExchangeVersion;
+                                nMapiVersion = dExchangeVersion;
 
                                 // The checks run in ascending order and later matches overwrite
                                 // earlier ones, so the highest threshold reached wins. For
@@ -346,7 +347,7 @@ namespace PelriRia.Reports.Agents.Exchange
                         }
                     }
 
-                    string s2 = Convert.ToString(dirEntry.InvokeGet("type"));
+                    string s2 = Convert.ToString(dirEntry.Properties["type"].Value);
                     if (!String.IsNullOrEmpty(s2))
                     {
                         // The edition parser is not wrapped in a try block here, so an exception
@@ -593,7 +594,7 @@ namespace PelriRia.Reports.Agents.Exchange
             
             // Rebuilt because Version is immutable. When Build is -1 this constructor throws, and
             // the caller logs the error.
-            ver2 = new Version(ver2.Major, ver2.Minor, _buildVersion, ver2.Revision);
+            ver2 = ver2.Revision >= 0 ? new Version(ver2.Major, ver2.Minor, _buildVersion, ver2.Revision) : new Version(ver2.Major, ver2.Minor, _buildVersion);
             
             ver = ver2;
             return true;

@@ -110,6 +110,18 @@ namespace PelriRia.Reports.Tests.Agents.Exchange
         }
 
         [Fact]
+        public void APolicyWithoutAddressesOrMailboxManagerSettingsIsCollectedWithTheOthers()
+        {
+            DataTable policies = ex.Collect("SELECT ExchangeRecipientPolicy.Name, ExchangeRecipientPolicy.MMUserMessageHeader, ExchangeRecipientPolicyProxyAddresses.ProxyAddress " +
+                "FROM ExchangeRecipientPolicy LEFT JOIN ExchangeRecipientPolicyProxyAddresses ON ExchangeRecipientPolicyProxyAddresses.RecipientPolicyID = ExchangeRecipientPolicy.ID", CollectMode.CollectDataIfNeed);
+            // The Archive Policy sets no attribute of either kind; the unset ones stay empty.
+            DataRow archive = Assert.Single(policies.Rows.Cast<DataRow>(), r => ((string)r["Name"]).EndsWith("Archive Policy"));
+            Assert.Equal(DBNull.Value, archive["MMUserMessageHeader"]);
+            Assert.Equal(DBNull.Value, archive["ProxyAddress"]);
+            Assert.Contains(policies.Rows.Cast<DataRow>(), r => ((string)r["Name"]).EndsWith("Default Policy") && r["ProxyAddress"] as string == "SMTP:@example.com");
+        }
+
+        [Fact]
         public void GeneralPresetReadsTheWebAccessDirectoriesFromTheMetabaseAndTheirUsageFromTheSiteLogs()
         {
             DataTable owa = ex.Collect("SELECT ExchangeOutlookWebAccess.DirectoryName, ExchangeOutlookWebAccess.WebSiteDisplayName, ExchangeOutlookWebAccess.AuthFlags, ExchangeOutlookWebAccess.DefaultLogonDomain FROM ExchangeOutlookWebAccess", CollectMode.DoNotCollectData);
@@ -131,6 +143,14 @@ namespace PelriRia.Reports.Tests.Agents.Exchange
             Assert.Equal("192.168.66.13, 255.255.255.255", Assert.Single(denied.Rows.Cast<DataRow>())["IPSecurityAddress"]);
             DataTable administrators = ex.Collect("SELECT ExchangeADUsers.SAMAccountName FROM ExchangeAdministrators INNER JOIN ExchangeADUsers ON ExchangeADUsers.ObjectID = ExchangeAdministrators.ObjectID", CollectMode.DoNotCollectData);
             Assert.Equal("Administrator", Assert.Single(administrators.Rows.Cast<DataRow>())["SAMAccountName"]);
+        }
+
+        [Fact]
+        public void GlobalTransportSettingsGetTheirRowInAnOrganisationWithoutTransportSettings()
+        {
+            // The organisation has Exchange 2003 only, so there is no Transport Settings container.
+            DataTable settings = ex.Collect("SELECT ExchangeTransportSettingsGlobal.DistinguishedName FROM ExchangeTransportSettingsGlobal", CollectMode.CollectDataIfNeed);
+            Assert.Equal("CN=Example Org,CN=Microsoft Exchange,CN=Services,CN=Configuration,DC=example,DC=com", (string)Assert.Single(settings.Rows.Cast<DataRow>())["DistinguishedName"], StringComparer.OrdinalIgnoreCase);
         }
 
         [Fact]
