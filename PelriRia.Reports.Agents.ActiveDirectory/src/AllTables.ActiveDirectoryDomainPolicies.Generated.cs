@@ -40,13 +40,13 @@ namespace PelriRia.Reports.Agents.ActiveDirectory {
             
             private global::System.Data.DataColumn columnLockoutThreshold;
             
-            private ActiveDirectoryDomainPoliciesRowChangeEventHandler qj;
+            private ActiveDirectoryDomainPoliciesRowChangeEventHandler activeDirectoryDomainPoliciesRowChangingHandler;
             
-            private ActiveDirectoryDomainPoliciesRowChangeEventHandler qk;
+            private ActiveDirectoryDomainPoliciesRowChangeEventHandler activeDirectoryDomainPoliciesRowChangedHandler;
             
-            private ActiveDirectoryDomainPoliciesRowChangeEventHandler ql;
+            private ActiveDirectoryDomainPoliciesRowChangeEventHandler activeDirectoryDomainPoliciesRowDeletingHandler;
             
-            private ActiveDirectoryDomainPoliciesRowChangeEventHandler qm;
+            private ActiveDirectoryDomainPoliciesRowChangeEventHandler activeDirectoryDomainPoliciesRowDeletedHandler;
         }
         
         /// <summary>

@@ -19,18 +19,18 @@ namespace PelriRia.Reports.Agents.ActiveDirectory {
                 // concurrent adds and removes of handlers do not lose each other's updates.
                 [MethodImpl(MethodImplOptions.Synchronized)]
                 add {
-                    this.qj = ((ActiveDirectoryDomainPoliciesRowChangeEventHandler)(Delegate.Combine(this.qj, value)));
+                    this.activeDirectoryDomainPoliciesRowChangingHandler = ((ActiveDirectoryDomainPoliciesRowChangeEventHandler)(Delegate.Combine(this.activeDirectoryDomainPoliciesRowChangingHandler, value)));
                 }
                 [MethodImpl(MethodImplOptions.Synchronized)]
                 remove {
-                    this.qj = ((ActiveDirectoryDomainPoliciesRowChangeEventHandler)(Delegate.Remove(this.qj, value)));
+                    this.activeDirectoryDomainPoliciesRowChangingHandler = ((ActiveDirectoryDomainPoliciesRowChangeEventHandler)(Delegate.Remove(this.activeDirectoryDomainPoliciesRowChangingHandler, value)));
                 }
             }
 
             protected void raise_ActiveDirectoryDomainPoliciesRowChanging(object sender, ActiveDirectoryDomainPoliciesRowChangeEvent e) {
                 // The handler field is copied to a local first. A remove on another thread between
                 // the null check and the call then cannot leave a null delegate to invoke.
-                ActiveDirectoryDomainPoliciesRowChangeEventHandler handler = this.qj;
+                ActiveDirectoryDomainPoliciesRowChangeEventHandler handler = this.activeDirectoryDomainPoliciesRowChangingHandler;
                 if ((handler != null)) {
                     handler(sender, e);
                 }
@@ -39,16 +39,16 @@ namespace PelriRia.Reports.Agents.ActiveDirectory {
             public event ActiveDirectoryDomainPoliciesRowChangeEventHandler ActiveDirectoryDomainPoliciesRowChanged {
                 [MethodImpl(MethodImplOptions.Synchronized)]
                 add {
-                    this.qk = ((ActiveDirectoryDomainPoliciesRowChangeEventHandler)(Delegate.Combine(this.qk, value)));
+                    this.activeDirectoryDomainPoliciesRowChangedHandler = ((ActiveDirectoryDomainPoliciesRowChangeEventHandler)(Delegate.Combine(this.activeDirectoryDomainPoliciesRowChangedHandler, value)));
                 }
                 [MethodImpl(MethodImplOptions.Synchronized)]
                 remove {
-                    this.qk = ((ActiveDirectoryDomainPoliciesRowChangeEventHandler)(Delegate.Remove(this.qk, value)));
+                    this.activeDirectoryDomainPoliciesRowChangedHandler = ((ActiveDirectoryDomainPoliciesRowChangeEventHandler)(Delegate.Remove(this.activeDirectoryDomainPoliciesRowChangedHandler, value)));
                 }
             }
 
             protected void raise_ActiveDirectoryDomainPoliciesRowChanged(object sender, ActiveDirectoryDomainPoliciesRowChangeEvent e) {
-                ActiveDirectoryDomainPoliciesRowChangeEventHandler handler = this.qk;
+                ActiveDirectoryDomainPoliciesRowChangeEventHandler handler = this.activeDirectoryDomainPoliciesRowChangedHandler;
                 if ((handler != null)) {
                     handler(sender, e);
                 }
@@ -57,16 +57,16 @@ namespace PelriRia.Reports.Agents.ActiveDirectory {
             public event ActiveDirectoryDomainPoliciesRowChangeEventHandler ActiveDirectoryDomainPoliciesRowDeleting {
                 [MethodImpl(MethodImplOptions.Synchronized)]
                 add {
-                    this.ql = ((ActiveDirectoryDomainPoliciesRowChangeEventHandler)(Delegate.Combine(this.ql, value)));
+                    this.activeDirectoryDomainPoliciesRowDeletingHandler = ((ActiveDirectoryDomainPoliciesRowChangeEventHandler)(Delegate.Combine(this.activeDirectoryDomainPoliciesRowDeletingHandler, value)));
                 }
                 [MethodImpl(MethodImplOptions.Synchronized)]
                 remove {
-                    this.ql = ((ActiveDirectoryDomainPoliciesRowChangeEventHandler)(Delegate.Remove(this.ql, value)));
+                    this.activeDirectoryDomainPoliciesRowDeletingHandler = ((ActiveDirectoryDomainPoliciesRowChangeEventHandler)(Delegate.Remove(this.activeDirectoryDomainPoliciesRowDeletingHandler, value)));
                 }
             }
 
             protected void raise_ActiveDirectoryDomainPoliciesRowDeleting(object sender, ActiveDirectoryDomainPoliciesRowChangeEvent e) {
-                ActiveDirectoryDomainPoliciesRowChangeEventHandler handler = this.ql;
+                ActiveDirectoryDomainPoliciesRowChangeEventHandler handler = this.activeDirectoryDomainPoliciesRowDeletingHandler;
                 if ((handler != null)) {
                     handler(sender, e);
                 }
@@ -75,16 +75,16 @@ namespace PelriRia.Reports.Agents.ActiveDirectory {
             public event ActiveDirectoryDomainPoliciesRowChangeEventHandler ActiveDirectoryDomainPoliciesRowDeleted {
                 [MethodImpl(MethodImplOptions.Synchronized)]
                 add {
-                    this.qm = ((ActiveDirectoryDomainPoliciesRowChangeEventHandler)(Delegate.Combine(this.qm, value)));
+                    this.activeDirectoryDomainPoliciesRowDeletedHandler = ((ActiveDirectoryDomainPoliciesRowChangeEventHandler)(Delegate.Combine(this.activeDirectoryDomainPoliciesRowDeletedHandler, value)));
                 }
                 [MethodImpl(MethodImplOptions.Synchronized)]
                 remove {
-                    this.qm = ((ActiveDirectoryDomainPoliciesRowChangeEventHandler)(Delegate.Remove(this.qm, value)));
+                    this.activeDirectoryDomainPoliciesRowDeletedHandler = ((ActiveDirectoryDomainPoliciesRowChangeEventHandler)(Delegate.Remove(this.activeDirectoryDomainPoliciesRowDeletedHandler, value)));
                 }
             }
 
             protected void raise_ActiveDirectoryDomainPoliciesRowDeleted(object sender, ActiveDirectoryDomainPoliciesRowChangeEvent e) {
-                ActiveDirectoryDomainPoliciesRowChangeEventHandler handler = this.qm;
+                ActiveDirectoryDomainPoliciesRowChangeEventHandler handler = this.activeDirectoryDomainPoliciesRowDeletedHandler;
                 if ((handler != null)) {
                     handler(sender, e);
                 }

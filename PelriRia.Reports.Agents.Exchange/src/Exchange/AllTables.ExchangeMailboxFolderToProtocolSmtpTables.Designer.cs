@@ -6712,7 +6712,7 @@ namespace PelriRia.Reports.Agents.Exchange {
             
             private global::System.Data.DataColumn columnDefaultLogonDomain;
             
-            private ExchangeProtocolSmtpRowChangeEventHandler yb;
+            private ExchangeProtocolSmtpRowChangeEventHandler rowDeletedHandler;
             
             private ExchangeProtocolSmtpRowChangeEventHandler rowChangingHandler;
             

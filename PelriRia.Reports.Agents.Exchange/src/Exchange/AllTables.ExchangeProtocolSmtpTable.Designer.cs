@@ -16,16 +16,16 @@ namespace PelriRia.Reports.Agents.Exchange {
                 [global::System.Diagnostics.DebuggerNonUserCode()]
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 add {
-                    this.yb = ((ExchangeProtocolSmtpRowChangeEventHandler)(global::System.Delegate.Combine(this.yb, value)));
+                    this.rowDeletedHandler = ((ExchangeProtocolSmtpRowChangeEventHandler)(global::System.Delegate.Combine(this.rowDeletedHandler, value)));
                 }
                 [global::System.Diagnostics.DebuggerNonUserCode()]
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
-                remove { this.yb = ((ExchangeProtocolSmtpRowChangeEventHandler)(global::System.Delegate.Remove(this.yb, value)));
+                remove { this.rowDeletedHandler = ((ExchangeProtocolSmtpRowChangeEventHandler)(global::System.Delegate.Remove(this.rowDeletedHandler, value)));
                 }
             }
 
             [global::System.Runtime.CompilerServices.SpecialName]
-            protected void raise_ExchangeProtocolSmtpRowDeleted(object value0, ExchangeProtocolSmtpRowChangeEvent value1) { ExchangeProtocolSmtpRowChangeEventHandler handler = yb;
+            protected void raise_ExchangeProtocolSmtpRowDeleted(object value0, ExchangeProtocolSmtpRowChangeEvent value1) { ExchangeProtocolSmtpRowChangeEventHandler handler = rowDeletedHandler;
                 if ((null != handler)) {
                     handler(value0, value1);
                 }
