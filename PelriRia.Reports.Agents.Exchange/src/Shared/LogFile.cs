@@ -22,7 +22,7 @@ namespace PelriRia.Reports.Agents.Shared
             void* ptr1;
             if (local != null)
             {
-                ptr1 = Module1.jb((LogFileUnmanaged*)local, 1);
+                ptr1 = Module1.DeleteLog((LogFileUnmanaged*)local, 1);
             }
             else
             {
@@ -48,7 +48,7 @@ namespace PelriRia.Reports.Agents.Shared
             }
             else
             {
-                Module1.iy((LogFileUnmanaged*)LogFile.log);
+                Module1.FlushLog((LogFileUnmanaged*)LogFile.log);
             }
         }
 
@@ -60,7 +60,7 @@ namespace PelriRia.Reports.Agents.Shared
             }
             else
             {
-                Module1.iz((LogFileUnmanaged*)LogFile.log);
+                Module1.CloseLog((LogFileUnmanaged*)LogFile.log);
             }
         }
 

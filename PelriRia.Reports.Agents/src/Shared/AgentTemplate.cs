@@ -472,7 +472,7 @@ namespace PelriRia.Reports.Agents.Shared {
 			// parse sql query and check what tables are really used.
 			ParseAndCheckQuery(sqlQuery);
 
-			global::Module1.bg = false;
+			global::Module1.DependenciesBuilt = false;
 
 			DataSet ds = GetDataSet();
 			// create a temporary tables
@@ -511,7 +511,7 @@ namespace PelriRia.Reports.Agents.Shared {
 					for (int j = 0; j < tables.Count; ++j) {
 						if (i == j || tables[j].usedInQuery)
 							continue;
-						if (global::Module1.en (ds, tables, tables[i].name, tables[j].name)) {
+						if (global::Module1.DependsOn (ds, tables, tables[i].name, tables[j].name)) {
 							System.Diagnostics.Debug.Write ("[Dependencies Manager] info: (" + iteration + ") " + tables[i].name + " == " + tables[j].name + " ADDED!");
 							needCalcDependenciesAgain = true;
 							tables[j].usedInQuery = true;
@@ -543,7 +543,7 @@ namespace PelriRia.Reports.Agents.Shared {
 						if (!tables[j].usedInQuery) {
 							continue;
 						}
-						if (global::Module1.en (ds, tables, tables[i].name, tables[j].name)) {
+						if (global::Module1.DependsOn (ds, tables, tables[i].name, tables[j].name)) {
 							#region swap items
 							Table swap = tables[i];
 							tables[i] = tables[j];

@@ -6,16 +6,16 @@ using PelriRia.Reports.Agents.Shared;
 /// <summary>
 /// Table dependencies of an agent: a table depends on another when the DataSet has a relation
 /// with the first as child and the second as parent, or when the second is one of the first's
-/// manual dependencies. The map is built once and kept until bg is cleared.
+/// manual dependencies. The map is built once and kept until DependenciesBuilt is cleared.
 /// </summary>
 internal class Module1
 {
-    public static bool bg = false;
+    public static bool DependenciesBuilt = false;
     static Dictionary<string, List<string>> dependencies;
 
-    public static bool en(DataSet ds, List<Table> tables, string a, string b)
+    public static bool DependsOn(DataSet ds, List<Table> tables, string a, string b)
     {
-        if (!bg || dependencies == null)
+        if (!DependenciesBuilt || dependencies == null)
         {
             dependencies = new Dictionary<string, List<string>>(StringComparer.OrdinalIgnoreCase);
             foreach (DataRelation relation in ds.Relations)
@@ -23,7 +23,7 @@ internal class Module1
             foreach (Table tbl in tables)
                 foreach (string dependency in tbl.manualDependencies)
                     Add(tbl.name, dependency);
-            bg = true;
+            DependenciesBuilt = true;
         }
         List<string> list;
         if (a == null || b == null || !dependencies.TryGetValue(a, out list))

@@ -29,11 +29,11 @@ namespace PelriRia.Reports.Tests.Agents.Shared
             ds.Relations.Add(users.Columns["ID"], mailboxes.Columns["UserID"]);
             var tables = new List<Table> { new Collector("Users"), new Collector("UsersMailboxes"), new Collector("Logons", "UsersTemp") };
 
-            Module1.bg = false;
-            Assert.True(Module1.en(ds, tables, "usersmailboxes", "Users"));
-            Assert.False(Module1.en(ds, tables, "Users", "UsersMailboxes"));
-            Assert.True(Module1.en(ds, tables, "Logons", "UsersTemp"));
-            Assert.False(Module1.en(ds, tables, "Logons", "Users"));
+            Module1.DependenciesBuilt = false;
+            Assert.True(Module1.DependsOn(ds, tables, "usersmailboxes", "Users"));
+            Assert.False(Module1.DependsOn(ds, tables, "Users", "UsersMailboxes"));
+            Assert.True(Module1.DependsOn(ds, tables, "Logons", "UsersTemp"));
+            Assert.False(Module1.DependsOn(ds, tables, "Logons", "Users"));
             Assert.Equal(2, Table.FindTable(tables, "LOGONS"));
         }
     }

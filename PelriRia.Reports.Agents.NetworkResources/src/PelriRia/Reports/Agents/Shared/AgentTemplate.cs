@@ -676,7 +676,7 @@ namespace PelriRia.Reports.Agents.Shared
 			this.tables.Clear();
 			this.InitializeTables(connectionString);
 			this.ParseAndCheckQuery(sqlQuery);
-			Module1.gk = false;
+			Module1.DependenciesBuilt = false;
 			DataSet dataSet = this.GetDataSet();
 			// Temp tables named as manual dependencies but missing from the data set are added
 			// with a read-only unique ID column, so the dependency checks below can find them.
@@ -697,7 +697,7 @@ namespace PelriRia.Reports.Agents.Shared
 				}
 			}
 			Table.ResetUpdateStates(ref this.tables, false);
-			// First pass: tables used in the query pull in each unused table for which Module1.md
+			// First pass: tables used in the query pull in each unused table for which Module1.DependsOn
 			// reports a dependency. The scan starts again after each addition until nothing new is
 			// added. The 999-pass cap stops a cycle from looping forever.
 			int passCount = 0;
@@ -722,7 +722,7 @@ namespace PelriRia.Reports.Agents.Shared
 							{
 								if (!this.tables[j].usedInQuery)
 								{
-									if (Module1.md(dataSet, this.tables, this.tables[i].name, this.tables[j].name))
+									if (Module1.DependsOn(dataSet, this.tables, this.tables[i].name, this.tables[j].name))
 									{
 										Debug.Write(string.Concat(new object[] { "[Dependencies Manager] info: (", passCount, ") ", this.tables[i].name, " == ", this.tables[j].name, " ADDED!" }));
 										added = true;
@@ -749,7 +749,7 @@ namespace PelriRia.Reports.Agents.Shared
 				Debug.Write("[Dependencies Manager] Warning: dead loop detected (1)");
 			}
 			passCount = 0;
-			// Second pass: used tables are swapped whenever Module1.md reports that table i
+			// Second pass: used tables are swapped whenever Module1.DependsOn reports that table i
 			// depends on a later table j, until a full pass makes no swap. The same 999-pass cap
 			// guards against cycles.
 			bool swapped;
@@ -765,7 +765,7 @@ namespace PelriRia.Reports.Agents.Shared
 						{
 							if (this.tables[j].usedInQuery)
 							{
-								if (Module1.md(dataSet, this.tables, this.tables[i].name, this.tables[j].name))
+								if (Module1.DependsOn(dataSet, this.tables, this.tables[i].name, this.tables[j].name))
 								{
 									Table swap = this.tables[i];
 									this.tables[i] = this.tables[j];
