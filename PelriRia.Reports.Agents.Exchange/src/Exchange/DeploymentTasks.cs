@@ -168,7 +168,7 @@ namespace PelriRia.Reports.Agents.Exchange
                     if (exServerVersion < new Version(8, 1))
                     {
                         LogFile.Log(LogLevels.LogNormal, "Error: no server bindings found for {0}", exServerName);
-                        builder.AppendFormat(Res.DeploymentCheckNoBindings + Environment.NewLine, m.Constants.Warning, exServerName);
+                        builder.AppendFormat(Res.DeploymentCheckNoBindings + Environment.NewLine, Constants.Warning, exServerName);
                         continue;
                     }
                 }
@@ -488,7 +488,7 @@ namespace PelriRia.Reports.Agents.Exchange
                                                                 // If server bindings are unavailable, don't show errors
                                                                 mdbSucceded = true;
                                                                 LogFile.Log(LogLevels.LogNormal, "Warning: cannot connect to mailboxes on {0}, server is unavailable", exServerName);
-                                                                builder.AppendFormat(Res.DeploymentCheckMailboxServerUnavailable + Environment.NewLine, m.Constants.Warning, exServerName);
+                                                                builder.AppendFormat(Res.DeploymentCheckMailboxServerUnavailable + Environment.NewLine, Constants.Warning, exServerName);
                                                                 break;
                                                             }
                                                             else
@@ -1036,7 +1036,7 @@ namespace PelriRia.Reports.Agents.Exchange
                             {
                                 LogFile.Log(LogLevels.LogError, "  Error inspecting log folder '{0}': {1} {2}", logFolder, exFNF.Message, exFNF.GetType().FullName);
                                 LogFile.Log(LogLevels.LogError, "  Warning: no transport agent log folders are available on {0}", exServerName);
-                                builder.AppendFormat(Res.DeploymentCheckNoTransportAgentLogs + Environment.NewLine, m.Constants.Warning, exServerName);
+                                builder.AppendFormat(Res.DeploymentCheckNoTransportAgentLogs + Environment.NewLine, Constants.Warning, exServerName);
                                 // missing transport agent log folder for Edge server
                                 if ((role & CurrentServerRole.EdgeTransport) == CurrentServerRole.EdgeTransport)
                                 {
@@ -1047,7 +1047,7 @@ namespace PelriRia.Reports.Agents.Exchange
                             {
                                 LogFile.Log(LogLevels.LogError, "  Error inspecting log folder '{0}': {1} {2}", logFolder, exIO.Message, exIO.GetType().FullName);
                                 LogFile.Log(LogLevels.LogError, "  Warning: no transport agent log folders are available on {0}", exServerName);
-                                builder.AppendFormat(Res.DeploymentCheckNoTransportAgentLogs + Environment.NewLine, m.Constants.Warning, exServerName);
+                                builder.AppendFormat(Res.DeploymentCheckNoTransportAgentLogs + Environment.NewLine, Constants.Warning, exServerName);
                             }
                             catch (System.Security.SecurityException exSecurity)
                             {
@@ -1060,7 +1060,7 @@ namespace PelriRia.Reports.Agents.Exchange
                                 }
                                 // On non-Edge servers, access and argument errors become a warning
                                 // line in the result instead of an exception.
-                                builder.AppendFormat(Res.DeploymentCheckNoTransportAgentLogs + Environment.NewLine, m.Constants.Warning, exServerName);
+                                builder.AppendFormat(Res.DeploymentCheckNoTransportAgentLogs + Environment.NewLine, Constants.Warning, exServerName);
                             }
                             catch (UnauthorizedAccessException exUnauthorizedAccess)
                             {
@@ -1071,7 +1071,7 @@ namespace PelriRia.Reports.Agents.Exchange
                                 {
                                     throw;
                                 }
-                                builder.AppendFormat(Res.DeploymentCheckNoTransportAgentLogs + Environment.NewLine, m.Constants.Warning, exServerName);
+                                builder.AppendFormat(Res.DeploymentCheckNoTransportAgentLogs + Environment.NewLine, Constants.Warning, exServerName);
 
                             }
                             catch (ArgumentException exArgument)
@@ -1083,13 +1083,13 @@ namespace PelriRia.Reports.Agents.Exchange
                                 {
                                     throw;
                                 }
-                                builder.AppendFormat(Res.DeploymentCheckNoTransportAgentLogs + Environment.NewLine, m.Constants.Warning, exServerName);
+                                builder.AppendFormat(Res.DeploymentCheckNoTransportAgentLogs + Environment.NewLine, Constants.Warning, exServerName);
                             }
                             catch (Exception exPath)
                             {
                                 LogFile.Log(LogLevels.LogError, "  Error inspecting log folder '{0}': {1} {2}", logFolder, exPath.Message, exPath.GetType().FullName);
                                 LogFile.Log(LogLevels.LogError, "  Warning: no transport agent log folders are available on {0}", exServerName);
-                                builder.AppendFormat(Res.DeploymentCheckNoTransportAgentLogs + Environment.NewLine, m.Constants.Warning, exServerName);
+                                builder.AppendFormat(Res.DeploymentCheckNoTransportAgentLogs + Environment.NewLine, Constants.Warning, exServerName);
                             }
                         }
                     } // tracking logs

@@ -1,4 +1,4 @@
-namespace m
+namespace PelriRia.Reports.Agents.Exchange
 {
     class Constants
     {
