@@ -2,7 +2,7 @@
 using System;
 using System.Data;
 using System.Collections.Generic;
-using EventLogEntry= j.EventLogEntry;
+using EventLogEntry= PelriRia.Reports.Agents.NetworkResources.DurationEvents.EventLogEntry;
 using PelriRia.Reports.Agents.Shared;
 using System.Data.SqlClient;
 using PelriRia.Reports.Agents.Shared.Multithreading;

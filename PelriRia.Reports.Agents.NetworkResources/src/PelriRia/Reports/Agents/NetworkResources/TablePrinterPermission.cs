@@ -54,23 +54,23 @@ namespace PelriRia.Reports.Agents.NetworkResources
 						if (security == null)
 							continue;
 
-						List<h.MyPerm> perms = new List<h.MyPerm>();
+						List<MyPerm> perms = new List<MyPerm>();
 						foreach (GenericAce ace in new RawSecurityDescriptor(security, 0).DiscretionaryAcl)
 						{
 							KnownAce knownAce = ace as KnownAce;
 							if (knownAce == null)
 								continue;
 							string sid = knownAce.SecurityIdentifier.Value;
-							h.MyPerm perm = perms.Find(delegate(h.MyPerm p) { return p.sid == sid; });
+							MyPerm perm = perms.Find(delegate(MyPerm p) { return p.sid == sid; });
 							if (perm == null)
-								perms.Add(perm = new h.MyPerm(new h.MyAce(), sid));
+								perms.Add(perm = new MyPerm(new MyAce(), sid));
 							if (ace.AceType == AceType.AccessAllowed)
 								perm.ace.AddAllow(knownAce.AccessMask);
 							else if (ace.AceType == AceType.AccessDenied)
 								perm.ace.AddDeny(knownAce.AccessMask);
 						}
 
-						foreach (h.MyPerm perm in perms)
+						foreach (MyPerm perm in perms)
 						{
 							AllTables.NetworkResourcesPrinterPermissionRow row;
 							lock (tbl)

@@ -1,4 +1,4 @@
-namespace l
+namespace PelriRia.Reports.Agents.NetworkResources
 {
     /// <summary>
     /// Allow and deny bits are OR-ed in and never cleared. The raw masks are exposed as well as the

@@ -1,6 +1,6 @@
 using System;
 
-namespace j
+namespace PelriRia.Reports.Agents.NetworkResources.DurationEvents
 {
 	/// <summary>
 	/// Entries are ordered by eventDate only, so sorting puts the oldest first. Source and code

@@ -1,4 +1,4 @@
-namespace h
+namespace PelriRia.Reports.Agents.NetworkResources
 {
     class MyAce
     {

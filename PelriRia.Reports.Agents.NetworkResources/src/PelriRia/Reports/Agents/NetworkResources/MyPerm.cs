@@ -1,4 +1,4 @@
-namespace h
+namespace PelriRia.Reports.Agents.NetworkResources
 {
     /// <summary>
     /// Pairs a SID string with its accumulated allow and deny masks.
