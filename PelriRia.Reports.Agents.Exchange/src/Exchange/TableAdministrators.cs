@@ -10,7 +10,6 @@ using System.Security.AccessControl;
 
 using PelriRia.Reports.Agents;
 using PelriRia.Reports.Agents.Shared;
-using x = PelriRia.Reports.Agents.Exchange;
 
 namespace PelriRia.Reports.Agents.Exchange
 {
@@ -66,7 +65,7 @@ namespace PelriRia.Reports.Agents.Exchange
             string adDomainServer = null;
             DirectoryEntry entry = null;
 
-            Dictionary<String, x.MyAce> alerts = null;
+            Dictionary<String, MyAce> alerts = null;
             System.Collections.IEnumerator rules = null;
 
             ActiveDirectoryAccessRule adRule = null;
@@ -219,7 +218,7 @@ namespace PelriRia.Reports.Agents.Exchange
                         progressCounter.CurrentChild.Increment();
 
                         entry = ADSI.GetDirectoryEntry("LDAP://" + adDomainServer);
-                        alerts = new Dictionary<string, x.MyAce>();
+                        alerts = new Dictionary<string, MyAce>();
 
                         // A null entry leaves the dictionary empty, so that server adds nothing.
                         if (entry != null)
@@ -238,7 +237,7 @@ namespace PelriRia.Reports.Agents.Exchange
 
                                 if (!alerts.ContainsKey(identity))
                                 {
-                                    alerts.Add(identity, new x.MyAce());
+                                    alerts.Add(identity, new MyAce());
                                 }
                                 if ((int)adRule.AccessControlType == (int)AccessControlType.Allow)
                                 {
@@ -252,7 +251,7 @@ namespace PelriRia.Reports.Agents.Exchange
                             entry.Close();
                         }
 
-                        foreach (KeyValuePair<string, x.MyAce> kvp in alerts)
+                        foreach (KeyValuePair<string, MyAce> kvp in alerts)
                         {
                             // Discards User Accounts processed by Microsoft Exchange Setup
                             if ((kvp.Value.GetResult() & (983551)) == 983551)

@@ -10,7 +10,6 @@ using System.Security.AccessControl;
 
 using PelriRia.Reports.Agents;
 using PelriRia.Reports.Agents.Shared;
-using q = PelriRia.Reports.Agents.Exchange;
 
 namespace PelriRia.Reports.Agents.Exchange
 {
@@ -55,7 +54,7 @@ namespace PelriRia.Reports.Agents.Exchange
             string adDomainServer = null;            
             DirectoryEntry entry = null;
 
-            Dictionary<String, q.MyAce> alerts = null;
+            Dictionary<String, MyAce> alerts = null;
             System.Collections.IEnumerator rules = null;
             
             ActiveDirectoryAccessRule adRule = null;            
@@ -120,7 +119,7 @@ namespace PelriRia.Reports.Agents.Exchange
                         entry = ADSI.GetDirectoryEntry("LDAP://" + adDomainServer);
                         // A new dictionary is created for each server, so permissions are not
                         // combined across servers.
-                        alerts = new Dictionary<string, q.MyAce>();
+                        alerts = new Dictionary<string, MyAce>();
                         
                         if (entry != null)
                         {
@@ -139,7 +138,7 @@ namespace PelriRia.Reports.Agents.Exchange
 
                                 if (!alerts.ContainsKey(identity))
                                 {
-                                    alerts.Add(identity, new q.MyAce());
+                                    alerts.Add(identity, new MyAce());
                                 }
                                 if ((int)adRule.AccessControlType == (int)AccessControlType.Allow)
                                 {
@@ -153,7 +152,7 @@ namespace PelriRia.Reports.Agents.Exchange
                             entry.Close();
                         }
 
-                        foreach (KeyValuePair<string, q.MyAce> kvp in alerts)
+                        foreach (KeyValuePair<string, MyAce> kvp in alerts)
                         {
                             // Discards User Accounts processed by Microsoft Exchange Setup
                             if ((kvp.Value.GetResult() & (983551)) == 983551)

@@ -10,7 +10,6 @@ using System.Security.AccessControl;
 
 using PelriRia.Reports.Agents; 
 using PelriRia.Reports.Agents.Shared;
-using k = PelriRia.Reports.Agents.Exchange;
 
 namespace PelriRia.Reports.Agents.Exchange
 {
@@ -59,7 +58,7 @@ namespace PelriRia.Reports.Agents.Exchange
 
             // Keyed by the account name from the access rule, so all rules for one account are
             // combined before a role is chosen.
-            Dictionary<string, k.MyAce> alerts = null;
+            Dictionary<string, MyAce> alerts = null;
             System.Collections.IEnumerator rules = null;
 
             ActiveDirectoryAccessRule adRule = null;
@@ -115,7 +114,7 @@ namespace PelriRia.Reports.Agents.Exchange
                     // A new dictionary is created for each group, so rules from one group never
                     // add to another group's result.
                     entry = ADSI.GetDirectoryEntry("LDAP://" + groupName);
-                    alerts = new Dictionary<string, k.MyAce>();
+                    alerts = new Dictionary<string, MyAce>();
 
                     // When the entry is null, the dictionary stays empty and no rows are written
                     // for this group.
@@ -141,7 +140,7 @@ namespace PelriRia.Reports.Agents.Exchange
                             // added to the same accumulator.
                             if (!alerts.ContainsKey(identity))
                             {
-                                alerts.Add(identity, new k.MyAce());
+                                alerts.Add(identity, new MyAce());
                             }
                             if ((int)adRule.AccessControlType == (int)AccessControlType.Allow)
                             {
@@ -157,7 +156,7 @@ namespace PelriRia.Reports.Agents.Exchange
                         entry.Close();
                     }
 
-                    foreach (KeyValuePair<string, k.MyAce> kvp in alerts)
+                    foreach (KeyValuePair<string, MyAce> kvp in alerts)
                     {
                         // Accounts with no matching user in the reporting database are skipped, so
                         // only known users get a row.

@@ -6,7 +6,6 @@ using System.DirectoryServices;
 using System.IO;
 using System.Security;
 using System.Threading;
-using m = PelriRia.Reports.Agents.Shared;
 using PelriRia.Reports.Agents.Shared;
 using PelriRia.Reports.Agents.Shared.Multithreading;
 using PelriRia.Reports.Agents.NetworkResources.RegistryAccess;

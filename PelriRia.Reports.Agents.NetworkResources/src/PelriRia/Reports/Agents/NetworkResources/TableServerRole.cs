@@ -4,7 +4,7 @@ using System.Data;
 using System.Data.SqlClient;
 using System.Runtime.InteropServices;
 using PelriRia.Reports.Agents.Shared;
-using g = NetStationUtilities;
+using NetStationUtilities;
 
 namespace PelriRia.Reports.Agents.NetworkResources
 {
@@ -102,7 +102,7 @@ namespace PelriRia.Reports.Agents.NetworkResources
             int domainRole;
             int adComputerId;
 
-            g.ServerRoleEnumeration roleFlags;
+            ServerRoleEnumeration roleFlags;
 
             neededTable = new AllTables.NetworkResourcesServerRoleDataTable();
             strServerRolesConnectionString = conf.GetConfigurationItem<ConnectionString>("Connection String").ToString();
@@ -174,125 +174,125 @@ namespace PelriRia.Reports.Agents.NetworkResources
 
                         // ActiveDirectoryDomainServices
                         if (installedServices.ContainsKey(10))
-                            roleFlags |= g.ServerRoleEnumeration.AdDs;
+                            roleFlags |= ServerRoleEnumeration.AdDs;
 
                         // Active Directory Certificate Services
                         if (checker.HasService("CertSvc"))
-                            roleFlags |= g.ServerRoleEnumeration.AdCs;
+                            roleFlags |= ServerRoleEnumeration.AdCs;
                         else if (installedServices.ContainsKey(259))
-                            roleFlags |= g.ServerRoleEnumeration.AdCs;
+                            roleFlags |= ServerRoleEnumeration.AdCs;
 
                         // Active Directory Rights Management Services
                         if (checker.HasService("AdRmsLoggingService"))
-                            roleFlags |= g.ServerRoleEnumeration.AdRms;
+                            roleFlags |= ServerRoleEnumeration.AdRms;
                         else if (installedServices.ContainsKey(17))
-                            roleFlags |= g.ServerRoleEnumeration.AdRms;
+                            roleFlags |= ServerRoleEnumeration.AdRms;
 
                         // Dynamic Host Configuration Protocol
                         if (checker.HasService("DHCPServer"))
-                            roleFlags |= g.ServerRoleEnumeration.Dhcp;
+                            roleFlags |= ServerRoleEnumeration.Dhcp;
                         else if (installedServices.ContainsKey(12))
-                            roleFlags |= g.ServerRoleEnumeration.Dhcp;
+                            roleFlags |= ServerRoleEnumeration.Dhcp;
 
                         // Domain Name System
                         if (checker.HasService("DNS"))
-                            roleFlags |= g.ServerRoleEnumeration.Dns;
+                            roleFlags |= ServerRoleEnumeration.Dns;
                         else if (installedServices.ContainsKey(13))
-                            roleFlags |= g.ServerRoleEnumeration.Dns;
+                            roleFlags |= ServerRoleEnumeration.Dns;
 
                         // Remote Access / VPN
                         if (checker.HasServiceRunningAutostart("RemoteAccess"))
-                            roleFlags |= g.ServerRoleEnumeration.RemoteAccessVpn;
+                            roleFlags |= ServerRoleEnumeration.RemoteAccessVpn;
                         else if (installedServices.ContainsKey(207) || installedServices.ContainsKey(206))
-                            roleFlags |= g.ServerRoleEnumeration.RemoteAccessVpn;
+                            roleFlags |= ServerRoleEnumeration.RemoteAccessVpn;
 
                         //Streaming Media Services
                         if (checker.HasService("wmserver") || checker.HasService("nsstation"))
-                            roleFlags |= g.ServerRoleEnumeration.StreamingMedia;
+                            roleFlags |= ServerRoleEnumeration.StreamingMedia;
                         else if (installedServices.ContainsKey(3))
-                            roleFlags |= g.ServerRoleEnumeration.StreamingMedia;
+                            roleFlags |= ServerRoleEnumeration.StreamingMedia;
 
                         // Terminal Services
                         if (installedServices.ContainsKey(18))
-                            roleFlags |= g.ServerRoleEnumeration.TerminalServices;
+                            roleFlags |= ServerRoleEnumeration.TerminalServices;
 
                         // Virtual Server
                         if (checker.HasService("Virtual Server"))
-                            roleFlags |= g.ServerRoleEnumeration.VirtualServer;
+                            roleFlags |= ServerRoleEnumeration.VirtualServer;
 
                         // Hyper-V
                         if (installedServices.ContainsKey(20))
-                            roleFlags |= g.ServerRoleEnumeration.HyperV;
+                            roleFlags |= ServerRoleEnumeration.HyperV;
 
                         // Web Server (IIS)
                         if (checker.HasService("IISAdmin") || checker.HasService("W3SVC"))
-                            roleFlags |= g.ServerRoleEnumeration.WebServer;
+                            roleFlags |= ServerRoleEnumeration.WebServer;
                         else if (installedServices.ContainsKey(2))
-                            roleFlags |= g.ServerRoleEnumeration.WebServer;
+                            roleFlags |= ServerRoleEnumeration.WebServer;
 
                         // Windows Internet Naming Service (WINS)
                         if (checker.HasService("wins"))
-                            roleFlags |= g.ServerRoleEnumeration.Wins;
+                            roleFlags |= ServerRoleEnumeration.Wins;
                         else if (installedServices.ContainsKey(40))
-                            roleFlags |= g.ServerRoleEnumeration.Wins;
+                            roleFlags |= ServerRoleEnumeration.Wins;
 
                         // Windows Deployment Services
                         if (checker.HasServiceRunningAutostart("WDSServer"))
-                            roleFlags |= g.ServerRoleEnumeration.WindowsDeployment;
+                            roleFlags |= ServerRoleEnumeration.WindowsDeployment;
                         else if (installedServices.ContainsKey(19))
-                            roleFlags |= g.ServerRoleEnumeration.WindowsDeployment;
+                            roleFlags |= ServerRoleEnumeration.WindowsDeployment;
 
                         // Windows SharePoint Services
                         if (checker.HasService("SPTimerv3"))
-                            roleFlags |= g.ServerRoleEnumeration.SharePoint;
+                            roleFlags |= ServerRoleEnumeration.SharePoint;
                         else if (installedServices.ContainsKey(4))
-                            roleFlags |= g.ServerRoleEnumeration.SharePoint;
+                            roleFlags |= ServerRoleEnumeration.SharePoint;
 
                         // Windows Server Update Services
                         if (checker.HasInstalledProgram("{AFF0D9D3-6F0D-437E-9327-98108B4A8644}") ||
                             checker.HasInstalledProgram("{A0D46DC6-8950-451A-8990-53C86E17666E}"))
-                            roleFlags |= g.ServerRoleEnumeration.Wsus;
+                            roleFlags |= ServerRoleEnumeration.Wsus;
 
                         // Remote Desktop Services - Licensing
                         if (checker.HasServiceRunningAutostart("TermServLicensing"))
-                            roleFlags |= g.ServerRoleEnumeration.TerminalServerLisensing;
+                            roleFlags |= ServerRoleEnumeration.TerminalServerLisensing;
                         else if (installedServices.ContainsKey(131))
-                            roleFlags |= g.ServerRoleEnumeration.TerminalServerLisensing;
+                            roleFlags |= ServerRoleEnumeration.TerminalServerLisensing;
 
                         // Application Server
                         if (installedServices.ContainsKey(230))
-                            roleFlags |= g.ServerRoleEnumeration.ApplicationServer;
+                            roleFlags |= ServerRoleEnumeration.ApplicationServer;
 
                         // File and Storage Services
                         if (installedServices.ContainsKey(6))
-                            roleFlags |= g.ServerRoleEnumeration.FileServer;
+                            roleFlags |= ServerRoleEnumeration.FileServer;
 
                         // Print Services
                         if (installedServices.ContainsKey(7))
-                            roleFlags |= g.ServerRoleEnumeration.PrintServer;
+                            roleFlags |= ServerRoleEnumeration.PrintServer;
 
                         // These four roles are checked only when at least one feature is stored
                         // for the computer.
                         if (installedServices.Count > 0)
                         {
                             if (installedServices.ContainsKey(9))
-                                roleFlags |= g.ServerRoleEnumeration.AdLds;
+                                roleFlags |= ServerRoleEnumeration.AdLds;
 
                             if (installedServices.ContainsKey(8))
-                                roleFlags |= g.ServerRoleEnumeration.AdFs;
+                                roleFlags |= ServerRoleEnumeration.AdFs;
 
                             if (installedServices.ContainsKey(5))
-                                roleFlags |= g.ServerRoleEnumeration.FaxServer;
+                                roleFlags |= ServerRoleEnumeration.FaxServer;
 
                             if (installedServices.ContainsKey(14))
-                                roleFlags |= g.ServerRoleEnumeration.NetworkPolicyAndAccess;
+                                roleFlags |= ServerRoleEnumeration.NetworkPolicyAndAccess;
                         }
                         else
                         {
                             // The domain role number is used only when no features are stored: 4
                             // or 5 marks a domain controller.
                             if (domainRole == 4 || domainRole == 5)
-                                roleFlags = roleFlags | g.ServerRoleEnumeration.DomainController;
+                                roleFlags = roleFlags | ServerRoleEnumeration.DomainController;
                         }
 
                         // A computer with no roles gets no row and only reports progress.
