@@ -36,8 +36,7 @@ namespace PelriRia.Reports.Agents.Shared
         {
             // Opens the log with the table name from LogGlobals and a fixed tab-separated header
             // of date, time, thread id and message.
-            bool flag1 = LogFile.Open(path, LogGlobals.TableName, 1, 1, "Date\tTime\tThreadId\tMessage", 3);
-            return flag1;
+            return LogFile.Open(path, LogGlobals.TableName, 1, 1, "Date\tTime\tThreadId\tMessage", 3);
         }
 
         public static unsafe void Flush()

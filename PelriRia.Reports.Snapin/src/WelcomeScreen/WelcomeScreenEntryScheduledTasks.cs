@@ -140,26 +140,23 @@ namespace PelriRia.Reports.Snapin.WelcomeScreen
                                 lastStart = agentLogTask.FirstActivityTime != null
                                                 ? agentLogTask.FirstActivityTime.ToString()
                                                 : Resources.StrWSStatusNa;
-                                string str2 = Resources.StrWSStatusNa;
                                 // Both a collection error and a collection timeout count as an
                                 // error; any status other than these and Finished counts as n/a.
                                 if ((AgentLogStatus.CollectDataError == agentLogTask.Status)
                                     || (AgentLogStatus.CollectDataTimeout == agentLogTask.Status))
                                 {
-                                    str2 = Resources.StrWSStatusError;
+                                    result = Resources.StrWSStatusError;
                                     countError++;
                                 }
                                 else if (AgentLogStatus.Finished == agentLogTask.Status)
                                 {
-                                    str2 = Resources.StrWSStatusOk;
+                                    result = Resources.StrWSStatusOk;
                                     countOk++;
                                 }
                                 else
                                 {
                                     countNa++;
                                 }
-
-                                result = str2;
                             }
                             else
                                 countNa++;

@@ -98,8 +98,8 @@ namespace PelriRia.Reports.Agents.NetworkResources
                     try
                     {
                         dirEntry = dirEntry1;
-                        string str2 = Convert.ToString(dirEntry.InvokeGet("rootDomainNamingContext"));
-                        this.domains.Add(str2.Insert(0, @"LDAP://"));
+                        string rootDomain = Convert.ToString(dirEntry.InvokeGet("rootDomainNamingContext"));
+                        this.domains.Add(rootDomain.Insert(0, @"LDAP://"));
                         added = true;
                     }
                     finally
@@ -120,8 +120,7 @@ namespace PelriRia.Reports.Agents.NetworkResources
             {
                 get
                 {
-                    object obj2 = this.ReturnString;
-                    return obj2;
+                    return this.ReturnString;
                 }
             }
 

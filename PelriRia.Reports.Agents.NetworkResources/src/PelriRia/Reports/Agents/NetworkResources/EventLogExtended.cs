@@ -16,7 +16,7 @@ namespace PelriRia.Reports.Agents.NetworkResources {
         {
             int middle;
             int count = Entries.Count - 1;
-            int num2 = 0;
+            int low = 0;
             if (count < 0)
             {
                 return null;
@@ -30,9 +30,9 @@ namespace PelriRia.Reports.Agents.NetworkResources {
                 return Entries[RecordNumber - 1];
             }
             // Binary search assumes Entries is ordered by ascending Index.
-            while (num2 <= count)
+            while (low <= count)
             {
-                middle = num2 + ((count - num2) / 2);
+                middle = low + ((count - low) / 2);
                 int index = Entries[middle].Index;
                 if (RecordNumber < index)
                 {
@@ -50,7 +50,7 @@ namespace PelriRia.Reports.Agents.NetworkResources {
                         else if (timeGenerated.Value == Entries[middle].TimeGenerated)
                             return Entries[middle];
                     }
-                    num2 = middle + 1;
+                    low = middle + 1;
                 }
             }
             return null;
