@@ -26,13 +26,18 @@ namespace PelriRia.Reports.Snapin
         #region Private methods
 
         /// <summary>
-        /// Each holds -1 in weekday mode, otherwise the month day, kept within 1 to 31 by
+        /// Each holds -1 in weekday mode, with the weekday in DaysOfWeek and the comboPeriod
+        /// index (4: last) in WeekOfMonth; otherwise the month day, kept within 1 to 31 by
         /// numericDay's limits.
         /// </summary>
         public override void OnDeactivated()
         {
             if (radioEach.Checked)
+            {
                 Wizard.SetUserData(WizardTask.UserData.Each, -1);
+                Wizard.SetUserData(WizardTask.UserData.DaysOfWeek, Utils.DaysOfWeek[comboDays.SelectedIndex]);
+                Wizard.SetUserData(WizardTask.UserData.WeekOfMonth, comboPeriod.SelectedIndex);
+            }
             else
                 Wizard.SetUserData(WizardTask.UserData.Each, (int)numericDay.Value);
         }

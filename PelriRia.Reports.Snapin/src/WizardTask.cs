@@ -34,6 +34,7 @@ namespace PelriRia.Reports.Snapin
 			Mode,
 			Each,
 			DaysOfWeek,
+			WeekOfMonth,
 			Presets,
 			Succeeded
 		}
@@ -99,10 +100,11 @@ namespace PelriRia.Reports.Snapin
 					trigger = new WeeklyTrigger((short)time.Hour, (short)time.Minute, (DaysOfTheWeek)GetUserData(UserData.DaysOfWeek), each);
 					break;
 				default:
-					// The monthly page keeps only a day of the month
+					// The monthly page keeps a day of the month, or -1 for a weekday of one week
 					if (each < 1)
-						throw new NotSupportedException(Resources.StrTaskError);
-					trigger = new MonthlyTrigger((short)time.Hour, (short)time.Minute, new int[] { each });
+						trigger = new MonthlyDowTrigger((short)time.Hour, (short)time.Minute, (DaysOfTheWeek)GetUserData(UserData.DaysOfWeek), (short)(int)GetUserData(UserData.WeekOfMonth));
+					else
+						trigger = new MonthlyTrigger((short)time.Hour, (short)time.Minute, new int[] { each });
 					break;
 			}
 			trigger.BeginDate = (DateTime)GetUserData(UserData.DateFrom);

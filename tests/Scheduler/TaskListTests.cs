@@ -138,6 +138,45 @@ namespace PelriRia.Reports.Tests.Scheduler
         }
 
         [Fact]
+        public void TheTaskWizardKeepsAMonthlyWeekdayChoice()
+        {
+            string name = "Wizard monthly " + Guid.NewGuid().ToString("N");
+            string preset = Path.Combine(Globals.AppDataFolder, Globals.Constants.PresetsFolder, name + "." + Globals.Constants.ReportPresetExtension);
+            Directory.CreateDirectory(Path.GetDirectoryName(preset));
+            using (FileStream stream = File.Create(preset))
+                new XmlSerializer(typeof(ReportPreset)).Serialize(stream, new ReportPreset { Report = "Hard and Soft/en/SNMP devices.mprt" });
+            try
+            {
+                ReportsFormView view = Show(SnapinFixture.Start());
+                RunWizard(view, Locals.Action.CreateTask, delegate(WizardTask wizard)
+                {
+                    SnapinFixture.Find<TextBox>(wizard, "textName").Text = name;
+                    Press(wizard, "buttonNext");
+                    SnapinFixture.Find<TextBox>(wizard, "textAccount").Text = "EXAMPLE\\Administrator";
+                    SnapinFixture.Find<TextBox>(wizard, "textPassword").Text = "P@ssw0rd";
+                    SnapinFixture.Find<TextBox>(wizard, "textRetypePassword").Text = "P@ssw0rd";
+                    Press(wizard, "buttonNext");
+                    SnapinFixture.Find<RadioButton>(wizard, "radioMonthly").PerformClick();
+                    Press(wizard, "buttonNext");
+                    SnapinFixture.Find<RadioButton>(wizard, "radioEach").PerformClick();
+                    SnapinFixture.Find<ComboBox>(wizard, "comboDays").SelectedIndex = 2;
+                    SnapinFixture.Find<ComboBox>(wizard, "comboPeriod").SelectedIndex = 1;
+                    Press(wizard, "buttonNext");
+                    SnapinFixture.Find<TaskReports>(wizard, "reports").ReportList = new string[] { preset };
+                    Press(wizard, "buttonFinish");
+                });
+
+                MonthlyDowTrigger trigger = (MonthlyDowTrigger)service.Open(name).Triggers.Single();
+                Assert.Equal(DaysOfTheWeek.Tuesday, trigger.WeekDays);
+                Assert.Equal(1, trigger.WeekOfMonth);
+            }
+            finally
+            {
+                File.Delete(preset);
+            }
+        }
+
+        [Fact]
         public void RunNowRunsTheTaskAndItsDetailsComeFromItsLog()
         {
             string name = "Console run " + Guid.NewGuid().ToString("N");

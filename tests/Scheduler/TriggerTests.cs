@@ -46,6 +46,17 @@ namespace PelriRia.Reports.Tests.Scheduler
         }
 
         [Fact]
+        public void MonthlyDowTriggerRunsOnTheNthOrLastWeekdayOfTheMonth()
+        {
+            MonthlyDowTrigger second = Starting(new MonthlyDowTrigger(7, 0, DaysOfTheWeek.Tuesday, 1));
+            Assert.Equal(new DateTime(2026, 3, 10, 7, 0, 0), second.GetNextRunTime(Begin));
+            Assert.Equal(new DateTime(2026, 4, 14, 7, 0, 0), second.GetNextRunTime(new DateTime(2026, 3, 10, 7, 0, 0)));
+            MonthlyDowTrigger last = Starting(new MonthlyDowTrigger(7, 0, DaysOfTheWeek.Friday, 4));
+            Assert.Equal(new DateTime(2026, 3, 27, 7, 0, 0), last.GetNextRunTime(Begin));
+            Assert.Equal(new DateTime(2026, 4, 24, 7, 0, 0), last.GetNextRunTime(new DateTime(2026, 3, 27, 7, 0, 0)));
+        }
+
+        [Fact]
         public void NoRunAfterTheEndDateNorForADisabledTask()
         {
             DailyTrigger trigger = Starting(new DailyTrigger(12, 0, 1));

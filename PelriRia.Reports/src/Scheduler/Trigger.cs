@@ -20,7 +20,7 @@ namespace PelriRia.Reports.Scheduler
     /// <summary>
     /// When a task runs.
     /// </summary>
-    [XmlInclude(typeof(DailyTrigger)), XmlInclude(typeof(WeeklyTrigger)), XmlInclude(typeof(MonthlyTrigger))]
+    [XmlInclude(typeof(DailyTrigger)), XmlInclude(typeof(WeeklyTrigger)), XmlInclude(typeof(MonthlyTrigger)), XmlInclude(typeof(MonthlyDowTrigger))]
     public abstract class Trigger
     {
         /// <summary>
@@ -179,6 +179,39 @@ namespace PelriRia.Reports.Scheduler
         {
             // Day 31 comes again at most 62 days later (August 31 to October 31)
             return Days == null || Days.Length == 0 ? DateTime.MinValue : FindNextRunTime(after, 62);
+        }
+    }
+
+    /// <summary>
+    /// On WeekDays of one week of every month: WeekOfMonth 0 to 3 is the first to fourth such
+    /// day (days 1-7, 8-14, ...), 4 the last one of the month.
+    /// </summary>
+    public class MonthlyDowTrigger : StartableTrigger
+    {
+        public DaysOfTheWeek WeekDays;
+        public short WeekOfMonth;
+
+        public MonthlyDowTrigger()
+        {
+        }
+
+        public MonthlyDowTrigger(short hour, short minutes, DaysOfTheWeek weekDays, short weekOfMonth) : base(hour, minutes)
+        {
+            WeekDays = weekDays;
+            WeekOfMonth = weekOfMonth;
+        }
+
+        protected override bool RunsOn(DateTime day)
+        {
+            bool week = WeekOfMonth == 4 ? day.AddDays(7).Month != day.Month : (day.Day - 1) / 7 == WeekOfMonth;
+            return ((int)WeekDays & (1 << (int)day.DayOfWeek)) != 0 && week;
+        }
+
+        public override DateTime GetNextRunTime(DateTime after)
+        {
+            // A weekday of one week of the month comes again at most 35 days later (a first Monday
+            // January 1 to February 5)
+            return WeekDays == DaysOfTheWeek.None ? DateTime.MinValue : FindNextRunTime(after, 35);
         }
     }
 
