@@ -1,7 +1,10 @@
 using System;
+using System.Collections;
 using System.Collections.Generic;
+using System.Data;
 using System.IO;
 using System.IO.Compression;
+using System.Reflection;
 using System.Runtime.Serialization;
 using System.Runtime.Serialization.Formatters;
 using System.Runtime.Serialization.Formatters.Binary;
@@ -16,6 +19,25 @@ namespace PelriRia.Reports.Report
     {
         public ReportItemType type;
         public Stream dataStream;
+    }
+
+    /// <summary>
+    /// Admits only the types a data set saved by SerializeData is read back from; any other type
+    /// in a file stops the read.
+    /// </summary>
+    class ReportDataBinder : SerializationBinder
+    {
+        private static readonly Type[] admitted = { typeof(DataSet), typeof(SerializationFormat), typeof(PropertyCollection),
+            typeof(Version), typeof(ArrayList), typeof(BitArray), typeof(Hashtable), typeof(Guid) };
+
+        public override Type BindToType(string assemblyName, string typeName)
+        {
+            string assembly = new AssemblyName(assemblyName).Name;
+            foreach (Type type in admitted)
+                if (type.FullName == typeName && type.Assembly.GetName().Name == assembly)
+                    return type;
+            throw new SerializationException("Unexpected type in report data: " + typeName);
+        }
     }
 
     class ReportFileLoader
@@ -98,6 +120,7 @@ namespace PelriRia.Reports.Report
                 {
                     fileItem.dataStream.Position = 0;
                     IFormatter formatter = new BinaryFormatter();
+                    formatter.Binder = new ReportDataBinder();
                     value = formatter.Deserialize(fileItem.dataStream);
                 }
                 catch
@@ -182,6 +205,7 @@ namespace PelriRia.Reports.Report
                         {
                             item.dataStream.Position = 0;
                             BinaryFormatter deserializer = new BinaryFormatter();
+                            deserializer.Binder = new ReportDataBinder();
                             obj = deserializer.Deserialize(item.dataStream);
                         }
                         catch

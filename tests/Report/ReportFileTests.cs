@@ -1,6 +1,9 @@
 using System;
 using System.Collections.Generic;
 using System.IO;
+using System.IO.Compression;
+using System.Runtime.Serialization;
+using System.Runtime.Serialization.Formatters.Binary;
 using PelriRia.Reports.Agents;
 using PelriRia.Reports.Report;
 using PelriRia.Reports.Tests.Agents.NetworkResources;
@@ -87,6 +90,45 @@ namespace PelriRia.Reports.Tests.Report
                 ReportFile.DeleteUserProperties(saved);
             }
             Assert.Null(ReportFile.GetScheme(saved, true));
+        }
+
+        /// <summary>
+        /// A data block holding an object of any other type than a saved data set is not read back.
+        /// </summary>
+        [Fact]
+        public void LoadReadsOnlyADataSetFromTheDataBlock()
+        {
+            MemoryStream data = new MemoryStream(), packed = new MemoryStream(), file = new MemoryStream();
+            new BinaryFormatter().Serialize(data, new NotReportData());
+            using (GZipStream zip = new GZipStream(packed, CompressionMode.Compress, true))
+                zip.Write(data.ToArray(), 0, (int)data.Length);
+            BinaryWriter writer = new BinaryWriter(file);
+            // One block: the data block (item type 2), its length, its packed length and bytes.
+            writer.Write("MPR");
+            writer.Write(1);
+            writer.Write(2);
+            writer.Write((int)data.Length);
+            writer.Write((int)packed.Length);
+            writer.Write(packed.ToArray());
+            file.Position = 0;
+
+            NotReportData.Read = false;
+            ReportFile report = new ReportFile();
+            report.Load(file);
+            Assert.False(NotReportData.Read);
+            Assert.Null(report.DataSource);
+        }
+
+        [Serializable]
+        private class NotReportData
+        {
+            public static bool Read;
+
+            [OnDeserialized]
+            private void Deserialized(StreamingContext context)
+            {
+                Read = true;
+            }
         }
 
         /// <summary>
