@@ -14,12 +14,12 @@ namespace PelriRia.Reports.Report
         }
 
         /// <summary>
-        /// Swaps in a bytes converter built from the argument options and the ControlTag passed to
+        /// Swaps in a bytes converter built from the value options and the ControlTag passed to
         /// the constructor.
         /// </summary>
         protected override ValueToStringConverter CreateValueToStringConverter()
         {
-            PointOptionsBytesConverter converter = new PointOptionsBytesConverter(ArgumentNumericOptions, ArgumentDateTimeOptions);
+            PointOptionsBytesConverter converter = new PointOptionsBytesConverter(ValueNumericOptions, ValueDateTimeOptions);
             // Assign happens before the converter is returned.
             converter.Assign(controlTag);
             return converter;

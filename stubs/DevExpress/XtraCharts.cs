@@ -170,6 +170,8 @@ namespace DevExpress.XtraCharts
 
         public NumericOptions ArgumentNumericOptions { get { return argumentNumericOptions; } }
         public DateTimeOptions ArgumentDateTimeOptions { get { return argumentDateTimeOptions; } }
+        public NumericOptions ValueNumericOptions { get { return valueNumericOptions; } }
+        public DateTimeOptions ValueDateTimeOptions { get { return valueDateTimeOptions; } }
 
         protected virtual ValueToStringConverter CreateValueToStringConverter()
         {
