@@ -314,8 +314,8 @@ namespace PelriRia.Reports.Report
         }
 
         /// <summary>
-        /// Any failure is swallowed and the current file name is cleared. Collections already
-        /// cleared or partly filled by Load(XmlDocument) stay as they are at that point.
+        /// Any failure is swallowed and the current file name is cleared; the collections keep
+        /// what they held before.
         /// </summary>
         public void Load(string filename)
         {
@@ -326,6 +326,8 @@ namespace PelriRia.Reports.Report
                 // fetched.
                 document.XmlResolver = null;
                 document.Load(filename);
+                // A bad value throws here, before this scheme's collections are cleared.
+                new SchemeLoader().Load(document);
                 this.Load(document);
                 currentFile = filename;
             }

@@ -42,6 +42,24 @@ namespace PelriRia.Reports.Tests.Report
             Assert.Equal("PelriRia Reports", reloaded.Labels["Report Footer"].Text);
         }
 
+        /// <summary>
+        /// A scheme file with a bad value leaves the scheme loaded before it as it was.
+        /// </summary>
+        [Fact]
+        public void BadSchemeFileKeepsTheSchemeLoadedBefore()
+        {
+            string good = ReportFile.SchemeFilePath + "Default.mprx", bad = ReportFixture.NewFile(".mprx");
+            File.WriteAllText(bad, File.ReadAllText(good).Replace("BorderWidth=\"1\"", "BorderWidth=\"thick\""));
+            SchemeLoader scheme = new SchemeLoader();
+            scheme.Load(good);
+            int styles = scheme.Styles.Count;
+
+            scheme.Load(bad);
+            Assert.Equal("", scheme.FileName);
+            Assert.Equal(styles, scheme.Styles.Count);
+            Assert.Equal("TableValueRight", scheme.GetStyleName("Table Value Right"));
+        }
+
         private static DevExpress.XtraPrinting.TextAlignment TextAlignmentOf(SchemeLoader scheme)
         {
             return scheme.Styles["Table Value Right"].TextAlignment;
