@@ -28,7 +28,9 @@ namespace PelriRia.Reports.Report
     class ReportDataBinder : SerializationBinder
     {
         private static readonly Type[] admitted = { typeof(DataSet), typeof(SerializationFormat), typeof(PropertyCollection),
-            typeof(Version), typeof(ArrayList), typeof(BitArray), typeof(Hashtable), typeof(Guid) };
+            typeof(Version), typeof(ArrayList), typeof(BitArray), typeof(Hashtable), typeof(Guid), typeof(DataTable),
+            typeof(MappingType), typeof(DataSetDateTime), typeof(object).Assembly.GetType("System.UnitySerializationHolder"),
+            typeof(PelriRia.Reports.Agents.DesignerFlags) };
 
         public override Type BindToType(string assemblyName, string typeName)
         {
@@ -37,6 +39,37 @@ namespace PelriRia.Reports.Report
                 if (type.FullName == typeName && type.Assembly.GetName().Name == assembly)
                     return type;
             throw new SerializationException("Unexpected type in report data: " + typeName);
+        }
+
+        /// <summary>
+        /// A formatter that reads under this binder, and reads a data set's table blocks under it
+        /// too before the data set reads them with a formatter of its own that no binder reaches.
+        /// </summary>
+        public static BinaryFormatter Formatter(StreamingContext context)
+        {
+            SurrogateSelector selector = new SurrogateSelector();
+            selector.AddSurrogate(typeof(DataSet), context, new DataSetSurrogate());
+            BinaryFormatter formatter = new BinaryFormatter(selector, context);
+            formatter.Binder = new ReportDataBinder();
+            return formatter;
+        }
+
+        class DataSetSurrogate : ISerializationSurrogate
+        {
+            public void GetObjectData(object obj, SerializationInfo info, StreamingContext context)
+            {
+                ((ISerializable)obj).GetObjectData(info, context);
+            }
+
+            public object SetObjectData(object obj, SerializationInfo info, StreamingContext context, ISurrogateSelector selector)
+            {
+                foreach (SerializationEntry entry in info)
+                    if (entry.Value is byte[])
+                        Formatter(new StreamingContext(context.State, false)).Deserialize(new MemoryStream((byte[])entry.Value));
+                typeof(DataSet).GetConstructor(BindingFlags.Instance | BindingFlags.NonPublic, null,
+                    new Type[] { typeof(SerializationInfo), typeof(StreamingContext) }, null).Invoke(obj, new object[] { info, context });
+                return obj;
+            }
         }
     }
 
@@ -119,8 +152,7 @@ namespace PelriRia.Reports.Report
                 try
                 {
                     fileItem.dataStream.Position = 0;
-                    IFormatter formatter = new BinaryFormatter();
-                    formatter.Binder = new ReportDataBinder();
+                    IFormatter formatter = ReportDataBinder.Formatter(new StreamingContext(StreamingContextStates.All));
                     value = formatter.Deserialize(fileItem.dataStream);
                 }
                 catch
@@ -204,8 +236,7 @@ namespace PelriRia.Reports.Report
                         try
                         {
                             item.dataStream.Position = 0;
-                            BinaryFormatter deserializer = new BinaryFormatter();
-                            deserializer.Binder = new ReportDataBinder();
+                            BinaryFormatter deserializer = ReportDataBinder.Formatter(new StreamingContext(StreamingContextStates.All));
                             obj = deserializer.Deserialize(item.dataStream);
                         }
                         catch

@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Data;
 using System.IO;
 using System.IO.Compression;
 using System.Runtime.Serialization;
@@ -93,30 +94,37 @@ namespace PelriRia.Reports.Tests.Report
         }
 
         /// <summary>
-        /// A data block holding an object of any other type than a saved data set is not read back.
+        /// A data block holding an object of any other type than a saved data set, or a data set
+        /// whose table schema holds one, is not read back.
         /// </summary>
         [Fact]
         public void LoadReadsOnlyADataSetFromTheDataBlock()
         {
-            MemoryStream data = new MemoryStream(), packed = new MemoryStream(), file = new MemoryStream();
-            new BinaryFormatter().Serialize(data, new NotReportData());
-            using (GZipStream zip = new GZipStream(packed, CompressionMode.Compress, true))
-                zip.Write(data.ToArray(), 0, (int)data.Length);
-            BinaryWriter writer = new BinaryWriter(file);
-            // One block: the data block (item type 2), its length, its packed length and bytes.
-            writer.Write("MPR");
-            writer.Write(1);
-            writer.Write(2);
-            writer.Write((int)data.Length);
-            writer.Write((int)packed.Length);
-            writer.Write(packed.ToArray());
-            file.Position = 0;
+            DataSet holder = new DataSet();
+            holder.Tables.Add("Items").ExtendedProperties.Add("Value", new NotReportData());
+            holder.RemotingFormat = SerializationFormat.Binary;
+            foreach (object content in new object[] { new NotReportData(), holder })
+            {
+                MemoryStream data = new MemoryStream(), packed = new MemoryStream(), file = new MemoryStream();
+                new BinaryFormatter().Serialize(data, content);
+                using (GZipStream zip = new GZipStream(packed, CompressionMode.Compress, true))
+                    zip.Write(data.ToArray(), 0, (int)data.Length);
+                BinaryWriter writer = new BinaryWriter(file);
+                // One block: the data block (item type 2), its length, its packed length and bytes.
+                writer.Write("MPR");
+                writer.Write(1);
+                writer.Write(2);
+                writer.Write((int)data.Length);
+                writer.Write((int)packed.Length);
+                writer.Write(packed.ToArray());
+                file.Position = 0;
 
-            NotReportData.Read = false;
-            ReportFile report = new ReportFile();
-            report.Load(file);
-            Assert.False(NotReportData.Read);
-            Assert.Null(report.DataSource);
+                NotReportData.Read = false;
+                ReportFile report = new ReportFile();
+                report.Load(file);
+                Assert.False(NotReportData.Read);
+                Assert.Null(report.DataSource);
+            }
         }
 
         [Serializable]
