@@ -71,7 +71,7 @@ namespace PelriRia.Reports.Agents.Shared
             wellKnownSid.Add("S-1-5-19", 26); // NT Authority Local Service
             wellKnownSid.Add("S-1-5-20", 27); // NT Authority Network Service
             wellKnownSid.Add("S-1-5-32-544", 28); // BUILTIN Administrators
-            wellKnownSid.Add("S-1-5-32-545", 19); // BUILTIN Users
+            wellKnownSid.Add("S-1-5-32-545", 29); // BUILTIN Users
             wellKnownSid.Add("S-1-5-32-546", 30); // BUILTIN Guests
             wellKnownSid.Add("S-1-5-32-547", 31); // BUILTIN Power Users
             wellKnownSid.Add("S-1-5-32-548", 32); // BUILTIN Account Oprators

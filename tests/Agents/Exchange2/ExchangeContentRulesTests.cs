@@ -129,6 +129,13 @@ namespace PelriRia.Reports.Tests.Agents.Exchange2
             Assert.Equal(WellKnownSid.GetWellKnownSID("S-1-1-0"), rights[1].KnownSID);
         }
 
+        [Fact]
+        public void BuiltinUsersAndProxyAreKnownByDifferentNumbers()
+        {
+            // The number is what the tables store for the account, so it must tell the two apart.
+            Assert.NotEqual(WellKnownSid.GetWellKnownSID("S-1-5-8", true), WellKnownSid.GetWellKnownSID("S-1-5-32-545", true));
+        }
+
         static void AgentsDatabaseExecute(string cs, string sql)
         {
             using (var conn = new System.Data.SqlClient.SqlConnection(cs))
