@@ -205,6 +205,8 @@ namespace PelriRia.Reports.Agents.Exchange
                     // The same main connection is reused after the domain reader has been closed.
                     command = new SqlCommand("SELECT COUNT(*) OVER() AS QueryRowsCount, ExchangeServer.DistinguishedName FROM ExchangeServer", connection);
                     reader = command.ExecuteReader();
+                    // An account with full control on several servers gets one role 0 row.
+                    HashSet<int> serverAdministrators = new HashSet<int>();
                     while (!cancelled && reader.Read())
                     {
                         adDomainServer = Convert.ToString(reader["DistinguishedName"]);
@@ -264,6 +266,8 @@ namespace PelriRia.Reports.Agents.Exchange
                                     LogFile.Log(LogLevels.LogError, "Cannot find ObjectID for account {0}", kvp.Key);
                                     continue;
                                 }
+                                if (!serverAdministrators.Add(objectID.Value))
+                                    continue;
 
                                 exchangeRow = exchangeTable.NewExchangeAdministratorsRow();
                                 exchangeRow.DateStamp = DateTime.UtcNow;

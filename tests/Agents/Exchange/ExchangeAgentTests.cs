@@ -146,6 +146,30 @@ namespace PelriRia.Reports.Tests.Agents.Exchange
         }
 
         [Fact]
+        public void AnAccountWithFullControlOnTwoServersIsCollectedOnceAsServerAdministrator()
+        {
+            ConfigurationItemCollection conf = ex.NewConfiguration();
+            ex.Agent.CollectData(conf, ex.Agent.GetSystemPresets()["ExchangeGeneral"].SqlQuery, false, CollectMode.ForceDataCollection, null, null, new Dictionary<string, ColumnDescription>(), null, ex.Licensing);
+            string cs = conf["Connection String"].Value.ToString();
+            // A second server whose object grants the same full control as EXCH1's.
+            using (var conn = new System.Data.SqlClient.SqlConnection(cs))
+            {
+                conn.Open();
+                new System.Data.SqlClient.SqlCommand("INSERT INTO ExchangeServer (Name, DistinguishedName) SELECT 'EXCH2', DistinguishedName FROM ExchangeServer", conn).ExecuteNonQuery();
+            }
+            // The collector logs as it does under the agent, which opens a log per table.
+            LogFile.Open(conf["Log folder"].Value.ToString(), "ExchangeAdministrators", LogLevels.LogFull);
+            try
+            {
+                Assert.Equal(1, new TableAdministrators(cs).CollectData(conf, null));
+            }
+            finally
+            {
+                LogFile.Close();
+            }
+        }
+
+        [Fact]
         public void GlobalTransportSettingsGetTheirRowInAnOrganisationWithoutTransportSettings()
         {
             // The organisation has Exchange 2003 only, so there is no Transport Settings container.
