@@ -45,6 +45,7 @@ namespace PelriRia.Reports.Agents.Exchange
             AllTables.ExchangeTransportAgentLogsDataTable table = new AllTables.ExchangeTransportAgentLogsDataTable();
             Dictionary<String, Int32?> objectIds = new Dictionary<String, Int32?>(StringComparer.OrdinalIgnoreCase);
             Int32 numRecords = 0;
+            bool cancelled = false;
             using (SqlConnection connection = new SqlConnection(conString))
             using (SqlConnection lookup = new SqlConnection(conString))
             {
@@ -52,7 +53,7 @@ namespace PelriRia.Reports.Agents.Exchange
                 lookup.Open();
                 SqlDataReader reader = new SqlCommand("SELECT MsgTimeStamp, SessionId, LocalEndpoint, RemoteEndpoint, EnteredOrgFromIP, MSGID, P1FromAddress, P2FromAddress, RecipientAddress, NumberRecipients, " +
                     "TransportAgent, SmtpEvent, TransportAgentAction, SmtpResponse, Reason, ReasonData, ServerID FROM ExchangeTransportAgentLogsTemp ORDER BY ID", connection).ExecuteReader();
-                while (reader.Read())
+                while (!cancelled && reader.Read())
                 {
                     if (reader.IsDBNull(0))
                         continue;
@@ -95,7 +96,7 @@ namespace PelriRia.Reports.Agents.Exchange
                         {
                             System.Data.DataTable page = table;
                             InsertDataIntoTempTable(ref page);
-                            if (ReportProgress(this, String.Format("{0} agent log rows", numRecords)))
+                            if (cancelled = ReportProgress(this, String.Format("{0} agent log rows", numRecords)))
                                 break;
                         }
                     }

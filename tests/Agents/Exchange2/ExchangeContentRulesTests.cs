@@ -136,6 +136,26 @@ namespace PelriRia.Reports.Tests.Agents.Exchange2
             Assert.NotEqual(WellKnownSid.GetWellKnownSID("S-1-5-8", true), WellKnownSid.GetWellKnownSID("S-1-5-32-545", true));
         }
 
+        [Fact]
+        public void CancellingTheTransportAgentLogsStopsAtTheFirstPage()
+        {
+            string cs = NewDatabase();
+            ConfigurationItemCollection conf = new ExchangeAgent().GetConfiguration();
+            conf["Connection String"].Value = new ConnectionString(cs);
+            AgentsDatabaseExecute(cs, "CREATE TABLE ExchangeTransportAgentLogsTemp (ID int IDENTITY(1,1), MsgTimeStamp datetime, SessionId nvarchar(100), LocalEndpoint nvarchar(100), RemoteEndpoint nvarchar(100), EnteredOrgFromIP nvarchar(100), MSGID nvarchar(100), P1FromAddress nvarchar(100), P2FromAddress nvarchar(100), " +
+                "RecipientAddress nvarchar(100), NumberRecipients nvarchar(100), TransportAgent nvarchar(100), SmtpEvent nvarchar(100), TransportAgentAction nvarchar(100), SmtpResponse nvarchar(100), Reason nvarchar(100), ReasonData nvarchar(100), ServerID int)");
+            // One page (2000 rows) and one line more.
+            using (var conn = new System.Data.SqlClient.SqlConnection(cs))
+            {
+                conn.Open();
+                for (int i = 0; i < 2001; i++)
+                    new System.Data.SqlClient.SqlCommand("INSERT INTO ExchangeTransportAgentLogsTemp (MsgTimeStamp, RecipientAddress, ServerID) VALUES ('2026-11-02', '-', 1)", conn).ExecuteNonQuery();
+            }
+            var logs = new TableTransportAgentLogs(cs);
+            logs.progressEvent += (sender, e) => e.Cancel = true;
+            Assert.Equal(2000, logs.CollectData(conf, null));
+        }
+
         static void AgentsDatabaseExecute(string cs, string sql)
         {
             using (var conn = new System.Data.SqlClient.SqlConnection(cs))
