@@ -181,212 +181,213 @@ namespace PelriRia.Reports.Agents.NetworkResources
                 {
                     // add new row
                     AllTables.NetworkResourcesDiskQuotaRow row;
-                    // Row creation on the shared table is locked because several hosts fill it at
-                    // once.
+                    // Other hosts' workers make and add rows in tbl at the same time: the row is made,
+                    // filled and added under its lock, or a value set while the table's storage grows
+                    // is lost.
                     lock (tbl)
                     {
                         row = tbl.NewNetworkResourcesDiskQuotaRow();
-                    }
 
-                    // assign last scan netbios id
-                    row.NetbiosNameID = netbiosNameID;
+                        // assign last scan netbios id
+                        row.NetbiosNameID = netbiosNameID;
 
-                    // Date Stamp
-                    row.DateStamp = DateTime.UtcNow;
+                        // Date Stamp
+                        row.DateStamp = DateTime.UtcNow;
 
-                    // fill in data into data row
-                    try
-                    {
-                        // ******************** Get Disk letter ***********************
-
-                        // The Win32_DiskQuota class has a property - QuotaVolume that returns an object reference to the associated volume.
-                        // When a reference is fetched in a script, we return a string with _quite_ a bit of info in it similar to the following
-                        // 
-                        // QuotaVolume = "\\\\SERVER\\ROOT\\cimv2:Win32_LogicalDisk.DeviceID=\"C:\"";
-                        //
-                        // We need on the value after the "DeviceId="
-
-                        // Initialize output variable
-                        diskLetter = "";
-
-                        // Create a temp variable
-                        string value1 = "";
-
-                        // Retrieve value from WMI
-                        value = null;
-                        // If QuotaVolume is absent, value1 stays empty, IndexOf returns -1 and the
-                        // disk letter stays empty.
-                        if (wmiObject.GetValue("QuotaVolume", out value))
+                        // fill in data into data row
+                        try
                         {
-                            value1 = Convert.ToString(value);
-                        }
+                            // ******************** Get Disk letter ***********************
 
-                        // Parse the value to extract the disk letter
-                        diskLetterIndex = value1.IndexOf("DeviceID");
-                        if (diskLetterIndex != -1)
-                        {
-                            // do string manipulation to extract Disk Letter
-                            string[] s = value1.Substring(diskLetterIndex).Split(new char[] { '\"' }, 3);
-							// This prevents a crash in case the Disk Letter is empty or not perceivable
-							if (s.Length == 3) {
-								// Only the first character is kept, so a quoted value longer than
-								// a letter and colon is cut to one character. If the quoted value
-								// is empty, Substring(0, 1) throws, and the catch below stops this
-								// host.
-								diskLetter = s[1].Substring(0, 1);
-							}
-                        }
+                            // The Win32_DiskQuota class has a property - QuotaVolume that returns an object reference to the associated volume.
+                            // When a reference is fetched in a script, we return a string with _quite_ a bit of info in it similar to the following
+                            // 
+                            // QuotaVolume = "\\\\SERVER\\ROOT\\cimv2:Win32_LogicalDisk.DeviceID=\"C:\"";
+                            //
+                            // We need on the value after the "DeviceId="
 
-                        // Save the disk letter into row
-                        row.DiskLetter = diskLetter;
+                            // Initialize output variable
+                            diskLetter = "";
 
+                            // Create a temp variable
+                            string value1 = "";
 
-
-                        // ******************** Get Limit ***********************
-
-                        // Retrieve value from WMI
-                        value = null;
-                        if (wmiObject.GetValue("Limit", out value))
-                        {
-                            // Both limits are read as unsigned 64-bit values and widened to
-                            // decimal so that values above long.MaxValue still fit.
-                            limit = new decimal(Convert.ToUInt64(value));
-
-                            // save value to DataRow
-                            row.Limit = limit;
-                        }
-
-
-                        // ******************** Get WarningLimit ***********************
-
-                        // Retrieve value from WMI
-                        value = null;
-                        if (wmiObject.GetValue("WarningLimit", out value))
-                        {
-                            warningLimit = new decimal(Convert.ToUInt64(value));
-
-                            // save value to DataRow
-                            row.WarningLimit = warningLimit;
-                        }
-
-
-                        // ******************** Get Username ***********************
-
-                        // The Win32_DiskQuota class returns and object reference to the assosiacted user. When the reference is fetched in a script, a string
-                        // is returned with in a format similar to the following:
-                        // 
-                        // User = "\\\\SERVER\\ROOT\\cimv2:Win32_UserAccount.Domain=\"DOMAIN\",Name=\"Administrator\"";
-                        //
-                        // The value before the "Name" is the domain, then something to parse out after the "name="
-
-                        // Create a temporary variable
-                        domain = "";
-
-                        // Retrieve value from WMI
-                        value = null;
-                        if (wmiObject.GetValue("User", out value))
-                        {
-                            domain = Convert.ToString(value);
-                        }
-
-                        // Create temp variables
-                        string domainName = "";
-                        string username1 = "";
-
-                        // Parse the value to extract the domain
-                        diskLetterIndex = domain.IndexOf("Domain");
-                        if (diskLetterIndex != -1)
-                        {
-                            // do string manipulation to extract Domain
-                            string[] str = domain.Substring(diskLetterIndex).Split(new char[] { '\"' }, 3);
-							if (str.Length == 3) {
-								domainName = str[1];
-							}
-                        }
-
-                        // Parse the value to extract the username
-                        diskLetterIndex = domain.IndexOf("Name");
-                        if (diskLetterIndex != -1)
-                        {
-                            // do string manipulation to extract name
-                            string[] str = domain.Substring(diskLetterIndex).Split(new char[] { '\"' }, 3);
-							if (str.Length == 3) {
-								username1 = str[1];
-							}
-                        }
-
-                        // make sure we don't have duplicate entries for the same user
-                        if (dictionary.ContainsKey(domainName + "\\" + username1 + "@" + diskLetter))
-                        {
-                            continue;
-                        }
-                        else
-                        {
-                            dictionary.Add(domainName + "\\" + username1 + "@" + diskLetter, 0);
-                        }
-
-                        // Save the username into row
-                        row.Username = string.Format(@"{0}\{1}", domainName, username1);
-
-                        // Attempt to resolve the user account ID
-                        // First, we check if the username is in one of our local accounts
-                        string objectSID = UserAccounts.TranslateUsernameToSid(row.Username);
-                        List<int> localUserIDs = UserAccounts.GetLocalUserIDs(param.connectionString, objectSID, row.Username, param.ID);
-                        // An account ID is set only when exactly one match is found. With several
-                        // matches, none of the three IDs is set.
-                        if (localUserIDs.Count == 1)
-                        {
-                            row.LocalUserAccountID = localUserIDs[0];
-                        }
-
-                        // not local user
-                        if (localUserIDs.Count == 0)
-                        {
-                            // check if the username is in the AD DNS server
-                            List<int> adObjectIDs = UserAccounts.GetADUserIDs(param.connectionString, row.Username);
-                            if (adObjectIDs.Count == 1)
+                            // Retrieve value from WMI
+                            value = null;
+                            // If QuotaVolume is absent, value1 stays empty, IndexOf returns -1 and the
+                            // disk letter stays empty.
+                            if (wmiObject.GetValue("QuotaVolume", out value))
                             {
-                                row.ADObjectID = adObjectIDs[0];
+                                value1 = Convert.ToString(value);
                             }
 
-                            // check if the username is not a username but an AD local group
-                            if (adObjectIDs.Count == 0)
+                            // Parse the value to extract the disk letter
+                            diskLetterIndex = value1.IndexOf("DeviceID");
+                            if (diskLetterIndex != -1)
                             {
-                                List<int> localGroupIDs = UserAccounts.GetLocalGroupIDs(param.connectionString, objectSID, row.Username, param.ID);
-                                if (localGroupIDs.Count == 1)
+                                // do string manipulation to extract Disk Letter
+                                string[] s = value1.Substring(diskLetterIndex).Split(new char[] { '\"' }, 3);
+								// This prevents a crash in case the Disk Letter is empty or not perceivable
+								if (s.Length == 3) {
+									// Only the first character is kept, so a quoted value longer than
+									// a letter and colon is cut to one character. If the quoted value
+									// is empty, Substring(0, 1) throws, and the catch below stops this
+									// host.
+									diskLetter = s[1].Substring(0, 1);
+								}
+                            }
+
+                            // Save the disk letter into row
+                            row.DiskLetter = diskLetter;
+
+
+
+                            // ******************** Get Limit ***********************
+
+                            // Retrieve value from WMI
+                            value = null;
+                            if (wmiObject.GetValue("Limit", out value))
+                            {
+                                // Both limits are read as unsigned 64-bit values and widened to
+                                // decimal so that values above long.MaxValue still fit.
+                                limit = new decimal(Convert.ToUInt64(value));
+
+                                // save value to DataRow
+                                row.Limit = limit;
+                            }
+
+
+                            // ******************** Get WarningLimit ***********************
+
+                            // Retrieve value from WMI
+                            value = null;
+                            if (wmiObject.GetValue("WarningLimit", out value))
+                            {
+                                warningLimit = new decimal(Convert.ToUInt64(value));
+
+                                // save value to DataRow
+                                row.WarningLimit = warningLimit;
+                            }
+
+
+                            // ******************** Get Username ***********************
+
+                            // The Win32_DiskQuota class returns and object reference to the assosiacted user. When the reference is fetched in a script, a string
+                            // is returned with in a format similar to the following:
+                            // 
+                            // User = "\\\\SERVER\\ROOT\\cimv2:Win32_UserAccount.Domain=\"DOMAIN\",Name=\"Administrator\"";
+                            //
+                            // The value before the "Name" is the domain, then something to parse out after the "name="
+
+                            // Create a temporary variable
+                            domain = "";
+
+                            // Retrieve value from WMI
+                            value = null;
+                            if (wmiObject.GetValue("User", out value))
+                            {
+                                domain = Convert.ToString(value);
+                            }
+
+                            // Create temp variables
+                            string domainName = "";
+                            string username1 = "";
+
+                            // Parse the value to extract the domain
+                            diskLetterIndex = domain.IndexOf("Domain");
+                            if (diskLetterIndex != -1)
+                            {
+                                // do string manipulation to extract Domain
+                                string[] str = domain.Substring(diskLetterIndex).Split(new char[] { '\"' }, 3);
+								if (str.Length == 3) {
+									domainName = str[1];
+								}
+                            }
+
+                            // Parse the value to extract the username
+                            diskLetterIndex = domain.IndexOf("Name");
+                            if (diskLetterIndex != -1)
+                            {
+                                // do string manipulation to extract name
+                                string[] str = domain.Substring(diskLetterIndex).Split(new char[] { '\"' }, 3);
+								if (str.Length == 3) {
+									username1 = str[1];
+								}
+                            }
+
+                            // make sure we don't have duplicate entries for the same user
+                            if (dictionary.ContainsKey(domainName + "\\" + username1 + "@" + diskLetter))
+                            {
+                                continue;
+                            }
+                            else
+                            {
+                                dictionary.Add(domainName + "\\" + username1 + "@" + diskLetter, 0);
+                            }
+
+                            // Save the username into row
+                            row.Username = string.Format(@"{0}\{1}", domainName, username1);
+
+                            // Attempt to resolve the user account ID
+                            // First, we check if the username is in one of our local accounts
+                            string objectSID = UserAccounts.TranslateUsernameToSid(row.Username);
+                            List<int> localUserIDs = UserAccounts.GetLocalUserIDs(param.connectionString, objectSID, row.Username, param.ID);
+                            // An account ID is set only when exactly one match is found. With several
+                            // matches, none of the three IDs is set.
+                            if (localUserIDs.Count == 1)
+                            {
+                                row.LocalUserAccountID = localUserIDs[0];
+                            }
+
+                            // not local user
+                            if (localUserIDs.Count == 0)
+                            {
+                                // check if the username is in the AD DNS server
+                                List<int> adObjectIDs = UserAccounts.GetADUserIDs(param.connectionString, row.Username);
+                                if (adObjectIDs.Count == 1)
                                 {
-                                    row.LocalUserGroupID = localGroupIDs[0];
+                                    row.ADObjectID = adObjectIDs[0];
+                                }
+
+                                // check if the username is not a username but an AD local group
+                                if (adObjectIDs.Count == 0)
+                                {
+                                    List<int> localGroupIDs = UserAccounts.GetLocalGroupIDs(param.connectionString, objectSID, row.Username, param.ID);
+                                    if (localGroupIDs.Count == 1)
+                                    {
+                                        row.LocalUserGroupID = localGroupIDs[0];
+                                    }
                                 }
                             }
-                        }
                         
-                        // check for row validity
-                        var sInvalidationReasonMessage = Queries.GetInvalidNullFieldName(row);
-                        // Rows with a required column still null are logged and skipped rather
-                        // than saved.
-                        if (sInvalidationReasonMessage != null)
-                        {
-                            LogFile.Log(LogLevels.LogError, @"Error: {0} field does not allow nulls, host {1}, disk letter '{2}', user '{3}'. Skipping...", sInvalidationReasonMessage, hostName, diskLetter, domain);
-                            continue;
-                        }
+                            // check for row validity
+                            var sInvalidationReasonMessage = Queries.GetInvalidNullFieldName(row);
+                            // Rows with a required column still null are logged and skipped rather
+                            // than saved.
+                            if (sInvalidationReasonMessage != null)
+                            {
+                                LogFile.Log(LogLevels.LogError, @"Error: {0} field does not allow nulls, host {1}, disk letter '{2}', user '{3}'. Skipping...", sInvalidationReasonMessage, hostName, diskLetter, domain);
+                                continue;
+                            }
 
-                        // save current row
-                        var bAborting = saveHandler(row, hostName + " - " + diskLetter + ":");
-                        // check if user aborted the data collection and needs to break the cycle
-                        if (bAborting)
-                        {
-                            // A true result from saveHandler stops this host's remaining quota
-                            // entries.
-                            break;
+                            // save current row
+                            var bAborting = saveHandler(row, hostName + " - " + diskLetter + ":");
+                            // check if user aborted the data collection and needs to break the cycle
+                            if (bAborting)
+                            {
+                                // A true result from saveHandler stops this host's remaining quota
+                                // entries.
+                                break;
+                            }
                         }
-                    }
-                    catch (Exception e)
-                    {
-                        LogFile.Log(LogLevels.LogError, "Error processing data from Win32_DiskQuota on {0} ({1})", hostName, e.Message);
-                        saveHandler(null, hostName);
-                        // One failing entry ends the whole host, and entries after it are not
-                        // collected.
-                        return;
+                        catch (Exception e)
+                        {
+                            LogFile.Log(LogLevels.LogError, "Error processing data from Win32_DiskQuota on {0} ({1})", hostName, e.Message);
+                            saveHandler(null, hostName);
+                            // One failing entry ends the whole host, and entries after it are not
+                            // collected.
+                            return;
+                        }
                     }
                 }
             }
