@@ -112,11 +112,11 @@ namespace PelriRia.Reports.Agents.NetworkResources
 		    int csid = param.ID;
 			const string RegPath = @"SOFTWARE\Microsoft\Windows\CurrentVersion\explorer\Browser Helper Objects";
 			
+			List<RegistryHiveConnections> connectionsList = new List<RegistryHiveConnections>();
 			try
 			{
 				AllTables.NetworkResourcesIEExtensionsRow row;
 				
-                List<RegistryHiveConnections> connectionsList = new List<RegistryHiveConnections>();
 			    var hklmConn = new RegistryAccess.RegConnection();
                 // The 64-bit view is asked for first; RegistryViewType reports which view was
                 // actually opened.
@@ -149,6 +149,7 @@ namespace PelriRia.Reports.Agents.NetworkResources
 			        {
 			            RegKey extensionsKeyHandle = hklm.OpenSubKey(extensionsKey);
 			            var extensions = extensionsKeyHandle.GetSubKeyNames();
+			            extensionsKeyHandle.Close();
 			            for (int i = 0; i < extensions.Length; i++)
 			            {
 			                var extensionID = extensions[i];
@@ -157,16 +158,16 @@ namespace PelriRia.Reports.Agents.NetworkResources
 			                try
 			                {
 			                    // A CLSID with no registration in HKCR is skipped, not recorded.
-			                    RegKey keyHandle = hkcr.OpenSubKey(@"CLSID\" + extensionID);
-			                    extensionDisplayName = Convert.ToString(keyHandle.GetValue(""));
+			                    using (RegKey keyHandle = hkcr.OpenSubKey(@"CLSID\" + extensionID))
+			                        extensionDisplayName = Convert.ToString(keyHandle.GetValue(""));
 							}
 							catch { continue; }
 			                // The DLL path is optional; when InprocServer32 is missing, the row is
 			                // still saved with a null path.
 			                try
 			                {
-			                    RegKey keyHandle = hkcr.OpenSubKey(@"CLSID\" + extensionID + @"\" + @"InprocServer32");
-			                    extensionPath = Convert.ToString(keyHandle.GetValue(""));
+			                    using (RegKey keyHandle = hkcr.OpenSubKey(@"CLSID\" + extensionID + @"\" + @"InprocServer32"))
+			                        extensionPath = Convert.ToString(keyHandle.GetValue(""));
 			                }
 			                catch
 			                {
@@ -229,11 +230,13 @@ namespace PelriRia.Reports.Agents.NetworkResources
 			        {
 			            RegKey extensionsKeyHandle = hklm.OpenSubKey(extensionsKey);
 			            var extensions = extensionsKeyHandle.GetSubKeyNames();
+			            extensionsKeyHandle.Close();
 			            for (int i = 0; i < extensions.Length; i++)
 			            {
 			                var extensionKeyName = extensions[i];
 			                var extensionKeyHandle = hklm.OpenSubKey(extensionsKey + @"\" + extensionKeyName);
 			                var extensionID = Convert.ToString(extensionKeyHandle.GetValue("BandCLSID"));
+			                extensionKeyHandle.Close();
 			                // Entries without BandCLSID, such as plain toolbar buttons, are
 			                // skipped.
 			                if (string.IsNullOrEmpty(extensionID))
@@ -242,14 +245,14 @@ namespace PelriRia.Reports.Agents.NetworkResources
 			                string extensionPath = null;
 			                try
 			                {
-			                    RegKey keyHandle = hkcr.OpenSubKey(@"CLSID\" + extensionID);
-			                    extensionDisplayName = Convert.ToString(keyHandle.GetValue(""));
+			                    using (RegKey keyHandle = hkcr.OpenSubKey(@"CLSID\" + extensionID))
+			                        extensionDisplayName = Convert.ToString(keyHandle.GetValue(""));
 							}
 							catch { continue; }
 							try
 							{
-								RegKey keyHandle = hkcr.OpenSubKey(@"CLSID\" + extensionID + @"\" + @"InprocServer32");
-			                    extensionPath = Convert.ToString(keyHandle.GetValue(""));
+								using (RegKey keyHandle = hkcr.OpenSubKey(@"CLSID\" + extensionID + @"\" + @"InprocServer32"))
+			                        extensionPath = Convert.ToString(keyHandle.GetValue(""));
 			                }
 			                catch
 			                {
@@ -304,6 +307,7 @@ namespace PelriRia.Reports.Agents.NetworkResources
 			        {
 			            RegKey extensionsKeyHandle = hklm.OpenSubKey(extensionsKey);
 			            string[] Extensions = extensionsKeyHandle.GetValueNames();
+			            extensionsKeyHandle.Close();
 			            for (int i = 0; i < Extensions.Length; i++)
 			            {
 			                var ExtensionID = Extensions[i];
@@ -315,14 +319,14 @@ namespace PelriRia.Reports.Agents.NetworkResources
 			                    continue;
 			                try
 				            {
-			                    RegKey keyHandle = hklm.OpenSubKey(@"SOFTWARE\Classes\CLSID\" + ExtensionID);
-			                    extensionDisplayName = Convert.ToString(keyHandle.GetValue(""));
+			                    using (RegKey keyHandle = hklm.OpenSubKey(@"SOFTWARE\Classes\CLSID\" + ExtensionID))
+			                        extensionDisplayName = Convert.ToString(keyHandle.GetValue(""));
 							}
 							catch { continue; }
 							try
 							{
-								RegKey keyHandle = hklm.OpenSubKey(@"SOFTWARE\Classes\CLSID\" + ExtensionID + @"\" + @"InprocServer32");
-			                    extensionPath = Convert.ToString(keyHandle.GetValue(""));
+								using (RegKey keyHandle = hklm.OpenSubKey(@"SOFTWARE\Classes\CLSID\" + ExtensionID + @"\" + @"InprocServer32"))
+			                        extensionPath = Convert.ToString(keyHandle.GetValue(""));
 			                }
 			                catch
 			                {
@@ -375,22 +379,25 @@ namespace PelriRia.Reports.Agents.NetworkResources
 			        {
 			            RegKey extensionsKeyHandle = hklm.OpenSubKey(extensionsKey);
 			            var extensions = extensionsKeyHandle.GetSubKeyNames();
+			            extensionsKeyHandle.Close();
 			            for (int i = 0; i < extensions.Length; i++)
 			            {
 			                var extensionKeyName = extensions[i];
 			                var extensionKeyHandle = hklm.OpenSubKey(extensionsKey + @"\" + extensionKeyName);
+			                if (extensionKeyHandle != null)
+			                    extensionKeyHandle.Close();
 			                string extensionDisplayName = null;
 			                string extensionPath = null;
 			                try
 			                {
-			                    RegKey keyHandle = hkcr.OpenSubKey(@"CLSID\" + extensionKeyName);
-			                    extensionDisplayName = Convert.ToString(keyHandle.GetValue(""));
+			                    using (RegKey keyHandle = hkcr.OpenSubKey(@"CLSID\" + extensionKeyName))
+			                        extensionDisplayName = Convert.ToString(keyHandle.GetValue(""));
 							}
 							catch { continue; }
 							try
 							{
-								RegKey keyHandle = hkcr.OpenSubKey(@"CLSID\" + extensionKeyName + @"\" + @"InprocServer32");
-			                    extensionPath = Convert.ToString(keyHandle.GetValue(""));
+								using (RegKey keyHandle = hkcr.OpenSubKey(@"CLSID\" + extensionKeyName + @"\" + @"InprocServer32"))
+			                        extensionPath = Convert.ToString(keyHandle.GetValue(""));
 			                }
 			                catch
 			                {
@@ -448,6 +455,14 @@ namespace PelriRia.Reports.Agents.NetworkResources
 			catch (Exception ex)
 			{
 				LogFile.Log(PelriRia.Reports.Agents.LogLevels.LogNormal, "Cannot connect to {0}, ({1})", hostName, ex.Message);
+			}
+			finally
+			{
+				foreach (RegistryHiveConnections connections in connectionsList)
+				{
+					connections.hklm.Close();
+					connections.hkcr.Close();
+				}
 			}
 			// A null row is always sent last, even after a failure, so the collector can tell that
 			// this host is finished.
