@@ -128,6 +128,18 @@ namespace PelriRia.Reports.Tests.Agents.NetworkResources
             Assert.Equal(new object[] { true, false, false }, new[] { lan["AutoDetectSettings"], lan["UseAutoConfigUrl"], lan["UseProxyServer"] });
         }
 
+        /// <summary>
+        /// A DFS target belongs to the DFS node of its link, found by the node's entry path.
+        /// </summary>
+        [Fact]
+        public void DfsTargetsReferenceTheNodeOfTheirLink()
+        {
+            var nodes = RowsBy("SELECT * FROM NetworkResourcesShareDfsLink", "DfsEntryPath");
+            DataRow target = nr.Read("SELECT * FROM NetworkResourcesDfsTarget").Rows.Cast<DataRow>().Single();
+            Assert.Equal(new object[] { "FILES2", "Projects" }, new[] { target["ServerName"], target["ShareName"] });
+            Assert.Equal(nodes[@"\\LOCALHOST\Data\Projects"]["ID"], target["DfsStandAloneNodeID"]);
+        }
+
         [Fact]
         public void CertificatesPresetReturnsTheCertificatesOfTheComputerItsServicesAndUsers()
         {

@@ -813,8 +813,8 @@ internal class  TableShareDfsLink: Table
 
 
         /// <summary>
-        /// Loads the stored stand-alone DFS nodes for this host, then records every WMI DFS target.
-        /// Each target row is keyed by the thread's host ID.
+        /// Loads the stored DFS nodes of this host's shares, then records every WMI DFS target.
+        /// Each target row is keyed by the ID of the node whose entry path is the target's link.
         /// </summary>
         void CollectDataThreaded(CollectThreadParams param, SaveCallback<AllTables.NetworkResourcesDfsTargetRow> saveHandler, AllTables.NetworkResourcesDfsTargetDataTable tbl, ProgressCounter progressCounter)
         {
@@ -833,9 +833,10 @@ internal class  TableShareDfsLink: Table
 
             try
             {
-                // Restricts the load to protocol rows named NETBT for this NetBIOS name. The name
-                // is passed as a parameter, with null sent as DBNull.
-                string query = "SELECT * FROM NetworkResourcesDfsStandAloneNode JOIN NetworkResourcesNetworkProtocol ON  NetworkResourcesNetworkProtocol.ID = NetworkResourcesDfsStandAloneNode.NetworkProtocolID WHERE NetworkResourcesNetworkProtocol.NetbiosName = @NetbiosName AND NetworkResourcesNetworkProtocol.NetworkProtocolName LIKE 'NETBT%'";
+                // The nodes are the DFS links stored for the shares of this NetBIOS name, the
+                // parent table of the target rows. The name is passed as a parameter, with null
+                // sent as DBNull.
+                string query = "SELECT NetworkResourcesShareDfsLink.* FROM NetworkResourcesShareDfsLink JOIN NetworkResourcesShare ON NetworkResourcesShare.ID = NetworkResourcesShareDfsLink.ShareID JOIN NetworkResourcesNetbiosNames ON NetworkResourcesNetbiosNames.ID = NetworkResourcesShare.NetbiosNameID WHERE NetworkResourcesNetbiosNames.NetbiosName = @NetbiosName";
 
                 SqlConnection sqlConn = new SqlConnection(connectionString);
                 sqlConn.Open();
@@ -849,9 +850,9 @@ internal class  TableShareDfsLink: Table
                 sqlConn.Close();
 
                 DataColumn[] dcPrimaryKeyColumn = new DataColumn[1];
-                dcPrimaryKeyColumn[0] = dtNetworkResourcesDfsStandAloneNode.Columns["ShareComment"];
-                // Setting the primary key requires unique ShareComment values in the loaded rows.
-                // Duplicate or null comments leave the table without a key.
+                dcPrimaryKeyColumn[0] = dtNetworkResourcesDfsStandAloneNode.Columns["DfsEntryPath"];
+                // Setting the primary key requires unique DfsEntryPath values in the loaded rows.
+                // Duplicate or null paths leave the table without a key.
                 try
                 {
                     dtNetworkResourcesDfsStandAloneNode.PrimaryKey = dcPrimaryKeyColumn;
@@ -884,11 +885,18 @@ internal class  TableShareDfsLink: Table
                    
                     object pVal = null;
 
+                    // A target whose link is not a stored node of this host has no parent row.
+                    DataRow node = dfsTargetObject.GetValue("LinkName", out pVal) ? dtNetworkResourcesDfsStandAloneNode.Rows.Find(Convert.ToString(pVal)) : null;
+                    if (node == null)
+                        continue;
+
                     lock (tbl) { tableRow = tbl.NewNetworkResourcesDfsTargetRow(); }
                     
                     tableRow.DateStamp = DateTime.UtcNow;
-                    // The host's ID is stored in the DfsStandAloneNodeID column.
-                    tableRow.DfsStandAloneNodeID = currentID;
+                    tableRow.DfsStandAloneNodeID = Convert.ToInt32(node["ID"]);
+                    // DfsState holds the state of the target's node (the DfsState values of the
+                    // node rows); the target's own state goes to DfsTargetState.
+                    tableRow.DfsState = Convert.ToInt32(node["DfsState"]);
 
                     if (dfsTargetObject.GetValue("ServerName", out pVal))
                         tableRow.ServerName = Convert.ToString(pVal);
