@@ -74,16 +74,16 @@ namespace PelriRia.Reports.Agents.NetworkResources
                         lock (tbl)
                         {
                             row = tbl.NewNetworkResourcesShareSecurityRow();
+                            row.DateStamp = DateTime.UtcNow;
+                            row.ShareID = share.Key;
+                            row.ACType = (int)AceType.AccessAllowed;
+                            string name;
+                            row.AccountName = names.TryGetValue(perm.sid, out name) ? name : UserAccounts.GetAccountName(param.connectionString, perm.sid, param.ID);
+                            SetRights(row, perm.ace.GetResult(), Test);
+                            UserAccounts.LinkAccount(row, param.connectionString, perm.sid, row.AccountName, param.ID);
+                            if (saveHandler(row, param.HostName + " - " + share.Value))
+                                return;
                         }
-                        row.DateStamp = DateTime.UtcNow;
-                        row.ShareID = share.Key;
-                        row.ACType = (int)AceType.AccessAllowed;
-                        string name;
-                        row.AccountName = names.TryGetValue(perm.sid, out name) ? name : UserAccounts.GetAccountName(param.connectionString, perm.sid, param.ID);
-                        SetRights(row, perm.ace.GetResult(), Test);
-                        UserAccounts.LinkAccount(row, param.connectionString, perm.sid, row.AccountName, param.ID);
-                        if (saveHandler(row, param.HostName + " - " + share.Value))
-                            return;
                     }
                 }
             }
@@ -169,15 +169,15 @@ namespace PelriRia.Reports.Agents.NetworkResources
                             lock (tbl)
                             {
                                 row = tbl.NewNetworkResourcesSharePermissionRow();
+                                row.DateStamp = DateTime.UtcNow;
+                                row.ShareID = share.Key;
+                                row.ACType = (int)AceType.AccessAllowed;
+                                row.AccountName = UserAccounts.GetAccountName(param.connectionString, perm.sid, param.ID);
+                                TableShareSecurity.SetRights(row, perm.ace.GetResult(), Test);
+                                UserAccounts.LinkAccount(row, param.connectionString, perm.sid, row.AccountName, param.ID);
+                                if (saveHandler(row, param.HostName + " - " + share.Value))
+                                    return;
                             }
-                            row.DateStamp = DateTime.UtcNow;
-                            row.ShareID = share.Key;
-                            row.ACType = (int)AceType.AccessAllowed;
-                            row.AccountName = UserAccounts.GetAccountName(param.connectionString, perm.sid, param.ID);
-                            TableShareSecurity.SetRights(row, perm.ace.GetResult(), Test);
-                            UserAccounts.LinkAccount(row, param.connectionString, perm.sid, row.AccountName, param.ID);
-                            if (saveHandler(row, param.HostName + " - " + share.Value))
-                                return;
                         }
                     }
                 }

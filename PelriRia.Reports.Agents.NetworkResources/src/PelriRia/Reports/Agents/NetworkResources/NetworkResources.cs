@@ -433,70 +433,70 @@ namespace PelriRia.Reports.Agents.NetworkResources
                     lock (tbl)
                     {
                         row = tbl.NewNetworkResourcesHotfixRow();
-                    }
-                    var now = DateTime.UtcNow;
-                    row.DateStamp = now;
-                    row.NetbiosNameID = ID;
-                    row.HotfixID = hotFixID;
+                        var now = DateTime.UtcNow;
+                        row.DateStamp = now;
+                        row.NetbiosNameID = ID;
+                        row.HotfixID = hotFixID;
 
-                    // This starts empty so the length check below also covers the case where the
-                    // InstalledOn property cannot be read.
-                    sInstallDate = "";
-                    if (wqo.GetValue("InstalledOn", ref tmpval))
-                        sInstallDate = Convert.ToString(tmpval);
+                        // This starts empty so the length check below also covers the case where the
+                        // InstalledOn property cannot be read.
+                        sInstallDate = "";
+                        if (wqo.GetValue("InstalledOn", ref tmpval))
+                            sInstallDate = Convert.ToString(tmpval);
 
-                    // InstalledOn is parsed only when it has at least 5 characters and splits on
-                    // '/' into exactly three parts, read as month/day/year. For example
-                    // "3/14/2019" gives year 2019, month 3, day 14. Any other shape leaves
-                    // InstallDate unset. A three-part value with non-numeric parts or an
-                    // impossible date throws, and the outer catch then abandons the rest of this
-                    // host.
-                    if (sInstallDate.Length >= 5)
-                    {
-                        arrInstallDate = null;
-                        arrInstallDate = sInstallDate.Split(new[] { '/' });
-
-                        if (arrInstallDate.Length == 3)
+                        // InstalledOn is parsed only when it has at least 5 characters and splits on
+                        // '/' into exactly three parts, read as month/day/year. For example
+                        // "3/14/2019" gives year 2019, month 3, day 14. Any other shape leaves
+                        // InstallDate unset. A three-part value with non-numeric parts or an
+                        // impossible date throws, and the outer catch then abandons the rest of this
+                        // host.
+                        if (sInstallDate.Length >= 5)
                         {
-                            //check if there's 3 indices in arrInstallDate array
-                            DateTime installDate = new DateTime(Convert.ToInt32(arrInstallDate[2]),
-                                            Convert.ToInt32(arrInstallDate[0]),
-                                            Convert.ToInt32(arrInstallDate[1]));
-                            row.InstallDate = installDate;
+                            arrInstallDate = null;
+                            arrInstallDate = sInstallDate.Split(new[] { '/' });
+
+                            if (arrInstallDate.Length == 3)
+                            {
+                                //check if there's 3 indices in arrInstallDate array
+                                DateTime installDate = new DateTime(Convert.ToInt32(arrInstallDate[2]),
+                                                Convert.ToInt32(arrInstallDate[0]),
+                                                Convert.ToInt32(arrInstallDate[1]));
+                                row.InstallDate = installDate;
+                            }
                         }
-                    }
-                    if (wqo.GetValue("Description", ref tmpval))
-                        row.Description = Convert.ToString(tmpval);
+                        if (wqo.GetValue("Description", ref tmpval))
+                            row.Description = Convert.ToString(tmpval);
 
-                    string ex;
-                    // A non-null result names a field that does not allow nulls. That row is
-                    // logged and skipped, but collection goes on with the next update on the same
-                    // host.
-                    ex = Queries.GetInvalidNullFieldName(row);
+                        string ex;
+                        // A non-null result names a field that does not allow nulls. That row is
+                        // logged and skipped, but collection goes on with the next update on the same
+                        // host.
+                        ex = Queries.GetInvalidNullFieldName(row);
 
-                    if (ex != null)
-                    {
-                        LogFile.Log(LogLevels.LogError, "Error: {0} field does not allow nulls, host {1}. Skipping...", new object[] { ex, HostName });
-                        continue;
-                    }
+                        if (ex != null)
+                        {
+                            LogFile.Log(LogLevels.LogError, "Error: {0} field does not allow nulls, host {1}. Skipping...", new object[] { ex, HostName });
+                            continue;
+                        }
 
-                    // Save the data row
-                    //* Save handler automatically checks whether the max wait time elapsed //*/
-                    if (row.HotfixID != null)
-                    {
-                        hotfixSuffix = " - " + row.HotfixID;
-                    }
-                    else
-                    {
-                        hotfixSuffix = "";
-                    }
-                    // The key passed with the row is the host name followed by " - " and the
-                    // hotfix ID. When the handler returns true, no more updates are read from this
-                    // host.
-                    var stop = saveHandler(row, HostName + hotfixSuffix);
-                    if (stop)
-                    {
-                        break;
+                        // Save the data row
+                        //* Save handler automatically checks whether the max wait time elapsed //*/
+                        if (row.HotfixID != null)
+                        {
+                            hotfixSuffix = " - " + row.HotfixID;
+                        }
+                        else
+                        {
+                            hotfixSuffix = "";
+                        }
+                        // The key passed with the row is the host name followed by " - " and the
+                        // hotfix ID. When the handler returns true, no more updates are read from this
+                        // host.
+                        var stop = saveHandler(row, HostName + hotfixSuffix);
+                        if (stop)
+                        {
+                            break;
+                        }
                     }
                 }
             }

@@ -120,24 +120,24 @@ namespace PelriRia.Reports.Agents.NetworkResources
                 lock (tbl)
                 {
                     row = tbl.NewNetworkResourcesDiskPartitionRow();
-                }
 
-                // current date in UTC
-                row.DateStamp = DateTime.UtcNow;
+                    // current date in UTC
+                    row.DateStamp = DateTime.UtcNow;
 
-                pd = partition;
-                row.DiskID = diskID;
-                row.IsBootable = (pd.Bootable != 0) ? true : false;
-                row.IsPrimary = (pd.Primary != 0) ? true : false;
-                row.PartitionIndex = pd.Index;
-                row.DiskSize = pd.Size;
-                row.PartitionType = pd.Type;
+                    pd = partition;
+                    row.DiskID = diskID;
+                    row.IsBootable = (pd.Bootable != 0) ? true : false;
+                    row.IsPrimary = (pd.Primary != 0) ? true : false;
+                    row.PartitionIndex = pd.Index;
+                    row.DiskSize = pd.Size;
+                    row.PartitionType = pd.Type;
 
-                // The progress text names the disk ID, not the disk index.
-                bool cancel = saveHandler(row, hostName + " - " + diskID);
-                if (cancel)
-                {
-                    break;
+                    // The progress text names the disk ID, not the disk index.
+                    bool cancel = saveHandler(row, hostName + " - " + diskID);
+                    if (cancel)
+                    {
+                        break;
+                    }
                 }
             }
         }

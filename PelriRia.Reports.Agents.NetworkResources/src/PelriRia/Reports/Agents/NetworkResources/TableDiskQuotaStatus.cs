@@ -277,51 +277,51 @@ namespace PelriRia.Reports.Agents.NetworkResources
                     lock (tbl)
                     {
                         row = tbl.NewNetworkResourcesDiskQuotaStatusRow();
-                    }
 
-                    // Date Stamp
-                    row.DateStamp = DateTime.UtcNow;
+                        // Date Stamp
+                        row.DateStamp = DateTime.UtcNow;
 
-                    // add quota id
-                    row.DiskQuotaID = quotaID;
+                        // add quota id
+                        row.DiskQuotaID = quotaID;
 
-                    // fill in data into data row
-                    try
-                    {
-                        // ******************** Get DiskSpaceUsed ***********************
-
-                        // Retrieve value from WMI
-                        value = null;
-                        if (wmiObject.GetValue("DiskSpaceUsed", out value))
+                        // fill in data into data row
+                        try
                         {
-                            // Status values are stored as the raw numbers WMI returns.
-                            row.DiskSpaceUsed = Convert.ToInt64(value);
+                            // ******************** Get DiskSpaceUsed ***********************
+
+                            // Retrieve value from WMI
+                            value = null;
+                            if (wmiObject.GetValue("DiskSpaceUsed", out value))
+                            {
+                                // Status values are stored as the raw numbers WMI returns.
+                                row.DiskSpaceUsed = Convert.ToInt64(value);
+                            }
+
+
+                            // ******************** Get Status ***********************
+
+                            // Retrieve value from WMI
+                            value = null;
+                            if (wmiObject.GetValue("Status", out value))
+                            {
+                                row.QuotaStatus = Convert.ToInt32(value);
+                            }
+
+
+                            // save current row
+                            var bAborting = saveHandler(row, hostName);
+                            // check if user aborted the data collection and needs to break the cycle
+                            if (bAborting)
+                            {
+                                break;
+                            }
                         }
-
-
-                        // ******************** Get Status ***********************
-
-                        // Retrieve value from WMI
-                        value = null;
-                        if (wmiObject.GetValue("Status", out value))
+                        catch (Exception e)
                         {
-                            row.QuotaStatus = Convert.ToInt32(value);
+                            LogFile.Log(LogLevels.LogError, "Error processing data from Win32_DiskQuotaStatus on {0} ({1})", hostName, e.Message);
+                            saveHandler(null, hostName);
+                            return;
                         }
-
-
-                        // save current row
-                        var bAborting = saveHandler(row, hostName);
-                        // check if user aborted the data collection and needs to break the cycle
-                        if (bAborting)
-                        {
-                            break;
-                        }
-                    }
-                    catch (Exception e)
-                    {
-                        LogFile.Log(LogLevels.LogError, "Error processing data from Win32_DiskQuotaStatus on {0} ({1})", hostName, e.Message);
-                        saveHandler(null, hostName);
-                        return;
                     }
                 }
             }

@@ -169,18 +169,18 @@ namespace PelriRia.Reports.Agents.NetworkResources
                                 continue;
                         }
                         DateTime currentEventDate = curentryEvent.eventDate;
-                        // The table is shared by all collector threads, so row creation is locked;
-                        // the row is filled in outside the lock.
+                        // The table is shared by all collector threads, so the row is made, filled
+                        // and added under its lock.
                         lock (tbl)
                         {
                             row = tbl.NewNetworkResourcesDurationEventsRow();
+                            row.DateStamp = DateTime.UtcNow;
+                            row.NetbiosNameID = __NetbiosNameID;
+                            row.Event1DateStamp = (DateTime)lasteventDate;
+                            row.Event2DateStamp = currentEventDate;
+                            row.DurationEventType = __EventType;
+                            saveHandler(row, __ComputerName + " - " + ((DateTime)lasteventDate).ToString());
                         }
-                        row.DateStamp = DateTime.UtcNow;
-                        row.NetbiosNameID = __NetbiosNameID;
-                        row.Event1DateStamp = (DateTime)lasteventDate;
-                        row.Event2DateStamp = currentEventDate;
-                        row.DurationEventType = __EventType;
-                        saveHandler(row, __ComputerName + " - " + ((DateTime)lasteventDate).ToString());
                         // Resetting here makes each closing event end exactly one interval; a
                         // second closing event in a row is ignored until a new opening event
                         // arrives.

@@ -157,26 +157,26 @@ namespace PelriRia.Reports.Agents.NetworkResources
 						lock (tbl)
 						{
 							row = tbl.NewNetworkResourcesEventLogImportantRow();
-						}
-						row.DateStamp = DateTime.UtcNow;
-						row.EventLogSettingsID = log.Key;
-						row.EventCode = code;
-						row.EventType = (short)type;
-						if (entry.GetValue("TimeGenerated", ref value))
-							row.TimeGenerated = Module1.ParseWMIDate(Convert.ToString(value));
-						if (entry.GetValue("RecordNumber", ref value))
-							row.RecordNumber = Convert.ToInt32(value);
-						if (entry.GetValue("CategoryString", ref value))
-							row.Category = Convert.ToString(value).Trim();
-						row.EventLogSourceID = GetNameID(param.connectionString, "NetworkResourcesEventLogImportantSources", "SourceName",
-							listed != null && !String.IsNullOrEmpty(listed.RenameSourceName) ? listed.RenameSourceName : source);
-						if (entry.GetValue("User", ref value))
-							row.EventLogUsernameID = GetNameID(param.connectionString, "NetworkResourcesEventLogImportantUsernames", "Username", Convert.ToString(value));
-						if (listed != null && listed.collectArguments == true && arguments.Length > 0)
-							row.EventArgumentsXml = ArgumentsXml(arguments);
+							row.DateStamp = DateTime.UtcNow;
+							row.EventLogSettingsID = log.Key;
+							row.EventCode = code;
+							row.EventType = (short)type;
+							if (entry.GetValue("TimeGenerated", ref value))
+								row.TimeGenerated = Module1.ParseWMIDate(Convert.ToString(value));
+							if (entry.GetValue("RecordNumber", ref value))
+								row.RecordNumber = Convert.ToInt32(value);
+							if (entry.GetValue("CategoryString", ref value))
+								row.Category = Convert.ToString(value).Trim();
+							row.EventLogSourceID = GetNameID(param.connectionString, "NetworkResourcesEventLogImportantSources", "SourceName",
+								listed != null && !String.IsNullOrEmpty(listed.RenameSourceName) ? listed.RenameSourceName : source);
+							if (entry.GetValue("User", ref value))
+								row.EventLogUsernameID = GetNameID(param.connectionString, "NetworkResourcesEventLogImportantUsernames", "Username", Convert.ToString(value));
+							if (listed != null && listed.collectArguments == true && arguments.Length > 0)
+								row.EventArgumentsXml = ArgumentsXml(arguments);
 
-						if (saveHandler(row, param.HostName + " - " + log.Value))
-							return;
+							if (saveHandler(row, param.HostName + " - " + log.Value))
+								return;
+						}
 					}
 				}
 			}

@@ -55,13 +55,13 @@ namespace PelriRia.Reports.Agents.NetworkResources
 								lock (tbl)
 								{
 									row = tbl.NewNetworkResourcesEventLogImportantArgumentsRow();
+									row.DateStamp = DateTime.UtcNow;
+									row.EventLogImportantID = eventID;
+									row.ArgumentIndex = arg.Key;
+									row.Argument = arg.Value;
+									if (saveHandler(row, param.HostName))
+										return;
 								}
-								row.DateStamp = DateTime.UtcNow;
-								row.EventLogImportantID = eventID;
-								row.ArgumentIndex = arg.Key;
-								row.Argument = arg.Value;
-								if (saveHandler(row, param.HostName))
-									return;
 							}
 						}
 					}

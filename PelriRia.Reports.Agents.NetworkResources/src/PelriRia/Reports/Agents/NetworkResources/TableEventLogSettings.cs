@@ -135,30 +135,30 @@ namespace PelriRia.Reports.Agents.NetworkResources
                 lock (tbl)
                 {
                     row = tbl.NewNetworkResourcesEventLogSettingsRow();
+
+                    utcNow = DateTime.UtcNow;
+                    row.DateStamp = utcNow;
+                    row.NetbiosNameID = nNetbiosNameID;
+                    row.EntriesCount = pEventLog.EntriesCount;
+                    row.LogFileMaximumSize = pEventLog.MaximumSize;
+                    row.EventLogName = pEventLog.Name;
+                    row.LogFileSize = pEventLog.Size;
+                    row.LogFilePath = pEventLog.Path;
+                    // Overflow action and retention days are nullable and left unset when the host
+                    // does not report them.
+                    if (pEventLog.OverflowAction != null)
+                        row.LogFileOverflowAction = pEventLog.OverflowAction.Value;
+                    if (pEventLog.RetentionDays != null)
+                        row.LogFileRetentionDays = pEventLog.RetentionDays.Value;
+
+                    if (pEventLog.Name != null)
+                        msg = " - " + pEventLog.Name;
+                    else
+                        msg = "";
+
+                    // A true result means the run was cancelled, so the remaining logs are skipped.
+                    cancelled = saveHandler(row, hostName + msg);
                 }
-
-                utcNow = DateTime.UtcNow;
-                row.DateStamp = utcNow;
-                row.NetbiosNameID = nNetbiosNameID;
-                row.EntriesCount = pEventLog.EntriesCount;
-                row.LogFileMaximumSize = pEventLog.MaximumSize;
-                row.EventLogName = pEventLog.Name;
-                row.LogFileSize = pEventLog.Size;
-                row.LogFilePath = pEventLog.Path;
-                // Overflow action and retention days are nullable and left unset when the host
-                // does not report them.
-                if (pEventLog.OverflowAction != null)
-                    row.LogFileOverflowAction = pEventLog.OverflowAction.Value;
-                if (pEventLog.RetentionDays != null)
-                    row.LogFileRetentionDays = pEventLog.RetentionDays.Value;
-
-                if (pEventLog.Name != null)
-                    msg = " - " + pEventLog.Name;
-                else
-                    msg = "";
-
-                // A true result means the run was cancelled, so the remaining logs are skipped.
-                cancelled = saveHandler(row, hostName + msg);
                 if (cancelled)
                     break;
             }

@@ -151,12 +151,12 @@ namespace PelriRia.Reports.Agents.NetworkResources
             lock (tbl)
             {
                 row = tbl.NewNetworkResourcesIELanSettingsBypassRow();
+                DateTime now = DateTime.UtcNow;
+                row.DateStamp = now;
+                row.IELanSettingID = param.ID;
+                row.BypassAddress = ov;
+                saveHandler(row, hostName);
             }
-            DateTime now = DateTime.UtcNow;
-            row.DateStamp = now;
-            row.IELanSettingID = param.ID;
-            row.BypassAddress = ov;
-            saveHandler(row, hostName);
           }
         }// using(RegistryAccess.RegConnection conn = new RegistryAccess.RegConnection())
       }// try

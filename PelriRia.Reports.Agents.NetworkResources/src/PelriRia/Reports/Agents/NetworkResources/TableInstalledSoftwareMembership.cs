@@ -197,19 +197,19 @@ namespace PelriRia.Reports.Agents.NetworkResources
                                     lock (tbl)
                                     {
                                         row = tbl.NewNetworkResourcesInstalledSoftwareMembershipRow();
-                                    }
 
-                                    DateTime dtDateStamp = DateTime.UtcNow;
-                                    row.DateStamp = dtDateStamp;
+                                        DateTime dtDateStamp = DateTime.UtcNow;
+                                        row.DateStamp = dtDateStamp;
 
-                                    row.InstalledSoftwareID = InstalledSoftwareID;
-                                    row.InstalledSoftwareMemberID = InstalledSoftwareMemberID;
+                                        row.InstalledSoftwareID = InstalledSoftwareID;
+                                        row.InstalledSoftwareMemberID = InstalledSoftwareMemberID;
 
-                                    // Save row. If saving is interrupted, break all loops and return
-                                    if (saveHandler(row, computerName))
-                                    {
-                                        bFinished = true;
-                                        break;
+                                        // Save row. If saving is interrupted, break all loops and return
+                                        if (saveHandler(row, computerName))
+                                        {
+                                            bFinished = true;
+                                            break;
+                                        }
                                     }
                                 }
                                 sqlDRBuff.Close();

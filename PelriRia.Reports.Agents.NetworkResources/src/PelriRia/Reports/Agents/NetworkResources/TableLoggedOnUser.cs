@@ -142,62 +142,62 @@ namespace PelriRia.Reports.Agents.NetworkResources
                 lock (tbl)
                 {
                     row = tbl.NewNetworkResourcesLoggedOnUserRow();
-                }
 
-                dateStamp = DateTime.UtcNow;
-                row.DateStamp = dateStamp;
-                row.NetbiosNameID = nNetbiosNameID;
-                row.DomainName = pInfo.DomainName;
-                row.LoggedOnUserName = pInfo.UserName;
-                if (String.IsNullOrEmpty(pInfo.DomainName))
-                    row.AccountName = pInfo.UserName;
-                else
-                    row.AccountName = pInfo.DomainName + "\\" + pInfo.UserName;
+                    dateStamp = DateTime.UtcNow;
+                    row.DateStamp = dateStamp;
+                    row.NetbiosNameID = nNetbiosNameID;
+                    row.DomainName = pInfo.DomainName;
+                    row.LoggedOnUserName = pInfo.UserName;
+                    if (String.IsNullOrEmpty(pInfo.DomainName))
+                        row.AccountName = pInfo.UserName;
+                    else
+                        row.AccountName = pInfo.DomainName + "\\" + pInfo.UserName;
 
-                sidString = null;
+                    sidString = null;
 
-                // A SID is looked up only for domain-qualified names; otherwise the local lookups
-                // get a null SID.
-                if (!String.IsNullOrEmpty(pInfo.DomainName))
-                {
-                    sidString = UserAccounts.TranslateUsernameToSid(pInfo.DomainName + "\\" + pInfo.UserName);
-                }
-
-                localUserIds = UserAccounts.GetLocalUserIDs(param.connectionString, sidString, accountName, param.ID);
-
-                // An ID is linked only on a single match; several matches leave the row unlinked.
-                if (localUserIds.Count == 1)
-                {
-                    row.LocalUserAccountID = localUserIds[0];
-                }
-                else if (localUserIds.Count == 0) // resolve in Active Directory
-                {
-                    adUserIds = UserAccounts.GetADUserIDs(param.connectionString, accountName);
-                    if (adUserIds.Count == 1)
+                    // A SID is looked up only for domain-qualified names; otherwise the local lookups
+                    // get a null SID.
+                    if (!String.IsNullOrEmpty(pInfo.DomainName))
                     {
-                        row.ADObjectID = adUserIds[0];
+                        sidString = UserAccounts.TranslateUsernameToSid(pInfo.DomainName + "\\" + pInfo.UserName);
                     }
-                    else if (adUserIds.Count == 0) // get local groups
+
+                    localUserIds = UserAccounts.GetLocalUserIDs(param.connectionString, sidString, accountName, param.ID);
+
+                    // An ID is linked only on a single match; several matches leave the row unlinked.
+                    if (localUserIds.Count == 1)
                     {
-                        // Neither a user nor a directory match was found, so the account is tried
-                        // as a local group.
-                        localGroupIds = UserAccounts.GetLocalGroupIDs(param.connectionString, sidString, accountName, param.ID);
-                        if (localGroupIds.Count == 1)
+                        row.LocalUserAccountID = localUserIds[0];
+                    }
+                    else if (localUserIds.Count == 0) // resolve in Active Directory
+                    {
+                        adUserIds = UserAccounts.GetADUserIDs(param.connectionString, accountName);
+                        if (adUserIds.Count == 1)
                         {
-                            row.LocalUserGroupID = localGroupIds[0];
+                            row.ADObjectID = adUserIds[0];
                         }
+                        else if (adUserIds.Count == 0) // get local groups
+                        {
+                            // Neither a user nor a directory match was found, so the account is tried
+                            // as a local group.
+                            localGroupIds = UserAccounts.GetLocalGroupIDs(param.connectionString, sidString, accountName, param.ID);
+                            if (localGroupIds.Count == 1)
+                            {
+                                row.LocalUserGroupID = localGroupIds[0];
+                            }
+                        }
+
                     }
+                    // Recorded after processing so later duplicates of this account are skipped.
+                    users.Add(accountName, 0);
 
+                    if (pInfo.UserName != null)
+                        msg = " - " + pInfo.UserName;
+                    else
+                        msg = "";
+                    // A true result means the run was cancelled, so the remaining users are skipped.
+                    cancelled = saveHandler(row, hostName + msg);
                 }
-                // Recorded after processing so later duplicates of this account are skipped.
-                users.Add(accountName, 0);
-
-                if (pInfo.UserName != null)
-                    msg = " - " + pInfo.UserName;
-                else
-                    msg = "";
-                // A true result means the run was cancelled, so the remaining users are skipped.
-                cancelled = saveHandler(row, hostName + msg);
                 if (cancelled)
                     break;
             }

@@ -104,38 +104,38 @@ namespace PelriRia.Reports.Agents.NetworkResources
 
             foreach (LOGICAL_DISK_INFO disk2 in disks)
             {
-                // Creating a row changes shared table state, so it is serialized; filling the row
-                // runs outside the lock.
+                // Creating a row changes shared table state, so the row is made, filled and added
+                // under the table's lock.
                 lock (tbl)
                 {
                     row = tbl.NewNetworkResourcesLogicalDiskRow();
-                }
 
-                // current date in UTC
-                row.DateStamp = DateTime.UtcNow;
+                    // current date in UTC
+                    row.DateStamp = DateTime.UtcNow;
 
-                disk = disk2;
-                // The letter is trimmed to match the key, while the progress text below uses the
-                // untrimmed letter.
-                row.DiskLetter = disk.Letter.Trim();
-                row.NetbiosNameID = param.ID;
+                    disk = disk2;
+                    // The letter is trimmed to match the key, while the progress text below uses the
+                    // untrimmed letter.
+                    row.DiskLetter = disk.Letter.Trim();
+                    row.NetbiosNameID = param.ID;
 
-                row.DiskSize = disk.SpaceTotal;
-                row.FileSystem = disk.FileSystem;
-                row.DiskLabel = disk.Label;
-                row.DiskSerialNumber = disk.SerialNumber;
-                row.LogicalDiskDriveType = disk.DriveType;
-                // A disk with no dirty flag leaves the column at its default.
-                if (disk.volumeDirty.HasValue)
-                {
-                    row.VolumeDirty = disk.volumeDirty.Value;
-                }
-                // A true result asks the worker to stop, and the rest of this host's disks are
-                // skipped.
-                bool cancel = saveHandler(row, hostName + " - " + disk.Letter + ":");
-                if (cancel)
-                {
-                    break;
+                    row.DiskSize = disk.SpaceTotal;
+                    row.FileSystem = disk.FileSystem;
+                    row.DiskLabel = disk.Label;
+                    row.DiskSerialNumber = disk.SerialNumber;
+                    row.LogicalDiskDriveType = disk.DriveType;
+                    // A disk with no dirty flag leaves the column at its default.
+                    if (disk.volumeDirty.HasValue)
+                    {
+                        row.VolumeDirty = disk.volumeDirty.Value;
+                    }
+                    // A true result asks the worker to stop, and the rest of this host's disks are
+                    // skipped.
+                    bool cancel = saveHandler(row, hostName + " - " + disk.Letter + ":");
+                    if (cancel)
+                    {
+                        break;
+                    }
                 }
             }
 

@@ -134,18 +134,18 @@ namespace PelriRia.Reports.Agents.NetworkResources
                             lock (tbl)
                             {
                                 row = tbl.NewNetworkResourcesLogicalDiskFreeSpaceRow();
+
+                                DateTime dateStamp = DateTime.UtcNow;
+
+                                // current date in UTC
+                                row.DateStamp = dateStamp;
+                                row.DiskID = DiskID;
+
+                                row.DiskFreeSpace = disk2.FreeSpace;
+                                row.DiskSize = disk2.SpaceTotal;
+
+                                saveHandler(row, hostName + " - " + DiskLetter + ":");
                             }
-
-                            DateTime dateStamp = DateTime.UtcNow;
-
-                            // current date in UTC
-                            row.DateStamp = dateStamp;
-                            row.DiskID = DiskID;
-
-                            row.DiskFreeSpace = disk2.FreeSpace;
-                            row.DiskSize = disk2.SpaceTotal;
-
-                            saveHandler(row, hostName + " - " + DiskLetter + ":");
                             // Only the first disk with a matching letter is used for each stored
                             // disk.
                             break;

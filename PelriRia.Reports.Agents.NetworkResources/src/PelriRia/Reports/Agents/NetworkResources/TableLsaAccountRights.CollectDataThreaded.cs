@@ -60,17 +60,17 @@ namespace PelriRia.Reports.Agents.NetworkResources
                     lock (tbl)
                     {
                         row = tbl.NewNetworkResourcesLsaAccountRightsRow();
+                        row.DateStamp = DateTime.UtcNow;
+                        row.NetbiosNameID = param.ID;
+                        string sid = account.StartsWith("*") ? account.Substring(1) : null;
+                        row.AccountName = sid == null ? account : UserAccounts.GetAccountName(param.connectionString, sid, param.ID);
+                        foreach (DataColumn column in tbl.Columns)
+                            if (column.DataType == typeof(bool))
+                                row[column] = rights[account].Contains(column.ColumnName);
+                        UserAccounts.LinkAccount(row, param.connectionString, sid, row.AccountName, param.ID);
+                        if (saveHandler(row, param.HostName + " - " + row.AccountName))
+                            return;
                     }
-                    row.DateStamp = DateTime.UtcNow;
-                    row.NetbiosNameID = param.ID;
-                    string sid = account.StartsWith("*") ? account.Substring(1) : null;
-                    row.AccountName = sid == null ? account : UserAccounts.GetAccountName(param.connectionString, sid, param.ID);
-                    foreach (DataColumn column in tbl.Columns)
-                        if (column.DataType == typeof(bool))
-                            row[column] = rights[account].Contains(column.ColumnName);
-                    UserAccounts.LinkAccount(row, param.connectionString, sid, row.AccountName, param.ID);
-                    if (saveHandler(row, param.HostName + " - " + row.AccountName))
-                        return;
                 }
             }
             catch (Exception e)

@@ -74,15 +74,15 @@ namespace PelriRia.Reports.Agents.NetworkResources
                 lock (tbl)
                 {
                     row = tbl.NewNetworkResourcesLsaAuditEventsRow();
+                    row.DateStamp = DateTime.UtcNow;
+                    row.LsaInformationID = param.ID;
+                    foreach (string column in CategoryColumns.Values)
+                    {
+                        int value;
+                        row[column] = audit.TryGetValue(column, out value) ? value : 0;
+                    }
+                    saveHandler(row, param.HostName);
                 }
-                row.DateStamp = DateTime.UtcNow;
-                row.LsaInformationID = param.ID;
-                foreach (string column in CategoryColumns.Values)
-                {
-                    int value;
-                    row[column] = audit.TryGetValue(column, out value) ? value : 0;
-                }
-                saveHandler(row, param.HostName);
             }
             catch (Exception e)
             {

@@ -94,21 +94,21 @@ namespace PelriRia.Reports.Agents.NetworkResources
 						lock (tbl)
 						{
 							row = tbl.NewNetworkResourcesMicrosoftProductsRow();
+							row.DateStamp = DateTime.UtcNow;
+							row.NetbiosNameID = param.ID;
+							row.ProductName = product.ProductName;
+							row.ProductID = product.ProductId;
+							if (product.ProductKey != null)
+							{
+								row.DigitalProductID = product.ProductKey;
+								using (MD5 md5 = MD5.Create())
+									row.DigitalProductIDHash = BitConverter.ToString(md5.ComputeHash(Encoding.ASCII.GetBytes(product.ProductKey))).Replace("-", "");
+							}
+							if (product.installDate.HasValue)
+								row.InstallDate = product.installDate.Value;
+							if (saveHandler(row, param.HostName + " - " + product.ProductName))
+								return;
 						}
-						row.DateStamp = DateTime.UtcNow;
-						row.NetbiosNameID = param.ID;
-						row.ProductName = product.ProductName;
-						row.ProductID = product.ProductId;
-						if (product.ProductKey != null)
-						{
-							row.DigitalProductID = product.ProductKey;
-							using (MD5 md5 = MD5.Create())
-								row.DigitalProductIDHash = BitConverter.ToString(md5.ComputeHash(Encoding.ASCII.GetBytes(product.ProductKey))).Replace("-", "");
-						}
-						if (product.installDate.HasValue)
-							row.InstallDate = product.installDate.Value;
-						if (saveHandler(row, param.HostName + " - " + product.ProductName))
-							return;
 					}
 				}
 			}

@@ -212,39 +212,39 @@ namespace PelriRia.Reports.Agents.NetworkResources
                 macAddr = NetworkUtility.GetRemoteMACAddress(ipaddr);
             }
             {
-                // Creating a row touches the shared table, so it is serialized; the fields set
-                // afterwards belong to this row only.
+                // Creating a row touches the shared table, so the row is made, filled and added
+                // under the table's lock.
                 lock (tbl)
                 {
                     row = tbl.NewNetworkResourcesNetbiosNamesRow();
+
+                    DateTime dt = DateTime.UtcNow;
+                    row.DateStamp = dt;
+
+                    if (!String.IsNullOrEmpty(ipaddr))
+                        row.IPAddress = ipaddr;
+
+                    if (!String.IsNullOrEmpty(hostName))
+                        row.NetbiosName = hostName;
+
+                    // A hardware address made of blanks is not stored.
+                    if (!String.IsNullOrEmpty(macAddr) && macAddr.Trim().Length > 0)
+                        row.MACAddress = macAddr;
+
+                    if (ADObjectID != -1)
+                    {
+                        row.ADComputerID = ADObjectID;
+                    }
+                    else
+                    {
+                        LogFile.Log(LogLevels.LogFull, "[ERROR] AD object ID is NULL for {0}", hostName);
+                        // Returns without calling saveHandler, so this host is neither saved nor
+                        // reported to the collector.
+                        return;
+                    }
+
+                    saveHandler(row, ipaddr);
                 }
-
-                DateTime dt = DateTime.UtcNow;
-                row.DateStamp = dt;
-
-                if (!String.IsNullOrEmpty(ipaddr))
-                    row.IPAddress = ipaddr;
-
-                if (!String.IsNullOrEmpty(hostName))
-                    row.NetbiosName = hostName;
-
-                // A hardware address made of blanks is not stored.
-                if (!String.IsNullOrEmpty(macAddr) && macAddr.Trim().Length > 0)
-                    row.MACAddress = macAddr;
-
-                if (ADObjectID != -1)
-                {
-                    row.ADComputerID = ADObjectID;
-                }
-                else
-                {
-                    LogFile.Log(LogLevels.LogFull, "[ERROR] AD object ID is NULL for {0}", hostName);
-                    // Returns without calling saveHandler, so this host is neither saved nor
-                    // reported to the collector.
-                    return;
-                }
-
-                saveHandler(row, ipaddr);
             }
         }
     }

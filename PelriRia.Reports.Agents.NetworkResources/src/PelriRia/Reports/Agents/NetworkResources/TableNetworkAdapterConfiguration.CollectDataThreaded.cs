@@ -44,11 +44,11 @@ namespace PelriRia.Reports.Agents.NetworkResources
 					lock (tbl)
 					{
 						row = tbl.NewNetworkResourcesNetworkAdapterConfigurationRow();
+						row.DateStamp = DateTime.UtcNow;
+						row.NetworkAdapterID = adapter.Key;
+						if (saveHandler(row, param.HostName + " - " + adapter.Value))
+							return;
 					}
-					row.DateStamp = DateTime.UtcNow;
-					row.NetworkAdapterID = adapter.Key;
-					if (saveHandler(row, param.HostName + " - " + adapter.Value))
-						return;
 				}
 			}
 			catch (Exception e)

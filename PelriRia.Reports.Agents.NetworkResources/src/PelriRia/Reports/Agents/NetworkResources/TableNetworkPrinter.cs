@@ -179,50 +179,50 @@ namespace PelriRia.Reports.Agents.NetworkResources
 				return;
 
 			// NewRow on a shared DataTable is serialized because DataTable is not thread safe;
-			// filling the row's fields happens outside the lock.
+			// filling and adding the row happen under the same lock.
 			lock (tbl)
 			{
 				row = tbl.NewNetworkResourcesNetworkPrinterRow();
-			}
 
-			row.DateStamp = System.DateTime.UtcNow;
-			row.ADPrinterID = param.ADPrinterID;
+				row.DateStamp = System.DateTime.UtcNow;
+				row.ADPrinterID = param.ADPrinterID;
 
-			// Empty or null cartridge and tray arrays leave the XML columns unset, not set to
-			// empty XML.
-			if (res.Cartriges != null && res.Cartriges.Length > 0)
-			{
-				row.Cartridges = CartridgeInfo.ToXml(res.Cartriges);
-			}
-			if (res.InputTrays != null && res.InputTrays.Length > 0)
-			{
-				row.InputTrays = TrayInfo.ToXml(res.InputTrays, "InputTrays");
-			}
-			if (res.OutputTrays != null && res.OutputTrays.Length > 0)
-			{
-				row.OutputTrays = TrayInfo.ToXml(res.OutputTrays, "OutputTrays");
-			}
-			row.PrinterName = res.PrinterName;
-			row.SerialNumber = res.SerialNumber;
-			row.VendorName = res.VendorName;
+				// Empty or null cartridge and tray arrays leave the XML columns unset, not set to
+				// empty XML.
+				if (res.Cartriges != null && res.Cartriges.Length > 0)
+				{
+					row.Cartridges = CartridgeInfo.ToXml(res.Cartriges);
+				}
+				if (res.InputTrays != null && res.InputTrays.Length > 0)
+				{
+					row.InputTrays = TrayInfo.ToXml(res.InputTrays, "InputTrays");
+				}
+				if (res.OutputTrays != null && res.OutputTrays.Length > 0)
+				{
+					row.OutputTrays = TrayInfo.ToXml(res.OutputTrays, "OutputTrays");
+				}
+				row.PrinterName = res.PrinterName;
+				row.SerialNumber = res.SerialNumber;
+				row.VendorName = res.VendorName;
 
-			// Counters the printer did not report stay unset, and the counters table later skips
-			// them.
-			if (res.CriticalAlertsCount.HasValue)
-			{
-				row.CurrentCriticalAlertsCount = res.CriticalAlertsCount.Value;
-			}
-			if (res.TotalAlertsCount.HasValue)
-			{
-				row.CurrentTotalAlertsCount = res.TotalAlertsCount.Value;
-			}
-			if (res.TotalPages.HasValue)
-			{
-				row.CurrentTotalPagesCount = res.TotalPages.Value;
-			}
+				// Counters the printer did not report stay unset, and the counters table later skips
+				// them.
+				if (res.CriticalAlertsCount.HasValue)
+				{
+					row.CurrentCriticalAlertsCount = res.CriticalAlertsCount.Value;
+				}
+				if (res.TotalAlertsCount.HasValue)
+				{
+					row.CurrentTotalAlertsCount = res.TotalAlertsCount.Value;
+				}
+				if (res.TotalPages.HasValue)
+				{
+					row.CurrentTotalPagesCount = res.TotalPages.Value;
+				}
 
-			// The printer IP is passed as the label used when saving this row.
-			saveHandler(row, param.PrinterIP.ToString());
+				// The printer IP is passed as the label used when saving this row.
+				saveHandler(row, param.PrinterIP.ToString());
+			}
 		}
 
 		#endregion Protected Members

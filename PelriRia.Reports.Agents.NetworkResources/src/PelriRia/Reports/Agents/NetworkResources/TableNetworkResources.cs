@@ -131,34 +131,34 @@ namespace PelriRia.Reports.Agents.NetworkResources
                 WmiQueryCollection res = cn.ExecuteQuery("SELECT * FROM Win32_SystemSlot");
                 foreach (WmiQueryObject obj in res)
                 {
-                    // The shared table is used by all worker threads, so creating a row from it is
-                    // serialized; filling the row afterwards happens outside the lock.
+                    // The shared table is used by all worker threads, so a row is made, filled and
+                    // added under its lock.
                     lock (tbl)
                     {
                         rowResources = tbl.NewNetworkResourcesSystemSlotRow();
+
+                        dtNow = DateTime.UtcNow;
+                        rowResources.DateStamp = dtNow;
+
+                        rowResources.NetbiosNameID = nid;
+
+                        objVal = null;
+                        if (obj.GetValue("SlotDesignation", out objVal))
+                        {
+                            rowResources.SlotDesignation = Convert.ToString(objVal);
+                        }
+
+                        objVal = null;
+                        if (obj.GetValue("CurrentUsage", out objVal))
+                        {
+                            rowResources.CurrentUsage = Convert.ToInt32(objVal);
+                        }
+
+                        // Each slot is saved separately; the stored identity is the host id plus the
+                        // slot designation, so two slots with the same designation on one host share
+                        // one identity.
+                        stop = saveHandler(rowResources, netbiosName);
                     }
-
-                    dtNow = DateTime.UtcNow;
-                    rowResources.DateStamp = dtNow;
-
-                    rowResources.NetbiosNameID = nid;
-
-                    objVal = null;
-                    if (obj.GetValue("SlotDesignation", out objVal))
-                    {
-                        rowResources.SlotDesignation = Convert.ToString(objVal);
-                    }
-
-                    objVal = null;
-                    if (obj.GetValue("CurrentUsage", out objVal))
-                    {
-                        rowResources.CurrentUsage = Convert.ToInt32(objVal);
-                    }
-
-                    // Each slot is saved separately; the stored identity is the host id plus the
-                    // slot designation, so two slots with the same designation on one host share
-                    // one identity.
-                    stop = saveHandler(rowResources, netbiosName);
                     if (stop) break;
                 }
             }
@@ -307,97 +307,97 @@ namespace PelriRia.Reports.Agents.NetworkResources
                 WmiQueryCollection res = cn.ExecuteQuery("SELECT * FROM Win32_StartupCommand");
                 foreach (WmiQueryObject obj in res)
                 {
-                    // The shared table is used by all worker threads, so creating a row from it is
-                    // serialized; filling the row afterwards happens outside the lock.
+                    // The shared table is used by all worker threads, so a row is made, filled and
+                    // added under its lock.
                     lock (tbl)
                     {
                         rowResources = tbl.NewNetworkResourcesStartupCommandRow();
-                    }
 
-                    dtNow = DateTime.UtcNow;
-                    rowResources.DateStamp = dtNow;
-
-
-
-                    rowResources.NetbiosNameID = nid;
-                    objVal = null;
-                    appName = "";
-                    if (obj.GetValue("Name", out objVal))
-                    {
-                        appName = Convert.ToString(objVal);
-                    }
-
-                    objVal = null;
-                    username = null;
-                    if (obj.GetValue("User", out objVal))
-                    {
-                        username = Convert.ToString(objVal);
-                    }
-                    objVal = null;
-
-
-                    strcommand = null;
-                    if (obj.GetValue("Command", out objVal))
-                    {
-                        strcommand = Convert.ToString(objVal);
-                    }
-                    
-                    objVal = null;
-                    commandLocation = null;
-                    if (obj.GetValue("Location", out objVal))
-                    {
-                        commandLocation = Convert.ToString(objVal);
-                    } 
-
-                    objVal = null;
-
-                    SID = null;
-                    if (obj.GetValue("UserSID", out objVal))
-                    {
-                        SID = Convert.ToString(objVal);
-                    }
+                        dtNow = DateTime.UtcNow;
+                        rowResources.DateStamp = dtNow;
 
 
 
-                    
-                    // A startup entry becomes a row only when name, user, command and location are
-                    // all non-empty; entries missing any of them are dropped without a row or a
-                    // progress callback.
-                    if(!string.IsNullOrEmpty(appName) && !string.IsNullOrEmpty(username) && !string.IsNullOrEmpty(strcommand) && !string.IsNullOrEmpty(commandLocation))
-                    {
-                        rowResources.ApplicationName = appName;
-                        rowResources.CommandLocation = commandLocation;
-                        rowResources.Username = username;
-                        rowResources.StartupCommand = strcommand;
-                        // Account linking falls through in order: local user, then directory user,
-                        // then local group. A link is set only when exactly one match is found;
-                        // two or more matches leave every link empty and do not try the next
-                        // source.
-                        userIDs = UserAccounts.GetLocalUserIDs(param.connectionString, SID, username, param.ID);
-                        if (userIDs.Count == 1)
-                            rowResources.LocalUserAccountID = userIDs[0];
-                        if (userIDs.Count == 0)
+                        rowResources.NetbiosNameID = nid;
+                        objVal = null;
+                        appName = "";
+                        if (obj.GetValue("Name", out objVal))
                         {
-                            // This runs only when no local user matched; an ambiguous local match
-                            // (count above one) skips the directory and group lookups entirely.
-                            userIDs = UserAccounts.GetADUserIDs(param.connectionString, username);
-                            if(userIDs.Count == 1)
-                                rowResources.ADObjectID = userIDs[0];
-                            if (userIDs.Count == 0)
-                            {
-                                groupIDs = UserAccounts.GetLocalGroupIDs(param.connectionString, SID, username, param.ID);
-                                if (groupIDs.Count == 1)
-                                    rowResources.LocalUserGroupID = groupIDs[0];
-                            }
+                            appName = Convert.ToString(objVal);
                         }
 
-                        // The label passed with the row is the host name plus the application
-                        // name; appName is never null here because the condition above requires it
-                        // non-empty.
-                        stop = saveHandler(rowResources, netbiosName + (appName != null? " - " +appName : ""));
-                        // A true result from the save callback asks this worker to stop, so the
-                        // remaining entries from this host are not read.
-                        if (stop) break;
+                        objVal = null;
+                        username = null;
+                        if (obj.GetValue("User", out objVal))
+                        {
+                            username = Convert.ToString(objVal);
+                        }
+                        objVal = null;
+
+
+                        strcommand = null;
+                        if (obj.GetValue("Command", out objVal))
+                        {
+                            strcommand = Convert.ToString(objVal);
+                        }
+                    
+                        objVal = null;
+                        commandLocation = null;
+                        if (obj.GetValue("Location", out objVal))
+                        {
+                            commandLocation = Convert.ToString(objVal);
+                        } 
+
+                        objVal = null;
+
+                        SID = null;
+                        if (obj.GetValue("UserSID", out objVal))
+                        {
+                            SID = Convert.ToString(objVal);
+                        }
+
+
+
+                    
+                        // A startup entry becomes a row only when name, user, command and location are
+                        // all non-empty; entries missing any of them are dropped without a row or a
+                        // progress callback.
+                        if(!string.IsNullOrEmpty(appName) && !string.IsNullOrEmpty(username) && !string.IsNullOrEmpty(strcommand) && !string.IsNullOrEmpty(commandLocation))
+                        {
+                            rowResources.ApplicationName = appName;
+                            rowResources.CommandLocation = commandLocation;
+                            rowResources.Username = username;
+                            rowResources.StartupCommand = strcommand;
+                            // Account linking falls through in order: local user, then directory user,
+                            // then local group. A link is set only when exactly one match is found;
+                            // two or more matches leave every link empty and do not try the next
+                            // source.
+                            userIDs = UserAccounts.GetLocalUserIDs(param.connectionString, SID, username, param.ID);
+                            if (userIDs.Count == 1)
+                                rowResources.LocalUserAccountID = userIDs[0];
+                            if (userIDs.Count == 0)
+                            {
+                                // This runs only when no local user matched; an ambiguous local match
+                                // (count above one) skips the directory and group lookups entirely.
+                                userIDs = UserAccounts.GetADUserIDs(param.connectionString, username);
+                                if(userIDs.Count == 1)
+                                    rowResources.ADObjectID = userIDs[0];
+                                if (userIDs.Count == 0)
+                                {
+                                    groupIDs = UserAccounts.GetLocalGroupIDs(param.connectionString, SID, username, param.ID);
+                                    if (groupIDs.Count == 1)
+                                        rowResources.LocalUserGroupID = groupIDs[0];
+                                }
+                            }
+
+                            // The label passed with the row is the host name plus the application
+                            // name; appName is never null here because the condition above requires it
+                            // non-empty.
+                            stop = saveHandler(rowResources, netbiosName + (appName != null? " - " +appName : ""));
+                            // A true result from the save callback asks this worker to stop, so the
+                            // remaining entries from this host are not read.
+                            if (stop) break;
+                        }
                     }
                 }
             }

@@ -101,67 +101,67 @@ namespace PelriRia.Reports.Agents.NetworkResources
                 lock (tbl)
                 {
                     row = tbl.NewNetworkResourcesPrinterRow();
-                }
 
-                // current date in UTC
-                row.DateStamp = DateTime.UtcNow;
+                    // current date in UTC
+                    row.DateStamp = DateTime.UtcNow;
 
-                printer = printer2;
-                row.NetbiosNameID = pID;
-                row.PrinterName = printer.Name;
-                row.PortName = printer.PortName;
-                // Nonzero flags become true; for example 1 gives true and 0 gives false.
-                row.IsSharedPrinter = (printer.IsSharedPrinter != 0) ? true : false;
-                row.IsDefaultPrinter = (printer.IsDefaultPrinter != 0) ? true : false;
-                row.ShareName = printer.ShareName;
-                row.MaxCopies = printer.MaxCopies;
-                row.AveragePagesPerMinute = printer.AveragePagesPerMinute;
-                row.Comment = printer.Comment;
-                row.DetectedErrorState = printer.DetectedErrorState;
-                row.VerticalResolution = printer.VerticalResolution;
-                row.HorizontalResolution = printer.HorizontalResolution;
-                row.PaperSizesSupported = printer.PaperSizesSupported;
-                row.Location = printer.Location;
-                row.CurrentPaperSize = printer.CurrentPaperSize;
-                row.PrinterCapabilities = printer.Capabilities;
+                    printer = printer2;
+                    row.NetbiosNameID = pID;
+                    row.PrinterName = printer.Name;
+                    row.PortName = printer.PortName;
+                    // Nonzero flags become true; for example 1 gives true and 0 gives false.
+                    row.IsSharedPrinter = (printer.IsSharedPrinter != 0) ? true : false;
+                    row.IsDefaultPrinter = (printer.IsDefaultPrinter != 0) ? true : false;
+                    row.ShareName = printer.ShareName;
+                    row.MaxCopies = printer.MaxCopies;
+                    row.AveragePagesPerMinute = printer.AveragePagesPerMinute;
+                    row.Comment = printer.Comment;
+                    row.DetectedErrorState = printer.DetectedErrorState;
+                    row.VerticalResolution = printer.VerticalResolution;
+                    row.HorizontalResolution = printer.HorizontalResolution;
+                    row.PaperSizesSupported = printer.PaperSizesSupported;
+                    row.Location = printer.Location;
+                    row.CurrentPaperSize = printer.CurrentPaperSize;
+                    row.PrinterCapabilities = printer.Capabilities;
 
-                // Links to directory records are made only for printers with a server name;
-                // otherwise those IDs are left unset.
-                if (!string.IsNullOrEmpty(printer.serverName))
-                {
-                    int? t;
-                    // Leading backslashes are stripped, so a server of "\\srv" is looked up as
-                    // "srv".
-                    t = Queries.GetADComputerIDByName(param.connectionString, printer.serverName.TrimStart('\\'));
-                    if (t.HasValue)
+                    // Links to directory records are made only for printers with a server name;
+                    // otherwise those IDs are left unset.
+                    if (!string.IsNullOrEmpty(printer.serverName))
                     {
-                        row.PrinterServerADComputerID = t.Value;
-                    }
-
-                    // The directory printer is found by both server and port, so an empty port
-                    // skips that link.
-                    if (!string.IsNullOrEmpty(printer.PortName))
-                    {
-                        int? t2;
-                        t2 = Queries.GetADPrinterIDByServerAndPortName(param.connectionString, printer.serverName.TrimStart('\\'), printer.PortName);
-                        if (t2.HasValue)
+                        int? t;
+                        // Leading backslashes are stripped, so a server of "\\srv" is looked up as
+                        // "srv".
+                        t = Queries.GetADComputerIDByName(param.connectionString, printer.serverName.TrimStart('\\'));
+                        if (t.HasValue)
                         {
-                            row.ADPrinterID = t2.Value;
+                            row.PrinterServerADComputerID = t.Value;
+                        }
+
+                        // The directory printer is found by both server and port, so an empty port
+                        // skips that link.
+                        if (!string.IsNullOrEmpty(printer.PortName))
+                        {
+                            int? t2;
+                            t2 = Queries.GetADPrinterIDByServerAndPortName(param.connectionString, printer.serverName.TrimStart('\\'), printer.PortName);
+                            if (t2.HasValue)
+                            {
+                                row.ADPrinterID = t2.Value;
+                            }
                         }
                     }
-                }
 
-                string postfixStr;
-                // A printer with no name shows only the host name in the progress text.
-                if (printer.Name != null)
-                {
-                    postfixStr = " - " + printer.Name;
+                    string postfixStr;
+                    // A printer with no name shows only the host name in the progress text.
+                    if (printer.Name != null)
+                    {
+                        postfixStr = " - " + printer.Name;
+                    }
+                    else
+                    {
+                        postfixStr = "";
+                    }
+                    saveHandler(row, hostName + postfixStr);
                 }
-                else
-                {
-                    postfixStr = "";
-                }
-                saveHandler(row, hostName + postfixStr);
             }
             // The final null call reports progress once the host is done, including a host with no
             // printers.

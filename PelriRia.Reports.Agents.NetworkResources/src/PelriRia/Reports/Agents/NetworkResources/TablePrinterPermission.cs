@@ -76,23 +76,23 @@ namespace PelriRia.Reports.Agents.NetworkResources
 							lock (tbl)
 							{
 								row = tbl.NewNetworkResourcesPrinterPermissionRow();
+								int rights = perm.ace.GetResult();
+								row.DateStamp = DateTime.UtcNow;
+								row.PrinterID = printer.Value;
+								row.ACType = (int)AceType.AccessAllowed;
+								row.AccountName = UserAccounts.GetAccountName(param.connectionString, perm.sid, param.ID);
+								row.RightReadPermissions = (rights & READ_CONTROL) != 0;
+								row.RightChangePermissions = (rights & WRITE_DAC) != 0;
+								row.RightTakeOwnership = (rights & WRITE_OWNER) != 0;
+								row.RightManageDocuments = (rights & JOB_ACCESS_ADMINISTER) != 0;
+								row.RightPrint = (rights & PRINTER_ACCESS_USE) != 0;
+								row.RightManagePrinters = (rights & PRINTER_ACCESS_ADMINISTER) != 0;
+
+								UserAccounts.LinkAccount(row, param.connectionString, perm.sid, row.AccountName, param.ID);
+
+								if (saveHandler(row, param.HostName + " - " + printer.Key))
+									return;
 							}
-							int rights = perm.ace.GetResult();
-							row.DateStamp = DateTime.UtcNow;
-							row.PrinterID = printer.Value;
-							row.ACType = (int)AceType.AccessAllowed;
-							row.AccountName = UserAccounts.GetAccountName(param.connectionString, perm.sid, param.ID);
-							row.RightReadPermissions = (rights & READ_CONTROL) != 0;
-							row.RightChangePermissions = (rights & WRITE_DAC) != 0;
-							row.RightTakeOwnership = (rights & WRITE_OWNER) != 0;
-							row.RightManageDocuments = (rights & JOB_ACCESS_ADMINISTER) != 0;
-							row.RightPrint = (rights & PRINTER_ACCESS_USE) != 0;
-							row.RightManagePrinters = (rights & PRINTER_ACCESS_ADMINISTER) != 0;
-
-							UserAccounts.LinkAccount(row, param.connectionString, perm.sid, row.AccountName, param.ID);
-
-							if (saveHandler(row, param.HostName + " - " + printer.Key))
-								return;
 						}
 					}
 				}

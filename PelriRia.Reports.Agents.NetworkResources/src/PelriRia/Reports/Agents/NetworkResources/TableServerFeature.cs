@@ -159,28 +159,28 @@ namespace PelriRia.Reports.Agents.NetworkResources
                             lock (tbl)
                             {
                                 row = tbl.NewNetworkResourcesServerFeatureRow();
+                                dt = DateTime.UtcNow;
+
+                                row.DateStamp = dt;
+                                row.NetbiosNameID = iID;
+
+                                Object data = null;
+                                // A feature without an ID cannot fill the identity column, so it is
+                                // skipped.
+                                if (wmiSearcher.GetValue("ID", ref data))
+                                    row.ServerFeatureEnum = Convert.ToInt32(data);
+                                else
+                                    continue;
+
+                                // Without a ParentID the column stays unset; this is the value later
+                                // compared with 0 to find top-level features.
+                                if (wmiSearcher.GetValue("ParentID", ref data))
+                                    row.ServerFeatureEnumParent = Convert.ToInt32(data);
+
+                                // A true result from saveHandler stops this host's enumeration early.
+                                if (saveHandler(row, strHostName))
+                                    break;
                             }
-                            dt = DateTime.UtcNow;
-
-                            row.DateStamp = dt;
-                            row.NetbiosNameID = iID;
-
-                            Object data = null;
-                            // A feature without an ID cannot fill the identity column, so it is
-                            // skipped.
-                            if (wmiSearcher.GetValue("ID", ref data))
-                                row.ServerFeatureEnum = Convert.ToInt32(data);
-                            else
-                                continue;
-
-                            // Without a ParentID the column stays unset; this is the value later
-                            // compared with 0 to find top-level features.
-                            if (wmiSearcher.GetValue("ParentID", ref data))
-                                row.ServerFeatureEnumParent = Convert.ToInt32(data);
-
-                            // A true result from saveHandler stops this host's enumeration early.
-                            if (saveHandler(row, strHostName))
-                                break;
                         }
                     }
                     finally

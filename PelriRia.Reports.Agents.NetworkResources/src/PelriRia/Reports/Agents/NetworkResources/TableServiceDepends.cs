@@ -204,16 +204,16 @@ namespace PelriRia.Reports.Agents.NetworkResources
                             lock (tbl)
                             {
                                 row = tbl.NewNetworkResourcesServiceDependsRow();
+
+                                DateTime datestamp = DateTime.UtcNow;
+                                row.DateStamp = datestamp;
+                                row.ServiceID = ServiceID;
+                                row.ServiceName = ServiceDepName;
+
+                                // A true result from saveHandler means stop; the flag is checked again
+                                // after the inner loop so that both loops end.
+                                needExit = saveHandler(row, HostName + " - " + ServiceName);
                             }
-
-                            DateTime datestamp = DateTime.UtcNow;
-                            row.DateStamp = datestamp;
-                            row.ServiceID = ServiceID;
-                            row.ServiceName = ServiceDepName;
-
-                            // A true result from saveHandler means stop; the flag is checked again
-                            // after the inner loop so that both loops end.
-                            needExit = saveHandler(row, HostName + " - " + ServiceName);
 
                             if (needExit)
                                 break;

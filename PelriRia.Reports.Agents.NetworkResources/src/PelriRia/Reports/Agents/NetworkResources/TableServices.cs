@@ -144,99 +144,99 @@ namespace PelriRia.Reports.Agents.NetworkResources
                 lock (tbl)
                 {
                     row = tbl.NewNetworkResourcesServicesRow();
-                }
 
-                dateStamp = DateTime.UtcNow;
-                row.DateStamp = dateStamp;
-                row.NetbiosNameID = nNetbisNameID;
-                row.DisplayName = pInfo.DisplayName;
-                row.ErrorControl = (int)pInfo.ErrorControl;
-                row.ImagePath = pInfo.ImagePath;
-                row.ServiceName = pInfo.ServiceName;
-                row.StartMode = (int)pInfo.StartMode;
-                row.ServiceType = (int)pInfo.Type;
-                row.ServiceStatus = (int)pInfo.Status;
+                    dateStamp = DateTime.UtcNow;
+                    row.DateStamp = dateStamp;
+                    row.NetbiosNameID = nNetbisNameID;
+                    row.DisplayName = pInfo.DisplayName;
+                    row.ErrorControl = (int)pInfo.ErrorControl;
+                    row.ImagePath = pInfo.ImagePath;
+                    row.ServiceName = pInfo.ServiceName;
+                    row.StartMode = (int)pInfo.StartMode;
+                    row.ServiceType = (int)pInfo.Type;
+                    row.ServiceStatus = (int)pInfo.Status;
 
-                if (pInfo.Description != null && pInfo.Description.Length > 0)
-                    row.ServiceDescription = pInfo.Description; 
+                    if (pInfo.Description != null && pInfo.Description.Length > 0)
+                        row.ServiceDescription = pInfo.Description; 
 
-                if (pInfo.AccountName != null && pInfo.AccountName.Length > 0)
-                {
-                    row.ServiceAccountName = pInfo.AccountName;
-
-                    accountName = pInfo.AccountName;
-                    // Normalizes built-in account spellings to the names the local user lookup
-                    // expects, e.g. ".\LocalSystem" becomes "SYSTEM".
-                    if (String.Compare(accountName, "localsystem", true) == 0
-                            || String.Compare(accountName, ".\\localsystem", true) == 0)
-                        accountName = "SYSTEM";
-                    if (String.Compare(accountName, @"NT AUTHORITY\LocalService", true) == 0)
-                        accountName = "Local Service";
-                    if (String.Compare(accountName, @"NT AUTHORITY\NetworkService", true) == 0)
-                        accountName = "Network Service";
-
-                    localUserIds = UserAccounts.GetLocalUserIDs(param.connectionString, null, accountName, param.ID);
-
-                    // An ID is linked only on an exact single match; several matches leave the row
-                    // unlinked rather than pick one.
-                    if (localUserIds.Count == 1)
+                    if (pInfo.AccountName != null && pInfo.AccountName.Length > 0)
                     {
-                        row.LocalUserAccountID = localUserIds[0];
-                    }
-                    else if (localUserIds.Count == 0) // resolve in Active Directory
-                    {
-                        adUserIds = UserAccounts.GetADUserIDs(param.connectionString, accountName);
-                        if (adUserIds.Count == 1)
+                        row.ServiceAccountName = pInfo.AccountName;
+
+                        accountName = pInfo.AccountName;
+                        // Normalizes built-in account spellings to the names the local user lookup
+                        // expects, e.g. ".\LocalSystem" becomes "SYSTEM".
+                        if (String.Compare(accountName, "localsystem", true) == 0
+                                || String.Compare(accountName, ".\\localsystem", true) == 0)
+                            accountName = "SYSTEM";
+                        if (String.Compare(accountName, @"NT AUTHORITY\LocalService", true) == 0)
+                            accountName = "Local Service";
+                        if (String.Compare(accountName, @"NT AUTHORITY\NetworkService", true) == 0)
+                            accountName = "Network Service";
+
+                        localUserIds = UserAccounts.GetLocalUserIDs(param.connectionString, null, accountName, param.ID);
+
+                        // An ID is linked only on an exact single match; several matches leave the row
+                        // unlinked rather than pick one.
+                        if (localUserIds.Count == 1)
                         {
-                            row.ADObjectID = adUserIds[0];
+                            row.LocalUserAccountID = localUserIds[0];
                         }
-                        else if (adUserIds.Count == 0) // translate identity name
+                        else if (localUserIds.Count == 0) // resolve in Active Directory
                         {
-                            // Last attempt with the translated name; on a match the stored account
-                            // name is replaced by the normalized one.
-                            List<int> adUserIds2 = UserAccounts.GetADUserIDs(param.connectionString, NetworkUtility.TranslateUserName(accountName));
-                            if (adUserIds2.Count == 1)
+                            adUserIds = UserAccounts.GetADUserIDs(param.connectionString, accountName);
+                            if (adUserIds.Count == 1)
                             {
-                                row.ADObjectID = adUserIds2[0];
-                                row.ServiceAccountName = accountName;
+                                row.ADObjectID = adUserIds[0];
+                            }
+                            else if (adUserIds.Count == 0) // translate identity name
+                            {
+                                // Last attempt with the translated name; on a match the stored account
+                                // name is replaced by the normalized one.
+                                List<int> adUserIds2 = UserAccounts.GetADUserIDs(param.connectionString, NetworkUtility.TranslateUserName(accountName));
+                                if (adUserIds2.Count == 1)
+                                {
+                                    row.ADObjectID = adUserIds2[0];
+                                    row.ServiceAccountName = accountName;
+                                }
                             }
                         }
                     }
-                }
 
-                if (pInfo.GroupName != null && pInfo.GroupName.Length > 0)
-                    row.ServiceGroupName = pInfo.GroupName; 
-                if (pInfo.RebootMessage != null && pInfo.RebootMessage.Length > 0)
-                    row.RebootMessage = pInfo.RebootMessage; 
-                if (pInfo.CommandToExecute != null && pInfo.CommandToExecute.Length > 0)
-                    row.CommandToExecute = pInfo.CommandToExecute; 
-                if (pInfo.FirstFailureAction != -1)
-                {
-                    row.FirstFailureAction = pInfo.FirstFailureAction;
-                    // Delays arrive in milliseconds and are stored in seconds, e.g. 60000 becomes
-                    // 60. A failure action of -1 leaves both columns unset.
-                    row.FirstFailureDelay = pInfo.FirstFailureDelay / 1000;
-                }
-                if (pInfo.SecondFailureAction != -1)
-                {
-                    row.SecondFailureAction = pInfo.SecondFailureAction;
-                    row.SecondFailureDelay = pInfo.SecondFailureDelay / 1000;
-                }
-                if (pInfo.SubsequentFailureAction != -1)
-                {
-                    row.SubsequentFailureAction = pInfo.SubsequentFailureAction;
-                    row.SubsequentFailureDelay = pInfo.SubsequentFailureDelay / 1000;
-                }
-                row.ServiceCanInteractWithDesktop = pInfo.bCanInteractWithDesktop;
+                    if (pInfo.GroupName != null && pInfo.GroupName.Length > 0)
+                        row.ServiceGroupName = pInfo.GroupName; 
+                    if (pInfo.RebootMessage != null && pInfo.RebootMessage.Length > 0)
+                        row.RebootMessage = pInfo.RebootMessage; 
+                    if (pInfo.CommandToExecute != null && pInfo.CommandToExecute.Length > 0)
+                        row.CommandToExecute = pInfo.CommandToExecute; 
+                    if (pInfo.FirstFailureAction != -1)
+                    {
+                        row.FirstFailureAction = pInfo.FirstFailureAction;
+                        // Delays arrive in milliseconds and are stored in seconds, e.g. 60000 becomes
+                        // 60. A failure action of -1 leaves both columns unset.
+                        row.FirstFailureDelay = pInfo.FirstFailureDelay / 1000;
+                    }
+                    if (pInfo.SecondFailureAction != -1)
+                    {
+                        row.SecondFailureAction = pInfo.SecondFailureAction;
+                        row.SecondFailureDelay = pInfo.SecondFailureDelay / 1000;
+                    }
+                    if (pInfo.SubsequentFailureAction != -1)
+                    {
+                        row.SubsequentFailureAction = pInfo.SubsequentFailureAction;
+                        row.SubsequentFailureDelay = pInfo.SubsequentFailureDelay / 1000;
+                    }
+                    row.ServiceCanInteractWithDesktop = pInfo.bCanInteractWithDesktop;
 
-                if (pInfo.DisplayName != null)
-                    msg = " - " + pInfo.DisplayName;
-                else
-                    msg = "";
+                    if (pInfo.DisplayName != null)
+                        msg = " - " + pInfo.DisplayName;
+                    else
+                        msg = "";
 
-                // A true result means the run was cancelled, so the remaining services are
-                // skipped.
-                cancelled = saveHandler(row, hosthName + msg);
+                    // A true result means the run was cancelled, so the remaining services are
+                    // skipped.
+                    cancelled = saveHandler(row, hosthName + msg);
+                }
                 if (cancelled)
                     break;
             }

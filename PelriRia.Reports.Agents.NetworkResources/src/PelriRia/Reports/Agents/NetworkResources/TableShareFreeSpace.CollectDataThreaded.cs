@@ -35,12 +35,12 @@ namespace PelriRia.Reports.Agents.NetworkResources
                     lock (tbl)
                     {
                         row = tbl.NewNetworkResourcesShareFreeSpaceRow();
+                        row.DateStamp = DateTime.UtcNow;
+                        row.ShareID = shareID;
+                        row.DiskFreeSpace = share.DiskFreeSpace;
+                        if (saveHandler(row, param.HostName + " - " + share.ShareName))
+                            return;
                     }
-                    row.DateStamp = DateTime.UtcNow;
-                    row.ShareID = shareID;
-                    row.DiskFreeSpace = share.DiskFreeSpace;
-                    if (saveHandler(row, param.HostName + " - " + share.ShareName))
-                        return;
                 }
             }
             catch (Exception e)

@@ -77,18 +77,18 @@ namespace PelriRia.Reports.Agents.NetworkResources
                     lock (tbl)
                     {
                         row = tbl.NewNetworkResourcesWindowsExperienceIndexRow();
+                        row.DateStamp = DateTime.UtcNow;
+                        row.NetbiosNameID = param.ID;
+                        row.ExecDate = execDate.Value;
+                        row.SystemScore = Score(obj, "WinSPRLevel");
+                        row.MemoryScore = Score(obj, "MemoryScore");
+                        row.CpuScore = Score(obj, "CPUScore");
+                        row.GraphicsScore = Score(obj, "GraphicsScore");
+                        row.GamingScore = Score(obj, "D3DScore");
+                        row.DiskScore = Score(obj, "DiskScore");
+                        if (saveHandler(row, param.HostName))
+                            return;
                     }
-                    row.DateStamp = DateTime.UtcNow;
-                    row.NetbiosNameID = param.ID;
-                    row.ExecDate = execDate.Value;
-                    row.SystemScore = Score(obj, "WinSPRLevel");
-                    row.MemoryScore = Score(obj, "MemoryScore");
-                    row.CpuScore = Score(obj, "CPUScore");
-                    row.GraphicsScore = Score(obj, "GraphicsScore");
-                    row.GamingScore = Score(obj, "D3DScore");
-                    row.DiskScore = Score(obj, "DiskScore");
-                    if (saveHandler(row, param.HostName))
-                        return;
                 }
             }
             catch (Exception e)

@@ -489,23 +489,26 @@ internal class  TableNetworkProtocol: Table
             {
                 
                 // Increment number of created records
-                lock (tbl) { tableRow = tbl.NewNetworkResourcesNetworkProtocolRow(); }
+                lock (tbl)
+                {
+                    tableRow = tbl.NewNetworkResourcesNetworkProtocolRow();
               
-                tableRow.DateStamp = DateTime.UtcNow;
-                tableRow.NetbiosNameID = currentID;
+                    tableRow.DateStamp = DateTime.UtcNow;
+                    tableRow.NetbiosNameID = currentID;
 
 
                 
-                object pVal = null;            
+                    object pVal = null;            
                 
 
                 
-                if (obj.GetValue("Name", out pVal))
-                    tableRow.NetworkProtocolName = Convert.ToString(pVal);
+                    if (obj.GetValue("Name", out pVal))
+                        tableRow.NetworkProtocolName = Convert.ToString(pVal);
                 
 
-                // A true result means the run was cancelled, so enumeration stops for this host.
-                bCanceled = saveHandler(tableRow,strComputerName);
+                    // A true result means the run was cancelled, so enumeration stops for this host.
+                    bCanceled = saveHandler(tableRow,strComputerName);
+                }
                     
 
                 if (bCanceled)
@@ -674,32 +677,35 @@ internal class  TableShareDfsLink: Table
                     AllTables.NetworkResourcesShareDfsLinkRow tableRow = null;
                     object pVal = null;
 
-                    lock (tbl) { tableRow = tbl.NewNetworkResourcesShareDfsLinkRow(); }
+                    lock (tbl)
+                    {
+                        tableRow = tbl.NewNetworkResourcesShareDfsLinkRow();
                  
-                    tableRow.DateStamp = DateTime.UtcNow;                 
-                    tableRow.ShareID = currentIDShare;
+                        tableRow.DateStamp = DateTime.UtcNow;                 
+                        tableRow.ShareID = currentIDShare;
 
                     
 
-                    if (dfsShareObject.GetValue("EntryPath", out pVal))
-                        tableRow.DfsEntryPath = Convert.ToString(pVal);
+                        if (dfsShareObject.GetValue("EntryPath", out pVal))
+                            tableRow.DfsEntryPath = Convert.ToString(pVal);
                 
-                    if (dfsShareObject.GetValue("LinkComment", out pVal))
-                        tableRow.DfsLinkCommentField = Convert.ToString(pVal);
+                        if (dfsShareObject.GetValue("LinkComment", out pVal))
+                            tableRow.DfsLinkCommentField = Convert.ToString(pVal);
 
-                    if (dfsShareObject.GetValue("Timeout", out pVal))
-                        tableRow.DfsTimeout = Convert.ToInt32(pVal);
+                        if (dfsShareObject.GetValue("Timeout", out pVal))
+                            tableRow.DfsTimeout = Convert.ToInt32(pVal);
                 
-                    if (dfsShareObject.GetValue("State", out pVal))
-                        tableRow.DfsState = MapMicrosoftValues.DfsState(Convert.ToByte(pVal));
+                        if (dfsShareObject.GetValue("State", out pVal))
+                            tableRow.DfsState = MapMicrosoftValues.DfsState(Convert.ToByte(pVal));
 
-                    bool bCanceled = saveHandler(tableRow, strComputerName);
+                        bool bCanceled = saveHandler(tableRow, strComputerName);
 
 
-                    // Cancellation leaves only the current share's node loop. The outer share loop
-                    // keeps reading.
-                    if (bCanceled)
-                        break;
+                        // Cancellation leaves only the current share's node loop. The outer share loop
+                        // keeps reading.
+                        if (bCanceled)
+                            break;
+                    }
                 }
              
             } // for each object
@@ -890,30 +896,33 @@ internal class  TableShareDfsLink: Table
                     if (node == null)
                         continue;
 
-                    lock (tbl) { tableRow = tbl.NewNetworkResourcesDfsTargetRow(); }
+                    lock (tbl)
+                    {
+                        tableRow = tbl.NewNetworkResourcesDfsTargetRow();
                     
-                    tableRow.DateStamp = DateTime.UtcNow;
-                    tableRow.DfsStandAloneNodeID = Convert.ToInt32(node["ID"]);
-                    // DfsState holds the state of the target's node (the DfsState values of the
-                    // node rows); the target's own state goes to DfsTargetState.
-                    tableRow.DfsState = Convert.ToInt32(node["DfsState"]);
+                        tableRow.DateStamp = DateTime.UtcNow;
+                        tableRow.DfsStandAloneNodeID = Convert.ToInt32(node["ID"]);
+                        // DfsState holds the state of the target's node (the DfsState values of the
+                        // node rows); the target's own state goes to DfsTargetState.
+                        tableRow.DfsState = Convert.ToInt32(node["DfsState"]);
 
-                    if (dfsTargetObject.GetValue("ServerName", out pVal))
-                        tableRow.ServerName = Convert.ToString(pVal);
+                        if (dfsTargetObject.GetValue("ServerName", out pVal))
+                            tableRow.ServerName = Convert.ToString(pVal);
 
-                    if (dfsTargetObject.GetValue("ShareName", out pVal))
-                        tableRow.ShareName = Convert.ToString(pVal);
+                        if (dfsTargetObject.GetValue("ShareName", out pVal))
+                            tableRow.ShareName = Convert.ToString(pVal);
 
-                    if (dfsTargetObject.GetValue("TargetComment", out pVal))
-                        tableRow.DfsTargetCommentField = Convert.ToString(pVal);
+                        if (dfsTargetObject.GetValue("TargetComment", out pVal))
+                            tableRow.DfsTargetCommentField = Convert.ToString(pVal);
 
-                    if (dfsTargetObject.GetValue("State", out pVal))
-                        tableRow.DfsTargetState = MapMicrosoftValues.DfsTargetState(Convert.ToInt32(pVal));
+                        if (dfsTargetObject.GetValue("State", out pVal))
+                            tableRow.DfsTargetState = MapMicrosoftValues.DfsTargetState(Convert.ToInt32(pVal));
 
-                    bool bCanceled = saveHandler(tableRow, strComputerName);
+                        bool bCanceled = saveHandler(tableRow, strComputerName);
 
-                    if (bCanceled)
-                        break;
+                        if (bCanceled)
+                            break;
+                    }
 
                 }
 
