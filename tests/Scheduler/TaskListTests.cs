@@ -96,14 +96,30 @@ namespace PelriRia.Reports.Tests.Scheduler
                 throw new Exception("The wizard script failed", failure);
         }
 
-        [Fact]
-        public void TheTaskWizardMakesADailyReportTaskThatTheListShowsWithItsNextRun()
+        /// <summary>
+        /// A preset of the SNMP devices report named after the task, for the wizard's report page.
+        /// </summary>
+        static string WritePreset(string name)
         {
-            string name = "Wizard " + Guid.NewGuid().ToString("N");
             string preset = Path.Combine(Globals.AppDataFolder, Globals.Constants.PresetsFolder, name + "." + Globals.Constants.ReportPresetExtension);
             Directory.CreateDirectory(Path.GetDirectoryName(preset));
             using (FileStream stream = File.Create(preset))
                 new XmlSerializer(typeof(ReportPreset)).Serialize(stream, new ReportPreset { Report = "Hard and Soft/en/SNMP devices.mprt" });
+            return preset;
+        }
+
+        static void EnterAccount(WizardTask wizard)
+        {
+            SnapinFixture.Find<TextBox>(wizard, "textAccount").Text = "EXAMPLE\\Administrator";
+            SnapinFixture.Find<TextBox>(wizard, "textPassword").Text = "P@ssw0rd";
+            SnapinFixture.Find<TextBox>(wizard, "textRetypePassword").Text = "P@ssw0rd";
+        }
+
+        [Fact]
+        public void TheTaskWizardMakesADailyReportTaskThatTheListShowsWithItsNextRun()
+        {
+            string name = "Wizard " + Guid.NewGuid().ToString("N");
+            string preset = WritePreset(name);
             DateTime at = DateTime.Today.AddHours(6).AddMinutes(30);
             try
             {
@@ -113,9 +129,7 @@ namespace PelriRia.Reports.Tests.Scheduler
                     SnapinFixture.Find<TextBox>(wizard, "textName").Text = name;
                     Press(wizard, "buttonNext");
                     SnapinFixture.Find<DateTimePicker>(wizard, "timeRun").Value = at;
-                    SnapinFixture.Find<TextBox>(wizard, "textAccount").Text = "EXAMPLE\\Administrator";
-                    SnapinFixture.Find<TextBox>(wizard, "textPassword").Text = "P@ssw0rd";
-                    SnapinFixture.Find<TextBox>(wizard, "textRetypePassword").Text = "P@ssw0rd";
+                    EnterAccount(wizard);
                     Press(wizard, "buttonNext");
                     SnapinFixture.Find<RadioButton>(wizard, "radioDaily").PerformClick();
                     Press(wizard, "buttonNext");
@@ -141,10 +155,7 @@ namespace PelriRia.Reports.Tests.Scheduler
         public void TheTaskWizardKeepsAMonthlyWeekdayChoice()
         {
             string name = "Wizard monthly " + Guid.NewGuid().ToString("N");
-            string preset = Path.Combine(Globals.AppDataFolder, Globals.Constants.PresetsFolder, name + "." + Globals.Constants.ReportPresetExtension);
-            Directory.CreateDirectory(Path.GetDirectoryName(preset));
-            using (FileStream stream = File.Create(preset))
-                new XmlSerializer(typeof(ReportPreset)).Serialize(stream, new ReportPreset { Report = "Hard and Soft/en/SNMP devices.mprt" });
+            string preset = WritePreset(name);
             try
             {
                 ReportsFormView view = Show(SnapinFixture.Start());
@@ -152,9 +163,7 @@ namespace PelriRia.Reports.Tests.Scheduler
                 {
                     SnapinFixture.Find<TextBox>(wizard, "textName").Text = name;
                     Press(wizard, "buttonNext");
-                    SnapinFixture.Find<TextBox>(wizard, "textAccount").Text = "EXAMPLE\\Administrator";
-                    SnapinFixture.Find<TextBox>(wizard, "textPassword").Text = "P@ssw0rd";
-                    SnapinFixture.Find<TextBox>(wizard, "textRetypePassword").Text = "P@ssw0rd";
+                    EnterAccount(wizard);
                     Press(wizard, "buttonNext");
                     SnapinFixture.Find<RadioButton>(wizard, "radioMonthly").PerformClick();
                     Press(wizard, "buttonNext");
